@@ -12,7 +12,7 @@ internal partial class Module1
   /// The calling convention must match the native function: thiscall here, cdecl for the rtl
   /// functions below.
   /// </summary>
-  [DllImport("", EntryPoint="", ExactSpelling=false, CallingConvention=CallingConvention.ThisCall, SetLastError=true)]
+  [DllImport("ure", EntryPoint="salhelper_SimpleReferenceObject_release", ExactSpelling=false, CallingConvention=CallingConvention.ThisCall, SetLastError=true)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal extern static unsafe void cqm(salhelper.SimpleReferenceObject* p0);
@@ -21,7 +21,7 @@ internal partial class Module1
 
   #pragma warning disable CS0626
   
-  [DllImport("", EntryPoint="", ExactSpelling=false, CallingConvention=CallingConvention.Cdecl, SetLastError=true)]
+  [DllImport("ure", EntryPoint="rtl_uString_release", ExactSpelling=false, CallingConvention=CallingConvention.Cdecl, SetLastError=true)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal extern static unsafe void rtl_uString_release(_rtl_uString* p0);
@@ -30,7 +30,7 @@ internal partial class Module1
 
   #pragma warning disable CS0626
   
-  [DllImport("", EntryPoint="", ExactSpelling=false, CallingConvention=CallingConvention.Cdecl, SetLastError=true)]
+  [DllImport("ure", EntryPoint="rtl_uString_newFromLiteral", ExactSpelling=false, CallingConvention=CallingConvention.Cdecl, SetLastError=true)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal extern static unsafe void rtl_uString_newFromLiteral(_rtl_uString** p0, sbyte* p1, int p2, int p3);
@@ -53,7 +53,7 @@ internal partial class Module1
     else
       isLarge = 1;
     if (isLarge != 0)
-      result = *(sbyte**)self;
+      result = (sbyte*)(*(int*)self);
     return result;
   }
   
@@ -147,7 +147,7 @@ internal partial class Module1
     {
       do
       {
-        var body = *(salhelper.SimpleReferenceObject**)current;
+        var body = (salhelper.SimpleReferenceObject*)(*(int*)current);
         // cqm is declared with the thiscall convention, so the pointer is passed as the object on
         // which it runs; a null must never reach it.
         if (body != (salhelper.SimpleReferenceObject*)0)
@@ -647,7 +647,7 @@ internal partial class Module1
     {
       do
       {
-        rtl_uString_release(*(_rtl_uString**)current);
+        rtl_uString_release((_rtl_uString*)(*(int*)current));
         current += 1;
       }
       while (current != _Last);
@@ -856,7 +856,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe com.sun.star.uno.ge* bil(com.sun.star.uno.ge* self)
   {
-    *(com.sun.star.uno.XInterface**)self = (com.sun.star.uno.XInterface*)0;
+    *(int*)self = 0;
     return self;
   }
 
@@ -866,8 +866,8 @@ internal partial class Module1
   /// </summary>
   internal static unsafe com.sun.star.uno.cl* bin(com.sun.star.uno.cl* self, com.sun.star.uno.cl* rRef)
   {
-    *(_typelib_InterfaceTypeDescription**)self = *(_typelib_InterfaceTypeDescription**)rRef;
-    *(_typelib_InterfaceTypeDescription**)rRef = (_typelib_InterfaceTypeDescription*)0;
+    *(int*)self = *(int*)rRef;
+    *(int*)rRef = 0;
     return self;
   }
 
@@ -898,7 +898,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe rtl.OUString* bis(rtl.OUString* self, a.bi* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     // The third argument is the literal's length in characters, not counting any terminator, and
     // must match the literal type passed in. The last argument asks for no extra capacity.
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 33, 0);
@@ -907,7 +907,7 @@ internal partial class Module1
 
   internal static unsafe rtl.OUString* bit(rtl.OUString* self, a.bc* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     // Each constructor below follows the same pattern; only the literal type and its length
     // differ, and those two must change together.
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 26, 0);
@@ -916,175 +916,175 @@ internal partial class Module1
 
   internal static unsafe rtl.OUString* biu(rtl.OUString* self, a.ak* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 4, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* biv(rtl.OUString* self, a.ag* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 7, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* biw(rtl.OUString* self, a.ae* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 5, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bix(rtl.OUString* self, a.an* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 14, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* biy(rtl.OUString* self, a.am* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 13, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* biz(rtl.OUString* self, a.at* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 6, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bja(rtl.OUString* self, a.ad* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 3, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjb(rtl.OUString* self, a.af* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 9, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjc(rtl.OUString* self, a.ar* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 8, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjd(rtl.OUString* self, a.ah* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 16, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bje(rtl.OUString* self, a.bj* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 19, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjf(rtl.OUString* self, a.bk* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 40, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjg(rtl.OUString* self, a.bl* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 54, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjh(rtl.OUString* self, a.bm* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 49, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjj(rtl.OUString* self, a.bo* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 44, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjk(rtl.OUString* self, a.bq* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 58, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjl(rtl.OUString* self, a.ai* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 20, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjm(rtl.OUString* self, a.bw* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 57, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjn(rtl.OUString* self, a.bx* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 61, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjo(rtl.OUString* self, a.bz* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 50, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjp(rtl.OUString* self, a.cc* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 42, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjq(rtl.OUString* self, a.bn* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 48, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjr(rtl.OUString* self, a.cd* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 46, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjs(rtl.OUString* self, a.ce* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 47, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bjt(rtl.OUString* self, a.cf* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 53, 0);
     return self;
   }
@@ -1094,7 +1094,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe com.sun.star.uno.gp* bjy(com.sun.star.uno.gp* self)
   {
-    *(com.sun.star.uno.XInterface**)self = (com.sun.star.uno.XInterface*)0;
+    *(int*)self = 0;
     return self;
   }
 
@@ -1105,50 +1105,50 @@ internal partial class Module1
   internal static unsafe com.sun.star.uno.gi* bkb(com.sun.star.uno.gi* self, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_Query dummy)
   {
     com.sun.star.uno.Type* type;
-    var source = *(com.sun.star.uno.XInterface**)rRef;
+    var source = (com.sun.star.uno.XInterface*)(*(int*)rRef);
     type = axs(0);
-    *(com.sun.star.uno.XInterface**)self = aww(source, type);
+    *(int*)self = (int)aww(source, type);
     return self;
   }
 
   internal static unsafe rtl.OUString* bkc(rtl.OUString* self, a.be* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 27, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bkd(rtl.OUString* self, a.cx* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 32, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bke(rtl.OUString* self, a.bg* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 28, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bkf(rtl.OUString* self, a.cw* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 37, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bkg(rtl.OUString* self, a.db* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 69, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bkh(rtl.OUString* self, a.da* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 45, 0);
     return self;
   }
@@ -1160,29 +1160,29 @@ internal partial class Module1
   internal static unsafe com.sun.star.uno.gn* bkj(com.sun.star.uno.gn* self, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_QueryThrow dummy)
   {
     com.sun.star.uno.Type* type;
-    var source = *(com.sun.star.uno.XInterface**)rRef;
+    var source = (com.sun.star.uno.XInterface*)(*(int*)rRef);
     type = axu(0);
-    *(com.sun.star.uno.XInterface**)self = awx(source, type);
+    *(int*)self = (int)awx(source, type);
     return self;
   }
 
   internal static unsafe rtl.OUString* bkk(rtl.OUString* self, a.cv* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 35, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bkl(rtl.OUString* self, a.dd* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 41, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bkm(rtl.OUString* self, a.de* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 60, 0);
     return self;
   }
@@ -1193,37 +1193,37 @@ internal partial class Module1
   /// </summary>
   internal static unsafe com.sun.star.uno.gk* bko(com.sun.star.uno.gk* self, com.sun.star.uno.gk* rRef)
   {
-    *(com.sun.star.uno.XInterface**)self = *(com.sun.star.uno.XInterface**)rRef;
-    *(com.sun.star.uno.XInterface**)rRef = (com.sun.star.uno.XInterface*)0;
+    *(int*)self = *(int*)rRef;
+    *(int*)rRef = 0;
     return self;
   }
 
   internal static unsafe com.sun.star.uno.gl* bks(com.sun.star.uno.gl* self, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_QueryThrow dummy)
   {
     com.sun.star.uno.Type* type;
-    var source = *(com.sun.star.uno.XInterface**)rRef;
+    var source = (com.sun.star.uno.XInterface*)(*(int*)rRef);
     type = axj(0);
-    *(com.sun.star.uno.XInterface**)self = awx(source, type);
+    *(int*)self = (int)awx(source, type);
     return self;
   }
 
   internal static unsafe rtl.OUString* bkt(rtl.OUString* self, a.df* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 51, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bku(rtl.OUString* self, a.dg* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 91, 0);
     return self;
   }
 
   internal static unsafe rtl.OUString* bkv(rtl.OUString* self, a.au* literal, rtl.libreoffice_internal.Dummy dummy)
   {
-    *(_rtl_uString**)self = (_rtl_uString*)0;
+    *(int*)self = 0;
     rtl_uString_newFromLiteral((_rtl_uString**)self, (sbyte*)literal, 10, 0);
     return self;
   }

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace climaker
-{
 	internal partial class Module1
 	{
 		static unsafe internal void* @new(uint __unnamed000, void* _Where, j.__clr_placement_new_t __unnamed002) => _Where;
@@ -1214,4 +1212,3 @@ namespace climaker
 	    {
 	    }
 	}
-}

@@ -1,0 +1,491 @@
+// The helpers that the seed calls and no file held: the STL glue of its vectors and unoidl entity
+// members, the UNO reference, query and type helpers, and the ostream output.
+using System;
+
+internal unsafe partial class Module1
+{
+    /// <summary>The text of a string handle.</summary>
+    internal static string ToManaged(rtl.OUString* s)
+    {
+        int p = *(int*)s;
+        return p == 0 ? "" : new string((char*)(p + 8), 0, *(int*)(p + 4));
+    }
+
+    /// <summary>A new string handle holding the text; the caller releases it.</summary>
+    internal static rtl.OUString ToOUString(string s)
+    {
+        rtl.OUString r;
+        *(int*)&r = 0;
+        fixed (char* p = s)
+        {
+            rtl_uString_newFromStr_WithLength((_rtl_uString**)&r, p, s.Length);
+        }
+        return r;
+    }
+
+    /// <summary>std::_Xlength_error: a container grew past its largest size.</summary>
+    internal static void aud()
+    {
+        throw new InvalidOperationException("vector too long");
+    }
+
+    /// <summary>Frees what AllocateBytes gave: large blocks come from bvd, which keeps the raw
+    /// address in the word below the aligned one.</summary>
+    internal static void DeallocateBytes(void* p, uint _Bytes)
+    {
+        if (_Bytes >= 4096u)
+        {
+            p = (void*)(*(int*)((byte*)p - 4));
+        }
+        @delete(p, _Bytes);
+    }
+
+    // cql and cqm with a handle read from a slot.
+    internal static void cqm(int p0) => cqm((uint)p0);
+
+    // ---- vector<rtl::Reference<unoidl::Provider>> and vector<OUString> ----
+
+    internal static rtl.gh* azf(std.gq* c, rtl.gh* p)
+    {
+        rtl.gh* last = (rtl.gh*)(*(int*)((byte*)c + 4));
+        ConstructReferenceCopy((std.ReferenceAllocator*)c, (rtl.ObjectReference*)last, (rtl.ObjectReference*)p);
+        *(int*)((byte*)c + 4) = (int)last + 4;
+        return last;
+    }
+
+    /// <summary>Grows the storage by half (or to the new size), copies the new element in at
+    /// _Whereptr, moves the old elements around it and frees the old block.</summary>
+    internal static rtl.gh* blq(std.gq* c, int _Whereptr, rtl.gh* p)
+    {
+        std.ReferenceVector* v = (std.ReferenceVector*)c;
+        int first = *(int*)c, last = *(int*)((byte*)c + 4);
+        uint size = (uint)(last - first) >> 2;
+        if (size == MaxReferenceCount(v))
+        {
+            aud();
+        }
+        uint capacity = CalculateReferenceGrowth(v, size + 1u);
+        rtl.ObjectReference* block = AllocateReferences((std.ReferenceAllocator*)c, capacity);
+        rtl.ObjectReference* where = (rtl.ObjectReference*)((byte*)block + (_Whereptr - first));
+        ConstructReferenceCopy((std.ReferenceAllocator*)c, where, (rtl.ObjectReference*)p);
+        MoveReferenceRange(v, (rtl.ObjectReference*)first, (rtl.ObjectReference*)_Whereptr, block);
+        MoveReferenceRange(v, (rtl.ObjectReference*)_Whereptr, (rtl.ObjectReference*)last, (rtl.ObjectReference*)((byte*)where + 4));
+        ChangeArray((int*)c, (int)block, size + 1u, capacity, 4u);
+        return (rtl.gh*)where;
+    }
+
+    internal static rtl.OUString* bad(std.gg* c, rtl.OUString* p)
+    {
+        rtl.OUString* last = (rtl.OUString*)(*(int*)((byte*)c + 4));
+        cap((std.pn*)c, last, p);
+        *(int*)((byte*)c + 4) = (int)last + 4;
+        return last;
+    }
+
+    internal static rtl.OUString* bmu(std.gg* c, int _Whereptr, rtl.OUString* p)
+    {
+        std.StringVector* v = (std.StringVector*)c;
+        int first = *(int*)c, last = *(int*)((byte*)c + 4);
+        uint size = (uint)(last - first) >> 2;
+        if (size == MaxStringCount(v))
+        {
+            aud();
+        }
+        uint capacity = CalculateStringGrowth(v, size + 1u);
+        rtl.OUString* block = bhs((std.pn*)c, capacity);
+        rtl.OUString* where = (rtl.OUString*)((byte*)block + (_Whereptr - first));
+        cap((std.pn*)c, where, p);
+        MoveStringRange(v, (rtl.OUString*)first, (rtl.OUString*)_Whereptr, block);
+        MoveStringRange(v, (rtl.OUString*)_Whereptr, (rtl.OUString*)last, where + 1);
+        ChangeArray((int*)c, (int)block, size + 1u, capacity, 4u);
+        return where;
+    }
+
+    /// <summary>Frees the old storage of a vector whose elements were moved out, and points it at
+    /// the new block.</summary>
+    internal static void ChangeArray(int* c, int block, uint size, uint capacity, uint elementSize)
+    {
+        if (*c != 0)
+        {
+            DeallocateBytes((void*)*c, (uint)(c[2] - *c));
+        }
+        c[0] = block;
+        c[1] = block + (int)(size * elementSize);
+        c[2] = block + (int)(capacity * elementSize);
+    }
+
+    /// <summary>Moves references into raw storage: the slots are copied and the sources left
+    /// empty, so no count changes.</summary>
+    internal static rtl.ObjectReference* bwg(rtl.ObjectReference* _First, rtl.ObjectReference* _Last, rtl.ObjectReference* _Dest, std.ReferenceAllocator* _Al)
+    {
+        for (; _First != _Last; _First++, _Dest++)
+        {
+            *(int*)_Dest = *(int*)_First;
+            *(int*)_First = 0;
+        }
+        return _Dest;
+    }
+
+    internal static rtl.gh* bwg(rtl.gh* _First, rtl.gh* _Last, rtl.gh* _Dest, std.om* _Al)
+    {
+        return (rtl.gh*)bwg((rtl.ObjectReference*)_First, (rtl.ObjectReference*)_Last, (rtl.ObjectReference*)_Dest, (std.ReferenceAllocator*)_Al);
+    }
+
+    internal static rtl.OUString* bwi(rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest, std.StringAllocator* _Al)
+    {
+        return (rtl.OUString*)bwg((rtl.ObjectReference*)_First, (rtl.ObjectReference*)_Last, (rtl.ObjectReference*)_Dest, (std.ReferenceAllocator*)_Al);
+    }
+
+    internal static rtl.OUString* bwi(rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest, std.pn* _Al)
+    {
+        return bwi(_First, _Last, _Dest, (std.StringAllocator*)_Al);
+    }
+
+    /// <summary>Destroys the elements (the given range function), frees the storage and leaves the
+    /// three words zero.</summary>
+    internal static void TidyVector(int* c, uint elementSize, Action<int, int> destroyRange)
+    {
+        if (*c != 0)
+        {
+            destroyRange(c[0], c[1]);
+            DeallocateBytes((void*)c[0], (uint)(c[2] - c[0]) / elementSize * elementSize);
+            c[0] = c[1] = c[2] = 0;
+        }
+    }
+
+    internal static void bct(std.gq* c) => TidyVector((int*)c, 4u, (f, l) => bfs(c, (rtl.gh*)f, (rtl.gh*)l));
+    internal static void bes(std.gg* c) => TidyVector((int*)c, 4u, (f, l) => bhr(c, (rtl.OUString*)f, (rtl.OUString*)l));
+    internal static void bcv(std.gr* c) => TidyVector((int*)c, 24u, (f, l) => bfv(c, (unoidl.AccumulationBasedServiceEntity.Property*)f, (unoidl.AccumulationBasedServiceEntity.Property*)l));
+    internal static void bcz(std.gs* c) => TidyVector((int*)c, 44u, (f, l) => bfz(c, (unoidl.SingleInterfaceBasedServiceEntity.Constructor*)f, (unoidl.SingleInterfaceBasedServiceEntity.Constructor*)l));
+    internal static void bdd(std.gt* c) => TidyVector((int*)c, 12u, (f, l) => DestroyStrings(f, l, 12, 2));
+    internal static void bdh(std.gu* c) => TidyVector((int*)c, 40u, (f, l) => { for (; f != l; f += 40) { DestroyStrings(f, f + 4, 4, 1); bes((std.gg*)(f + 24)); } });
+    internal static void bdl(std.gv* c) => TidyVector((int*)c, 44u, (f, l) => bgl(c, (unoidl.InterfaceTypeEntity.Method*)f, (unoidl.InterfaceTypeEntity.Method*)l));
+    internal static void bdp(std.gw* c) => TidyVector((int*)c, 48u, (f, l) => bgp(c, (unoidl.InterfaceTypeEntity.Attribute*)f, (unoidl.InterfaceTypeEntity.Attribute*)l));
+    internal static void bdt(std.gx* c) => TidyVector((int*)c, 16u, (f, l) => { for (; f != l; f += 16) { DestroyStrings(f, f + 4, 4, 1); bes((std.gg*)(f + 4)); } });
+    internal static void bdx(std.gy* c) => TidyVector((int*)c, 12u, (f, l) => DestroyStrings(f, l, 12, 2));
+    internal static void beb(std.gz* c) => TidyVector((int*)c, 20u, (f, l) => bhb(c, (unoidl.ExceptionTypeEntity.Member*)f, (unoidl.ExceptionTypeEntity.Member*)l));
+    internal static void bef(std.ha* c) => TidyVector((int*)c, 24u, (f, l) => bhf(c, (unoidl.PolymorphicStructTypeTemplateEntity.Member*)f, (unoidl.PolymorphicStructTypeTemplateEntity.Member*)l));
+    internal static void bej(std.hb* c) => TidyVector((int*)c, 20u, (f, l) => bhj(c, (unoidl.PlainStructTypeEntity.Member*)f, (unoidl.PlainStructTypeEntity.Member*)l));
+    internal static void ben(std.hc* c) => TidyVector((int*)c, 20u, (f, l) => { for (; f != l; f += 20) { DestroyStrings(f, f + 4, 4, 1); bes((std.gg*)(f + 8)); } });
+
+    /// <summary>Releases the first <paramref name="count"/> string handles of each element of
+    /// [first, last).</summary>
+    internal static void DestroyStrings(int first, int last, int stride, int count)
+    {
+        for (; first != last; first += stride)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                rtl_uString_release((_rtl_uString*)(*(int*)(first + 4 * i)));
+            }
+        }
+    }
+
+    /// <summary>Copies the string handles at [src, src + 4 * count) to dst, acquiring each.</summary>
+    internal static void CopyStrings(int dst, int src, int count)
+    {
+        for (int i = 0; i < count; i++)
+        {
+            cap(null, (rtl.OUString*)(dst + 4 * i), (rtl.OUString*)(src + 4 * i));
+        }
+    }
+
+    /// <summary>Copy-constructs a vector into raw storage: a block of the source's size, the
+    /// elements copied by the given range function.</summary>
+    internal static void CopyVector(int dst, int src, uint elementSize, Func<int, int, int, int> copyRange)
+    {
+        int first = *(int*)src, last = *(int*)(src + 4);
+        uint count = (uint)(last - first) / elementSize;
+        if (count > 4294967295u / elementSize)
+        {
+            aud();
+        }
+        int block = (int)AllocateBytes(count * elementSize);
+        *(int*)dst = block;
+        *(int*)(dst + 4) = copyRange(first, last, block);
+        *(int*)(dst + 8) = block + (int)(count * elementSize);
+    }
+
+    internal static void CopyStringVector(int dst, int src) => CopyVector(dst, src, 4u, (f, l, d) => (int)bux((rtl.OUString*)f, (rtl.OUString*)l, (rtl.OUString*)d, null));
+
+    /// <summary>Copies a range of elements that hold <paramref name="strings"/> string handles,
+    /// then plain words, then (at <paramref name="vectorAt"/>, when not negative) a vector of
+    /// strings.</summary>
+    internal static int CopyRecords(int first, int last, int dest, int stride, int strings, int vectorAt)
+    {
+        for (; first != last; first += stride, dest += stride)
+        {
+            Buffer.MemoryCopy((void*)first, (void*)dest, stride, stride);
+            CopyStrings(dest, first, strings);
+            if (vectorAt >= 0)
+            {
+                CopyStringVector(dest + vectorAt, first + vectorAt);
+            }
+        }
+        return dest;
+    }
+
+    // ---- unoidl entity members: copy a range into raw storage ----
+
+    internal static unoidl.AccumulationBasedServiceEntity.Property* btn(unoidl.AccumulationBasedServiceEntity.Property* _First, unoidl.AccumulationBasedServiceEntity.Property* _Last, unoidl.AccumulationBasedServiceEntity.Property* _Dest, std.PropertyAllocator* _Al)
+    {
+        for (; _First != _Last; _First++, _Dest++) cas(_Dest, _First);
+        return _Dest;
+    }
+    internal static unoidl.SingleInterfaceBasedServiceEntity.Constructor* btq(unoidl.SingleInterfaceBasedServiceEntity.Constructor* _First, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Last, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Dest, std.ConstructorAllocator* _Al)
+    {
+        for (; _First != _Last; _First++, _Dest++) cat(_Dest, _First);
+        return _Dest;
+    }
+    internal static unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* btt(unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _First, unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Last, unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Dest, std.ConstructorParameterAllocator* _Al)
+    {
+        return (unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter*)CopyRecords((int)_First, (int)_Last, (int)_Dest, 12, 2, -1);
+    }
+    internal static unoidl.ConstantGroupEntity.Member* btw(unoidl.ConstantGroupEntity.Member* _First, unoidl.ConstantGroupEntity.Member* _Last, unoidl.ConstantGroupEntity.Member* _Dest, std.ConstantMemberAllocator* _Al)
+    {
+        return (unoidl.ConstantGroupEntity.Member*)CopyRecords((int)_First, (int)_Last, (int)_Dest, 40, 1, 24);
+    }
+    internal static unoidl.InterfaceTypeEntity.Method* btz(unoidl.InterfaceTypeEntity.Method* _First, unoidl.InterfaceTypeEntity.Method* _Last, unoidl.InterfaceTypeEntity.Method* _Dest, std.MethodAllocator* _Al)
+    {
+        for (; _First != _Last; _First++, _Dest++) caw(_Dest, _First);
+        return _Dest;
+    }
+    internal static unoidl.InterfaceTypeEntity.Attribute* buc(unoidl.InterfaceTypeEntity.Attribute* _First, unoidl.InterfaceTypeEntity.Attribute* _Last, unoidl.InterfaceTypeEntity.Attribute* _Dest, std.AttributeAllocator* _Al)
+    {
+        for (; _First != _Last; _First++, _Dest++) cax(_Dest, _First);
+        return _Dest;
+    }
+    internal static unoidl.AnnotatedReference* buf(unoidl.AnnotatedReference* _First, unoidl.AnnotatedReference* _Last, unoidl.AnnotatedReference* _Dest, std.AnnotatedReferenceAllocator* _Al)
+    {
+        return (unoidl.AnnotatedReference*)CopyRecords((int)_First, (int)_Last, (int)_Dest, 16, 1, 4);
+    }
+    internal static unoidl.InterfaceTypeEntity.Method.Parameter* bui(unoidl.InterfaceTypeEntity.Method.Parameter* _First, unoidl.InterfaceTypeEntity.Method.Parameter* _Last, unoidl.InterfaceTypeEntity.Method.Parameter* _Dest, std.MethodParameterAllocator* _Al)
+    {
+        return (unoidl.InterfaceTypeEntity.Method.Parameter*)CopyRecords((int)_First, (int)_Last, (int)_Dest, 12, 2, -1);
+    }
+    internal static unoidl.ExceptionTypeEntity.Member* bul(unoidl.ExceptionTypeEntity.Member* _First, unoidl.ExceptionTypeEntity.Member* _Last, unoidl.ExceptionTypeEntity.Member* _Dest, std.ExceptionMemberAllocator* _Al)
+    {
+        for (; _First != _Last; _First++, _Dest++) cba(_Dest, _First);
+        return _Dest;
+    }
+    internal static unoidl.PolymorphicStructTypeTemplateEntity.Member* buo(unoidl.PolymorphicStructTypeTemplateEntity.Member* _First, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Last, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Dest, std.PolymorphicMemberAllocator* _Al)
+    {
+        for (; _First != _Last; _First++, _Dest++) cbb(_Dest, _First);
+        return _Dest;
+    }
+    internal static unoidl.PlainStructTypeEntity.Member* bur(unoidl.PlainStructTypeEntity.Member* _First, unoidl.PlainStructTypeEntity.Member* _Last, unoidl.PlainStructTypeEntity.Member* _Dest, std.PlainStructMemberAllocator* _Al)
+    {
+        for (; _First != _Last; _First++, _Dest++) cbc(_Dest, _First);
+        return _Dest;
+    }
+    internal static unoidl.EnumTypeEntity.Member* buu(unoidl.EnumTypeEntity.Member* _First, unoidl.EnumTypeEntity.Member* _Last, unoidl.EnumTypeEntity.Member* _Dest, std.EnumMemberAllocator* _Al)
+    {
+        return (unoidl.EnumTypeEntity.Member*)CopyRecords((int)_First, (int)_Last, (int)_Dest, 20, 1, 8);
+    }
+    internal static rtl.OUString* bux(rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest, std.StringAllocator* _Al)
+    {
+        return (rtl.OUString*)CopyRecords((int)_First, (int)_Last, (int)_Dest, 4, 1, -1);
+    }
+
+    // ---- unoidl entity members: copy-construct one (layouts as in the unoidl headers, 32-bit) ----
+
+    // Property: name, type, attributes, annotations @12.
+    internal static void cas(unoidl.AccumulationBasedServiceEntity.Property* _Ptr, unoidl.AccumulationBasedServiceEntity.Property* c) => CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 24, 2, 12);
+    // Constructor: name, parameters @4, exceptions @16, annotations @28, defaultConstructor @40.
+    internal static void cat(unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Ptr, unoidl.SingleInterfaceBasedServiceEntity.Constructor* c)
+    {
+        CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 44, 1, 28);
+        CopyVector((int)_Ptr + 4, (int)c + 4, 12u, (f, l, d) => (int)btt((unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter*)f, (unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter*)l, (unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter*)d, null));
+        CopyStringVector((int)_Ptr + 16, (int)c + 16);
+    }
+    // Method: name, returnType, parameters @8, exceptions @20, annotations @32.
+    internal static void caw(unoidl.InterfaceTypeEntity.Method* _Ptr, unoidl.InterfaceTypeEntity.Method* c)
+    {
+        CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 44, 2, 32);
+        CopyVector((int)_Ptr + 8, (int)c + 8, 12u, (f, l, d) => (int)bui((unoidl.InterfaceTypeEntity.Method.Parameter*)f, (unoidl.InterfaceTypeEntity.Method.Parameter*)l, (unoidl.InterfaceTypeEntity.Method.Parameter*)d, null));
+        CopyStringVector((int)_Ptr + 20, (int)c + 20);
+    }
+    // Attribute: name, type, bound, readOnly, getExceptions @12, setExceptions @24, annotations @36.
+    internal static void cax(unoidl.InterfaceTypeEntity.Attribute* _Ptr, unoidl.InterfaceTypeEntity.Attribute* c)
+    {
+        CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 48, 2, 36);
+        CopyStringVector((int)_Ptr + 12, (int)c + 12);
+        CopyStringVector((int)_Ptr + 24, (int)c + 24);
+    }
+    // Exception member: name, type, annotations @8.
+    internal static void cba(unoidl.ExceptionTypeEntity.Member* _Ptr, unoidl.ExceptionTypeEntity.Member* c) => CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 20, 2, 8);
+    // Polymorphic member: name, type, parameterized, annotations @12.
+    internal static void cbb(unoidl.PolymorphicStructTypeTemplateEntity.Member* _Ptr, unoidl.PolymorphicStructTypeTemplateEntity.Member* c) => CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 24, 2, 12);
+    // Plain member: name, type, annotations @8.
+    internal static void cbc(unoidl.PlainStructTypeEntity.Member* _Ptr, unoidl.PlainStructTypeEntity.Member* c) => CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 20, 2, 8);
+
+    // ---- unoidl entity members: destructors (bit 0 of the flag: also free the object) ----
+
+    internal static void DestroyRecord(void* c, int size, int strings, int vectorAt, uint flag)
+    {
+        DestroyStrings((int)c, (int)c + size, size, strings);
+        bes((std.gg*)((byte*)c + vectorAt));
+        if ((flag & 1u) != 0u)
+        {
+            @delete(c, (uint)size);
+        }
+    }
+    internal static void bwk(unoidl.AccumulationBasedServiceEntity.Property* c, uint flag) => DestroyRecord(c, 24, 2, 12, flag);
+    internal static void bws(unoidl.ExceptionTypeEntity.Member* c, uint flag) => DestroyRecord(c, 20, 2, 8, flag);
+    internal static void bwt(unoidl.PolymorphicStructTypeTemplateEntity.Member* c, uint flag) => DestroyRecord(c, 24, 2, 12, flag);
+    internal static void bwu(unoidl.PlainStructTypeEntity.Member* c, uint flag) => DestroyRecord(c, 20, 2, 8, flag);
+    internal static void bwy(unoidl.SingleInterfaceBasedServiceEntity.Constructor* c)
+    {
+        bdd((std.gt*)((byte*)c + 4));
+        bes((std.gg*)((byte*)c + 16));
+        DestroyRecord(c, 44, 1, 28, 0u);
+    }
+    internal static void bxb(unoidl.InterfaceTypeEntity.Method* c)
+    {
+        bdx((std.gy*)((byte*)c + 8));
+        bes((std.gg*)((byte*)c + 20));
+        DestroyRecord(c, 44, 2, 32, 0u);
+    }
+    internal static void bxc(unoidl.InterfaceTypeEntity.Attribute* c)
+    {
+        bes((std.gg*)((byte*)c + 12));
+        bes((std.gg*)((byte*)c + 24));
+        DestroyRecord(c, 48, 2, 36, 0u);
+    }
+
+    // ---- vector<Reference<XInterfaceTypeDescription2>> (std.abo) ----
+
+    internal static com.sun.star.uno.co* cdg(std.abo* c, com.sun.star.uno.co* p)
+    {
+        com.sun.star.uno.co* last = cdc(c);
+        ConstructReferenceCopy(null, (rtl.ObjectReference*)last, (rtl.ObjectReference*)p);
+        *(int*)((byte*)c + 4) = (int)last + 4;
+        return last;
+    }
+
+    internal static com.sun.star.uno.co* cjp(std.abo* c, int _Whereptr, com.sun.star.uno.co* p)
+    {
+        return (com.sun.star.uno.co*)blq((std.gq*)c, _Whereptr, (rtl.gh*)p);
+    }
+
+    internal static void cgd(std.abo* c)
+    {
+        TidyVector((int*)c, 4u, (f, l) => cgn(c, (com.sun.star.uno.co*)f, (com.sun.star.uno.co*)l));
+    }
+
+    /// <summary>Reference destructor; bit 0 of the flag also frees the slot.</summary>
+    internal static void cns(com.sun.star.uno.co* c, uint flag)
+    {
+        int p = *(int*)c;
+        if (p != 0)
+        {
+            ((com.sun.star.uno.XInterface*)p)->release();
+        }
+        if ((flag & 1u) != 0u)
+        {
+            @delete(c, 4u);
+        }
+    }
+
+    // ---- UNO references, queries and types ----
+
+    /// <summary>Reference(p, UNO_SET_THROW): a null interface throws.</summary>
+    internal static com.sun.star.reflection.XConstantTypeDescription* cms(com.sun.star.reflection.XConstantTypeDescription* p)
+    {
+        if (p == null)
+        {
+            throw new InvalidOperationException("unsatisfied UNO_SET_THROW on a constant description");
+        }
+        ((com.sun.star.uno.XInterface*)p)->acquire();
+        return p;
+    }
+
+    internal static com.sun.star.uno.cl* cmv(com.sun.star.uno.abp* c) => (com.sun.star.uno.cl*)(*(int*)c + 8);
+    internal static com.sun.star.uno.cj* cna(com.sun.star.uno.abk* c) => (com.sun.star.uno.cj*)(*(int*)c + 8);
+
+    /// <summary>Queries for the interface; null when the object lacks it (or is null).</summary>
+    internal static com.sun.star.uno.XInterface* aww(com.sun.star.uno.XInterface* p, com.sun.star.uno.Type* type)
+    {
+        return p == null ? null : p->queryInterface(type);
+    }
+
+    /// <summary>Queries for the interface and throws when the object lacks it.</summary>
+    internal static com.sun.star.uno.XInterface* awx(com.sun.star.uno.XInterface* p, com.sun.star.uno.Type* type)
+    {
+        com.sun.star.uno.XInterface* r = aww(p, type);
+        if (r == null)
+        {
+            throw new InvalidOperationException("unsatisfied query for interface of type " + ToManaged((rtl.OUString*)(*(int*)type + 12)));
+        }
+        return r;
+    }
+
+    // The interface types that the seed's queries ask with: XInterface.
+    internal static com.sun.star.uno.Type* axj(void* A_0) => (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_INTERFACE);
+    internal static com.sun.star.uno.Type* axj(int A_0) => axj(null);
+    internal static com.sun.star.uno.Type* axs(void* A_0) => axj(null);
+    internal static com.sun.star.uno.Type* axs(int A_0) => axj(null);
+    internal static com.sun.star.uno.Type* axu(void* A_0) => axj(null);
+    internal static com.sun.star.uno.Type* axu(int A_0) => axj(null);
+
+    private static int typeClassType, runtimeExceptionType;
+
+    /// <summary>The address of a word that holds the address of a type slot, made once.</summary>
+    internal static int* StaticType(ref int holder, _typelib_TypeClass tc, string name)
+    {
+        if (holder == 0)
+        {
+            int* slot = (int*)@new(4u);
+            *slot = 0;
+            rtl.OUString n = ToOUString(name);
+            typelib_typedescriptionreference_new((_typelib_TypeDescriptionReference**)slot, tc, (_rtl_uString*)(*(int*)&n));
+            rtl_uString_release((_rtl_uString*)(*(int*)&n));
+            int* word = (int*)@new(4u);
+            *word = (int)slot;
+            holder = (int)word;
+        }
+        return (int*)holder;
+    }
+
+    internal static int* bbg() => StaticType(ref typeClassType, _typelib_TypeClass.typelib_TypeClass_ENUM, "com.sun.star.uno.TypeClass");
+    internal static int* bbh() => StaticType(ref runtimeExceptionType, _typelib_TypeClass.typelib_TypeClass_EXCEPTION, "com.sun.star.uno.RuntimeException");
+
+    /// <summary>Moves an Any: the target's old value is destroyed, it takes the source's three
+    /// words, and the source is left a void Any.</summary>
+    internal static void awv(com.sun.star.uno.Any* from, com.sun.star.uno.Any* to)
+    {
+        if (from == to)
+        {
+            return;
+        }
+        uno_any_destruct(to, null);
+        int* f = (int*)from, t = (int*)to;
+        t[0] = f[0];
+        t[1] = f[1] == (int)&f[2] ? (int)&t[2] : f[1];
+        t[2] = f[2];
+        f[0] = *(int*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_VOID);
+        typelib_typedescriptionreference_acquire((_typelib_TypeDescriptionReference*)f[0]);
+        f[1] = (int)&f[2];
+        f[2] = 0;
+    }
+
+    // ---- strings and output ----
+
+    /// <summary>Writes a concatenation of the literal and a string into buffer; returns the end.</summary>
+    internal static char* bsx(rtl.ConcatLiteral04String* c, char* buffer)
+    {
+        buffer = CopyLiteral37(buffer, (sbyte*)(*(int*)c));
+        rtl.OUString* right = (rtl.OUString*)(*(int*)((byte*)c + 4));
+        int length = *(int*)(*(int*)right + 4);
+        Buffer.MemoryCopy(__clrcall_rtl__OUString__getStr(right), buffer, length * 2, length * 2);
+        return buffer + length;
+    }
+
+    /// <summary>operator&lt;&lt;(ostream, char const*): the stream's word is its file descriptor.</summary>
+    internal static std.mr* bju(std.mr* stream, sbyte* text)
+    {
+        string s = new string(text, 0, (int)bfo(text), System.Text.Encoding.UTF8);
+        (*(int*)stream == 2 ? Console.Error : Console.Out).Write(s);
+        return stream;
+    }
+}
