@@ -47,18 +47,40 @@ internal unsafe partial class Module1
 
     internal static rtl.gh* azf(std.gq* c, rtl.gh* p)
     {
-        rtl.gh* last = (rtl.gh*)(*(int*)((byte*)c + 4));
-        ConstructReferenceCopy((std.ReferenceAllocator*)c, (rtl.ObjectReference*)last, (rtl.ObjectReference*)p);
-        *(int*)((byte*)c + 4) = (int)last + 4;
+        return (rtl.gh*)EmplaceAtEnd((int*)c, slot => ConstructReferenceCopy((std.ReferenceAllocator*)c, (rtl.ObjectReference*)slot, (rtl.ObjectReference*)p));
+    }
+
+    internal static rtl.gh* blq(std.gq* c, int _Whereptr, rtl.gh* p)
+    {
+        return (rtl.gh*)EmplaceReallocate((int*)c, _Whereptr, slot => ConstructReferenceCopy((std.ReferenceAllocator*)c, (rtl.ObjectReference*)slot, (rtl.ObjectReference*)p));
+    }
+
+    internal static rtl.OUString* bad(std.gg* c, rtl.OUString* p)
+    {
+        return (rtl.OUString*)EmplaceAtEnd((int*)c, slot => cap((std.pn*)c, (rtl.OUString*)slot, p));
+    }
+
+    internal static rtl.OUString* bmu(std.gg* c, int _Whereptr, rtl.OUString* p)
+    {
+        return (rtl.OUString*)EmplaceReallocate((int*)c, _Whereptr, slot => cap((std.pn*)c, (rtl.OUString*)slot, p));
+    }
+
+    /// <summary>Constructs the new 4-byte element at the end of a vector that has room.</summary>
+    internal static int EmplaceAtEnd(int* c, Action<int> construct)
+    {
+        int last = c[1];
+        construct(last);
+        c[1] = last + 4;
         return last;
     }
 
-    /// <summary>Grows the storage by half (or to the new size), copies the new element in at
-    /// _Whereptr, moves the old elements around it and frees the old block.</summary>
-    internal static rtl.gh* blq(std.gq* c, int _Whereptr, rtl.gh* p)
+    /// <summary>Grows the storage of a vector of 4-byte handles (references or strings) by half
+    /// (or to the new size), constructs the new element at _Whereptr, moves the old elements around
+    /// it and frees the old block.</summary>
+    internal static int EmplaceReallocate(int* c, int _Whereptr, Action<int> construct)
     {
         std.ReferenceVector* v = (std.ReferenceVector*)c;
-        int first = *(int*)c, last = *(int*)((byte*)c + 4);
+        int first = c[0], last = c[1];
         uint size = (uint)(last - first) >> 2;
         if (size == MaxReferenceCount(v))
         {
@@ -67,38 +89,11 @@ internal unsafe partial class Module1
         uint capacity = CalculateReferenceGrowth(v, size + 1u);
         rtl.ObjectReference* block = AllocateReferences((std.ReferenceAllocator*)c, capacity);
         rtl.ObjectReference* where = (rtl.ObjectReference*)((byte*)block + (_Whereptr - first));
-        ConstructReferenceCopy((std.ReferenceAllocator*)c, where, (rtl.ObjectReference*)p);
+        construct((int)where);
         MoveReferenceRange(v, (rtl.ObjectReference*)first, (rtl.ObjectReference*)_Whereptr, block);
-        MoveReferenceRange(v, (rtl.ObjectReference*)_Whereptr, (rtl.ObjectReference*)last, (rtl.ObjectReference*)((byte*)where + 4));
-        ChangeArray((int*)c, (int)block, size + 1u, capacity, 4u);
-        return (rtl.gh*)where;
-    }
-
-    internal static rtl.OUString* bad(std.gg* c, rtl.OUString* p)
-    {
-        rtl.OUString* last = (rtl.OUString*)(*(int*)((byte*)c + 4));
-        cap((std.pn*)c, last, p);
-        *(int*)((byte*)c + 4) = (int)last + 4;
-        return last;
-    }
-
-    internal static rtl.OUString* bmu(std.gg* c, int _Whereptr, rtl.OUString* p)
-    {
-        std.StringVector* v = (std.StringVector*)c;
-        int first = *(int*)c, last = *(int*)((byte*)c + 4);
-        uint size = (uint)(last - first) >> 2;
-        if (size == MaxStringCount(v))
-        {
-            aud();
-        }
-        uint capacity = CalculateStringGrowth(v, size + 1u);
-        rtl.OUString* block = bhs((std.pn*)c, capacity);
-        rtl.OUString* where = (rtl.OUString*)((byte*)block + (_Whereptr - first));
-        cap((std.pn*)c, where, p);
-        MoveStringRange(v, (rtl.OUString*)first, (rtl.OUString*)_Whereptr, block);
-        MoveStringRange(v, (rtl.OUString*)_Whereptr, (rtl.OUString*)last, where + 1);
-        ChangeArray((int*)c, (int)block, size + 1u, capacity, 4u);
-        return where;
+        MoveReferenceRange(v, (rtl.ObjectReference*)_Whereptr, (rtl.ObjectReference*)last, where + 1);
+        ChangeArray(c, (int)block, size + 1u, capacity, 4u);
+        return (int)where;
     }
 
     /// <summary>Frees the old storage of a vector whose elements were moved out, and points it at
@@ -357,10 +352,7 @@ internal unsafe partial class Module1
 
     internal static com.sun.star.uno.co* cdg(std.abo* c, com.sun.star.uno.co* p)
     {
-        com.sun.star.uno.co* last = cdc(c);
-        ConstructReferenceCopy(null, (rtl.ObjectReference*)last, (rtl.ObjectReference*)p);
-        *(int*)((byte*)c + 4) = (int)last + 4;
-        return last;
+        return (com.sun.star.uno.co*)azf((std.gq*)c, (rtl.gh*)p);
     }
 
     internal static com.sun.star.uno.co* cjp(std.abo* c, int _Whereptr, com.sun.star.uno.co* p)

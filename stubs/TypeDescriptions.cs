@@ -266,9 +266,6 @@ namespace com.sun.star.reflection
 	using D = stubs.Desc;
 
 	internal unsafe partial struct XTypeDescriptionEnumerationAccess {
-		internal void acquire() { fixed (XTypeDescriptionEnumerationAccess* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XTypeDescriptionEnumerationAccess* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XTypeDescriptionEnumerationAccess* s = &this) return Uno.Query(s); }
 
 		/// <summary>Every type (not module) under the module ("" = all) of every registry; types and depth are ignored.</summary>
 		internal uno.gk createTypeDescriptionEnumeration(rtl.OUString* moduleName, uno.acr* types, int depth) {
@@ -280,9 +277,6 @@ namespace com.sun.star.reflection
 	}
 
 	internal unsafe partial struct XTypeDescriptionEnumeration {
-		internal void acquire() { fixed (XTypeDescriptionEnumeration* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XTypeDescriptionEnumeration* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XTypeDescriptionEnumeration* s = &this) return Uno.Query(s); }
 
 		internal bool hasMoreElements() {
 			fixed (XTypeDescriptionEnumeration* s = &this) {
@@ -304,50 +298,26 @@ namespace com.sun.star.reflection
 
 	// Every description answers acquire, release, queryInterface, getTypeClass and getName.
 	internal unsafe partial struct XTypeDescription {
-		internal void acquire() { fixed (XTypeDescription* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XTypeDescription* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XTypeDescription* s = &this) return Uno.Query(s); }
 		internal uno.TypeClass getTypeClass() { fixed (XTypeDescription* s = &this) return Uno.Get<D>(s).Class; }
 		internal rtl.OUString getName() { fixed (XTypeDescription* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
 	}
 
 	internal unsafe partial struct XIndirectTypeDescription {
-		internal void acquire() { fixed (XIndirectTypeDescription* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XIndirectTypeDescription* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XIndirectTypeDescription* s = &this) return Uno.Query(s); }
-		internal uno.TypeClass getTypeClass() { fixed (XIndirectTypeDescription* s = &this) return Uno.Get<D>(s).Class; }
-		internal rtl.OUString getName() { fixed (XIndirectTypeDescription* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
 		internal uno.cl getReferencedType() { fixed (XIndirectTypeDescription* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
 	}
 
 	internal unsafe partial struct XEnumTypeDescription {
-		internal void acquire() { fixed (XEnumTypeDescription* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XEnumTypeDescription* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XEnumTypeDescription* s = &this) return Uno.Query(s); }
-		internal uno.TypeClass getTypeClass() { fixed (XEnumTypeDescription* s = &this) return Uno.Get<D>(s).Class; }
-		internal rtl.OUString getName() { fixed (XEnumTypeDescription* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
 		internal uno.abs getEnumNames() { fixed (XEnumTypeDescription* s = &this) return Uno.Handle<uno.abs>(Uno.StrSeq(Uno.Get<D>(s).Names)); }
 		internal uno.abr getEnumValues() { fixed (XEnumTypeDescription* s = &this) return Uno.Handle<uno.abr>(Uno.Seq(Uno.Get<D>(s).Values)); }
-		internal int getDefaultEnumValue() { fixed (XEnumTypeDescription* s = &this) return Uno.Get<D>(s).Values[0]; }
 	}
 
 	internal unsafe partial struct XCompoundTypeDescription {
-		internal void acquire() { fixed (XCompoundTypeDescription* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XCompoundTypeDescription* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XCompoundTypeDescription* s = &this) return Uno.Query(s); }
-		internal uno.TypeClass getTypeClass() { fixed (XCompoundTypeDescription* s = &this) return Uno.Get<D>(s).Class; }
-		internal rtl.OUString getName() { fixed (XCompoundTypeDescription* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
 		internal uno.cl getBaseType() { fixed (XCompoundTypeDescription* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
 		internal uno.abp getMemberTypes() { fixed (XCompoundTypeDescription* s = &this) return Uno.Handle<uno.abp>(Uno.Get<D>(s).MemberTypeRefs()); }
 		internal uno.abs getMemberNames() { fixed (XCompoundTypeDescription* s = &this) return Uno.Handle<uno.abs>(Uno.StrSeq(Uno.Get<D>(s).Names)); }
 	}
 
 	internal unsafe partial struct XStructTypeDescription {
-		internal void acquire() { fixed (XStructTypeDescription* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XStructTypeDescription* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XStructTypeDescription* s = &this) return Uno.Query(s); }
-		internal uno.TypeClass getTypeClass() { fixed (XStructTypeDescription* s = &this) return Uno.Get<D>(s).Class; }
-		internal rtl.OUString getName() { fixed (XStructTypeDescription* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
 		internal uno.cl getBaseType() { fixed (XStructTypeDescription* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
 		internal uno.abp getMemberTypes() { fixed (XStructTypeDescription* s = &this) return Uno.Handle<uno.abp>(Uno.Get<D>(s).MemberTypeRefs()); }
 		internal uno.abs getMemberNames() { fixed (XStructTypeDescription* s = &this) return Uno.Handle<uno.abs>(Uno.StrSeq(Uno.Get<D>(s).Names)); }
@@ -356,34 +326,17 @@ namespace com.sun.star.reflection
 	}
 
 	internal unsafe partial struct XInterfaceTypeDescription2 {
-		internal void acquire() { fixed (XInterfaceTypeDescription2* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XInterfaceTypeDescription2* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XInterfaceTypeDescription2* s = &this) return Uno.Query(s); }
-		internal uno.TypeClass getTypeClass() { fixed (XInterfaceTypeDescription2* s = &this) return Uno.Get<D>(s).Class; }
-		internal rtl.OUString getName() { fixed (XInterfaceTypeDescription2* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
 		internal uno.abp getBaseTypes() { fixed (XInterfaceTypeDescription2* s = &this) return Uno.Handle<uno.abp>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).Types)); }
 		internal uno.abp getOptionalBaseTypes() { fixed (XInterfaceTypeDescription2* s = &this) return Uno.Handle<uno.abp>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).OptionalBases)); }
 		internal uno.abn getMembers() { fixed (XInterfaceTypeDescription2* s = &this) return Uno.Handle<uno.abn>(Uno.Get<D>(s).MemberRefs()); }
 	}
 
 	internal unsafe partial struct XInterfaceMemberTypeDescription {
-		internal void acquire() { fixed (XInterfaceMemberTypeDescription* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XInterfaceMemberTypeDescription* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XInterfaceMemberTypeDescription* s = &this) return Uno.Query(s); }
-		internal uno.TypeClass getTypeClass() { fixed (XInterfaceMemberTypeDescription* s = &this) return Uno.Get<D>(s).Class; }
-		internal rtl.OUString getName() { fixed (XInterfaceMemberTypeDescription* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
 		internal rtl.OUString getMemberName() { fixed (XInterfaceMemberTypeDescription* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).MemberName)); }
 		internal int getPosition() { fixed (XInterfaceMemberTypeDescription* s = &this) return Uno.Get<D>(s).Position; }
 	}
 
 	internal unsafe partial struct XInterfaceAttributeTypeDescription2 {
-		internal void acquire() { fixed (XInterfaceAttributeTypeDescription2* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XInterfaceAttributeTypeDescription2* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Query(s); }
-		internal uno.TypeClass getTypeClass() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Get<D>(s).Class; }
-		internal rtl.OUString getName() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
-		internal rtl.OUString getMemberName() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).MemberName)); }
-		internal int getPosition() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Get<D>(s).Position; }
 		internal bool isReadOnly() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Get<D>(s).Flag; }
 		internal uno.cl getType() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
 		internal bool isBound() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Get<D>(s).Bound; }
@@ -392,13 +345,6 @@ namespace com.sun.star.reflection
 	}
 
 	internal unsafe partial struct XInterfaceMethodTypeDescription {
-		internal void acquire() { fixed (XInterfaceMethodTypeDescription* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XInterfaceMethodTypeDescription* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Query(s); }
-		internal uno.TypeClass getTypeClass() { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Get<D>(s).Class; }
-		internal rtl.OUString getName() { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
-		internal rtl.OUString getMemberName() { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).MemberName)); }
-		internal int getPosition() { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Get<D>(s).Position; }
 		internal uno.cl getReturnType() { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
 		internal bool isOneway() { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Get<D>(s).Flag; }
 		internal uno.abm getParameters() { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Handle<uno.abm>(Uno.Get<D>(s).MemberRefs()); }
@@ -406,9 +352,6 @@ namespace com.sun.star.reflection
 	}
 
 	internal unsafe partial struct XMethodParameter {
-		internal void acquire() { fixed (XMethodParameter* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XMethodParameter* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XMethodParameter* s = &this) return Uno.Query(s); }
 		internal rtl.OUString getName() { fixed (XMethodParameter* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
 		internal uno.cl getType() { fixed (XMethodParameter* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
 		internal bool isIn() { fixed (XMethodParameter* s = &this) return Uno.Get<D>(s).Flag; }
@@ -417,32 +360,19 @@ namespace com.sun.star.reflection
 	}
 
 	internal unsafe partial struct XParameter {
-		internal void acquire() { fixed (XParameter* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XParameter* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XParameter* s = &this) return Uno.Query(s); }
 		internal rtl.OUString getName() { fixed (XParameter* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
 		internal uno.cl getType() { fixed (XParameter* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
-		internal bool isIn() { fixed (XParameter* s = &this) return Uno.Get<D>(s).Flag; }
-		internal bool isOut() { fixed (XParameter* s = &this) return Uno.Get<D>(s).Bound; }
 		internal int getPosition() { fixed (XParameter* s = &this) return Uno.Get<D>(s).Position; }
 		internal bool isRestParameter() { fixed (XParameter* s = &this) return Uno.Get<D>(s).Rest; }
 	}
 
 	internal unsafe partial struct XServiceTypeDescription2 {
-		internal void acquire() { fixed (XServiceTypeDescription2* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XServiceTypeDescription2* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XServiceTypeDescription2* s = &this) return Uno.Query(s); }
-		internal uno.TypeClass getTypeClass() { fixed (XServiceTypeDescription2* s = &this) return Uno.Get<D>(s).Class; }
-		internal rtl.OUString getName() { fixed (XServiceTypeDescription2* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
 		internal bool isSingleInterfaceBased() { fixed (XServiceTypeDescription2* s = &this) return Uno.Get<D>(s).Flag; }
 		internal uno.cl getInterface() { fixed (XServiceTypeDescription2* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
 		internal uno.abk getConstructors() { fixed (XServiceTypeDescription2* s = &this) return Uno.Handle<uno.abk>(Uno.Get<D>(s).MemberRefs()); }
 	}
 
 	internal unsafe partial struct XServiceConstructorDescription {
-		internal void acquire() { fixed (XServiceConstructorDescription* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XServiceConstructorDescription* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XServiceConstructorDescription* s = &this) return Uno.Query(s); }
 		internal bool isDefaultConstructor() { fixed (XServiceConstructorDescription* s = &this) return Uno.Get<D>(s).Bound; }
 		internal rtl.OUString getName() { fixed (XServiceConstructorDescription* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
 		internal uno.abj getParameters() { fixed (XServiceConstructorDescription* s = &this) return Uno.Handle<uno.abj>(Uno.Get<D>(s).MemberRefs()); }
@@ -450,30 +380,15 @@ namespace com.sun.star.reflection
 	}
 
 	internal unsafe partial struct XSingletonTypeDescription2 {
-		internal void acquire() { fixed (XSingletonTypeDescription2* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XSingletonTypeDescription2* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XSingletonTypeDescription2* s = &this) return Uno.Query(s); }
-		internal uno.TypeClass getTypeClass() { fixed (XSingletonTypeDescription2* s = &this) return Uno.Get<D>(s).Class; }
-		internal rtl.OUString getName() { fixed (XSingletonTypeDescription2* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
 		internal bool isInterfaceBased() { fixed (XSingletonTypeDescription2* s = &this) return Uno.Get<D>(s).Flag; }
 		internal uno.cl getInterface() { fixed (XSingletonTypeDescription2* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
 	}
 
 	internal unsafe partial struct XConstantsTypeDescription {
-		internal void acquire() { fixed (XConstantsTypeDescription* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XConstantsTypeDescription* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XConstantsTypeDescription* s = &this) return Uno.Query(s); }
-		internal uno.TypeClass getTypeClass() { fixed (XConstantsTypeDescription* s = &this) return Uno.Get<D>(s).Class; }
-		internal rtl.OUString getName() { fixed (XConstantsTypeDescription* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
 		internal uno.abt getConstants() { fixed (XConstantsTypeDescription* s = &this) return Uno.Handle<uno.abt>(Uno.Get<D>(s).MemberRefs()); }
 	}
 
 	internal unsafe partial struct XConstantTypeDescription {
-		internal void acquire() { fixed (XConstantTypeDescription* s = &this) Uno.Acquire(s); }
-		internal void release() { fixed (XConstantTypeDescription* s = &this) Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XConstantTypeDescription* s = &this) return Uno.Query(s); }
-		internal uno.TypeClass getTypeClass() { fixed (XConstantTypeDescription* s = &this) return Uno.Get<D>(s).Class; }
-		internal rtl.OUString getName() { fixed (XConstantTypeDescription* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
 		internal uno.Any getConstantValue() { fixed (XConstantTypeDescription* s = &this) return Uno.Get<D>(s).ConstantValue(); }
 	}
 }

@@ -235,9 +235,6 @@ namespace com.sun.star.uno
 	}
 
 	internal unsafe partial struct XComponentContext {
-		internal void acquire() { fixed (XComponentContext* s = &this) stubs.Uno.Acquire(s); }
-		internal void release() { fixed (XComponentContext* s = &this) stubs.Uno.Release(s); }
-		internal XInterface* queryInterface(Type* type) { fixed (XComponentContext* s = &this) return stubs.Uno.Query(s); }
 
 		/// <summary>The type description manager under its singleton name; a void Any for other names.</summary>
 		internal Any getValueByName(rtl.OUString* name) {
@@ -256,9 +253,6 @@ namespace com.sun.star.uno
 namespace com.sun.star.lang
 {
 	internal unsafe partial struct XComponent {
-		internal void acquire() { fixed (XComponent* s = &this) stubs.Uno.Acquire(s); }
-		internal void release() { fixed (XComponent* s = &this) stubs.Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XComponent* s = &this) return stubs.Uno.Query(s); }
 
 		/// <summary>A context lets its type description manager go; a manager forgets its registries.</summary>
 		internal void dispose() {
@@ -281,9 +275,6 @@ namespace com.sun.star.lang
 namespace com.sun.star.container
 {
 	internal unsafe partial struct XSet {
-		internal void acquire() { fixed (XSet* s = &this) stubs.Uno.Acquire(s); }
-		internal void release() { fixed (XSet* s = &this) stubs.Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XSet* s = &this) return stubs.Uno.Query(s); }
 
 		/// <summary>Reads the registry whose file URL the string Any holds and adds it to the manager.</summary>
 		internal void insert(uno.Any* element) {
@@ -292,9 +283,6 @@ namespace com.sun.star.container
 	}
 
 	internal unsafe partial struct XHierarchicalNameAccess {
-		internal void acquire() { fixed (XHierarchicalNameAccess* s = &this) stubs.Uno.Acquire(s); }
-		internal void release() { fixed (XHierarchicalNameAccess* s = &this) stubs.Uno.Release(s); }
-		internal uno.XInterface* queryInterface(uno.Type* type) { fixed (XHierarchicalNameAccess* s = &this) return stubs.Uno.Query(s); }
 
 		/// <summary>An INTERFACE Any holding a new description of the type; throws
 		/// stubs.NoSuchElementException for an unknown name.</summary>

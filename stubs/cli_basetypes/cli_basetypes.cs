@@ -4,54 +4,18 @@ using System;
 
 namespace uno
 {
-    /// <summary>A UNO any: a value together with the CLI type it is to be taken as. The default
-    /// value (no type) is the void any.</summary>
-    [Serializable]
+    /// <summary>A UNO any: a value together with the CLI type it is to be taken as.</summary>
     public struct Any
     {
-        private Type _type;
-        private object _value;
-
-        /// <summary>The void any.</summary>
-        public static readonly Any VOID = new Any(typeof(void), null);
-
         public Any(Type type, object value)
         {
-            if (type == null)
-            {
-                throw new ArgumentNullException(nameof(type));
-            }
-            _type = type;
-            _value = value;
+            Type = type;
+            Value = value;
         }
 
-        /// <summary>An any of the value's own type (void for null).</summary>
-        public Any(object value) : this(value == null ? typeof(void) : value.GetType(), value)
-        {
-        }
+        public Type Type { get; }
 
-        /// <summary>The type; typeof(void) for the void any.</summary>
-        public Type Type => _type ?? typeof(void);
-
-        public object Value => _value;
-
-        /// <summary>Does the any hold a value (is its type not void)?</summary>
-        public bool hasValue() => Type != typeof(void);
-
-        public void setValue(Type type, object value)
-        {
-            this = new Any(type, value);
-        }
-
-        public override bool Equals(object obj) => obj is Any other && Type == other.Type && Equals(_value, other._value);
-
-        public override int GetHashCode() => Type.GetHashCode() ^ (_value == null ? 0 : _value.GetHashCode());
-
-        public override string ToString() => "uno.Any { Type = " + Type + ", Value = " + (_value ?? "null") + " }";
-
-        public static bool operator ==(Any a, Any b) => a.Equals(b);
-
-        public static bool operator !=(Any a, Any b) => !a.Equals(b);
+        public object Value { get; }
     }
 
     /// <summary>On a polymorphic struct template's class: the names of its type parameters.</summary>
