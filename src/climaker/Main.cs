@@ -84,11 +84,12 @@ internal unsafe partial class Module1
     {
         climaker.OptionInfo* options = stackalloc climaker.OptionInfo[4];
         string[] names = { "out", "extra", "verbose", "help" };
+        string shorts = "oxvh";
         for (int i = 0; i < 4; i++)
         {
             options[i].m_name = ArenaAscii(names[i]);
             options[i].m_name_length = (uint)names[i].Length;
-            options[i].m_short_option = names[i][0] == 'e' ? 'x' : names[i][0];
+            options[i].m_short_option = shorts[i];
             options[i].m_has_argument = i < 2;
         }
         uint count = osl_getCommandArgCount();
