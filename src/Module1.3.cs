@@ -81,7 +81,7 @@ internal partial class Module1 {
 			if (index < 256) {
 				code.Emit(System.Reflection.Emit.OpCodes.Ldarg_S, (byte)index);
 			} else if (index < 32768) {
-				code.Emit(System.Reflection.Emit.OpCodes.Ldarg_S, (short)index);
+				code.Emit(System.Reflection.Emit.OpCodes.Ldarg, (short)index);
 			} else {
 				code.Emit(System.Reflection.Emit.OpCodes.Ldarg, index);
 			}

@@ -129,4 +129,20 @@ public class InterfaceTests : IClassFixture<Emitted>
         Assert.IsType(deployment, Thrown(() => creatable.GetMethod("createWithValue").Invoke(null, new[] { context, 1 })));
         Assert.IsType(deployment, Thrown(() => get.Invoke(null, new[] { context })));
     }
+
+    [Fact]
+    public void ServiceConstructorLoadsEveryArgument()
+    {
+        string parameters = string.Join(", ", Enumerable.Range(0, 300).Select(i => "[in] long p" + i));
+        string registry = Emitted.Registry("many.idl", "module m { interface XM { }; service S: XM { make(" + parameters + "); }; };");
+        Assert.Equal(0, Run.Climaker(registry, "-x", Run.Data("base.idl"), "-o", Path.Combine(Emitted.Dir, "many.dll")).code);
+        var assembly = Assembly.LoadFrom(Path.Combine(Emitted.Dir, "many.dll"));
+        uno.Any[] arguments = null;
+        object made = Fake.Make(assembly.GetType("unoidl.m.XM", true), (m, a) => null);
+        object manager = Fake.Make(assembly.GetType("unoidl.com.sun.star.lang.XMultiComponentFactory", true), (m, a) => { arguments = (uno.Any[])a[1]; return made; });
+        object context = Fake.Make(assembly.GetType("unoidl.com.sun.star.uno.XComponentContext", true), (m, a) => manager);
+        var args = new object[] { context }.Concat(Enumerable.Range(0, 300).Select(i => (object)i)).ToArray();
+        Assert.Same(made, assembly.GetType("unoidl.m.S", true).GetMethod("make").Invoke(null, args));
+        Assert.Equal(Enumerable.Range(0, 300).Cast<object>(), arguments.Select(a => a.Value));
+    }
 }
