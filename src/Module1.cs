@@ -39,7 +39,7 @@ internal partial class Module1
 
   /// <summary>
   /// Returns the address of the character data. The 32-bit value at byte offset 20 picks the
-  /// layout: from 16 up, the first pointer-sized field holds the data address; below 16, the data
+  /// layout: from 16 up, the first 4-byte word holds the data address; below 16, the data
   /// is stored inside the object starting at its first byte.
   /// </summary>
   internal static unsafe sbyte* bfh(std.nw* self)
@@ -137,7 +137,7 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Walks [_First, _Last) and hands each element's first pointer-sized field to cqm. Null entries
+  /// Walks [_First, _Last) and hands each element's first 4-byte word to cqm. Null entries
   /// are skipped, so empty slots are allowed. An empty range does nothing.
   /// </summary>
   internal static unsafe void bfs(std.gq* self, rtl.gh* _First, rtl.gh* _Last)
