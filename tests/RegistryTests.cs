@@ -33,6 +33,27 @@ public class RegistryTests : IClassFixture<Emitted>
     }
 
     [Fact]
+    public unsafe void ResettingAHolderTwiceReleasesItsReferenceOnce()
+    {
+        unoidl.Manager* body = unoidl.Manager.create();
+        rtl.gm manager, other;
+        Module1.__clrcall_rtl__Reference_unoidl__Manager___ctor(&manager, body);
+        Module1.__clrcall_rtl__Reference_unoidl__Manager___ctor(&other, body);
+        rtl.OUString uri = Module1.ToOUString(new System.Uri(Run.Data("base.idl")).AbsoluteUri);
+        rtl.gh provider = body->addProvider(&uri);
+        Module1.__clrcall_rtl__OUString__release(&uri);
+        int* providerBlock = (int*)*(int*)&provider;
+        Module1.__clrcall_rtl__Reference_unoidl__Provider___reset(&provider);
+        Module1.__clrcall_rtl__Reference_unoidl__Provider___reset(&provider);
+        // The manager's own reference to its provider, and the other holder's to the manager, stay.
+        Assert.Equal(1, providerBlock[1]);
+        Module1.__clrcall_rtl__Reference_unoidl__Manager___reset(&manager);
+        Module1.__clrcall_rtl__Reference_unoidl__Manager___reset(&manager);
+        Assert.Equal(1, ((int*)body)[1]);
+        Module1.__clrcall_rtl__Reference_unoidl__Manager___reset(&other);
+    }
+
+    [Fact]
     public void NamesResolveRelativeAbsoluteAndForward()
     {
         var rectangle = emitted.Type("test.Rectangle");

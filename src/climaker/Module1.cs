@@ -99,11 +99,13 @@ using System.Runtime.InteropServices;
 	    [SpecialName]
 	    internal static unsafe rtl.OString* __clrcall_rtl__OString__operator__eq(rtl.OString* c, rtl.OString* str)
 	    {
+	        int old = *(int*)c;
 	        int p = *(int*)str;
 	        *(int*)c = p;
 	        // Both handles now point at the same block, so its count is raised once to match the
-	        // new holder; the target's old value is overwritten here without being released.
+	        // new holder; the target's old block is released after that, so self-assignment holds.
 	        rtl_string_acquire((_rtl_String*)p);
+	        rtl_string_release((_rtl_String*)old);
 	        return c;
 	    }
 
@@ -475,6 +477,7 @@ using System.Runtime.InteropServices;
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
+	            *(int*)c = 0;
 	            cqm((salhelper.SimpleReferenceObject*)p);
 	        }
 	    }
@@ -489,6 +492,7 @@ using System.Runtime.InteropServices;
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
+	            *(int*)c = 0;
 	            cqm((salhelper.SimpleReferenceObject*)p);
 	        }
 	    }
