@@ -1,5 +1,5 @@
-// The native imports that the seed calls and no file declared (all served by libure.so, see
-// stubs/ure.c), and the STL and UNO helpers that the seed calls and no file held.
+// The native imports that the program calls (all served by libure.so, see
+// stubs/ure.c), and the STL and UNO helpers it calls.
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

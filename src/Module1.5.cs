@@ -1,4 +1,4 @@
-// The helpers that the seed calls and no file held: the STL glue of its vectors and unoidl entity
+// The helpers that the program calls: the STL glue of its vectors and unoidl entity
 // members, the UNO reference, query and type helpers, and the ostream output.
 using System;
 
@@ -412,7 +412,7 @@ internal unsafe partial class Module1
         return r;
     }
 
-    // The interface types that the seed's queries ask with: XInterface.
+    // The interface types that the queries ask with: XInterface.
     internal static com.sun.star.uno.Type* axj(void* A_0) => (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_INTERFACE);
     internal static com.sun.star.uno.Type* axj(int A_0) => axj(null);
     internal static com.sun.star.uno.Type* axs(void* A_0) => axj(null);

@@ -1,4 +1,4 @@
-// The value types that the seed's code names: handles, STL containers and their helpers, UNO
+// The value types that the program names: handles, STL containers and their helpers, UNO
 // references and sequences, unoidl entity members and the hidden literals, each with its 32-bit size.
 using System.Runtime.InteropServices;
 

@@ -1,6 +1,6 @@
 // The emitter of climaker: for every UNO type description asked for, the matching CLI type of the
 // output module (namespace unoidl.), and climaker.Constants, the names that Module1.cci maps
-// between. Descriptions are read through the seed's queries, casts and sequence accessors
+// between. Descriptions are read through the program's queries, casts and sequence accessors
 // (src/Module1.3.cs) and the interface methods of the stand-ins (stubs/).
 using System;
 using System.Collections.Generic;
