@@ -4,7 +4,7 @@ internal partial class Module1
     /// Widens each byte of str to a 16-bit char, always exactly 38 of them, with no stop at a
     /// terminating zero, and returns the position just past the last char written.
     /// </summary>
-    internal static  unsafe char* bsl(char* buffer, sbyte* str)
+    internal static  unsafe char* Widen38Chars(char* buffer, sbyte* str)
     {
         char* dest;
         uint remaining;
@@ -26,17 +26,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Length that goes with bsl, fixed at 38 whatever str holds.
+    /// Length that goes with Widen38Chars, fixed at 38 whatever str holds.
     /// </summary>
-    internal static  unsafe uint bsm(sbyte* str)
+    internal static  unsafe uint Widen38CharsLength(sbyte* str)
     {
         return 38u;
     }
 
     /// <summary>
-    /// Same widening copy as bsl but for exactly 22 chars.
+    /// Same widening copy as Widen38Chars but for exactly 22 chars.
     /// </summary>
-    internal static  unsafe char* bsn(char* buffer, sbyte* str)
+    internal static  unsafe char* Widen22Chars(char* buffer, sbyte* str)
     {
         char* dest;
         uint remaining;
@@ -56,28 +56,28 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Length that goes with bsn, fixed at 22.
+    /// Length that goes with Widen22Chars, fixed at 22.
     /// </summary>
-    internal static  unsafe uint bso(sbyte* str)
+    internal static  unsafe uint Widen22CharsLength(sbyte* str)
     {
         return 22u;
     }
 
-    internal static  unsafe std.om* cru(std.gq* c)
+    internal static  unsafe std.ReferenceAllocator* GetProviderReferenceVectorAllocator(std.ReferenceVector* c)
     {
-        return (std.om*)c;
+        return (std.ReferenceAllocator*)c;
     }
 
-    internal static  unsafe void bsp(std.gq* c, rtl.gh* _First, rtl.gh* _Last, rtl.gh* _Dest, std.du __unnamed003)
+    internal static  unsafe void MoveProviderReferenceRange(std.ReferenceVector* c, rtl.ObjectReference* _First, rtl.ObjectReference* _Last, rtl.ObjectReference* _Dest, std.TrueType __unnamed003)
     {
-        bwg(_First, _Last, _Dest, (std.om*)c);
+        UninitializedMoveReferences(_First, _Last, _Dest, (std.ReferenceAllocator*)c);
     }
 
     /// <summary>
     /// Element count is the distance from the first pointer to the one at offset 8, divided by the
     /// 4-byte element size, for example a 40-byte span gives 10.
     /// </summary>
-    internal static  unsafe uint bsq(std.gq* c)
+    internal static  unsafe uint GetProviderReferenceVectorCapacity(std.ReferenceVector* c)
     {
         return (uint)(*(int*)((byte*)c + 8) - *(int*)c >> 2);
     }
@@ -86,51 +86,51 @@ internal partial class Module1
     /// Largest element count for 4-byte elements, 0x3FFFFFFF, so that count times 4 still fits in
     /// 32 bits.
     /// </summary>
-    internal static  unsafe uint bsr(std.om* A_0)
+    internal static  unsafe uint MaxProviderReferenceAllocatorCount(std.ReferenceAllocator* A_0)
     {
         return 1073741823u;
     }
 
-    internal static  unsafe void bss(std.gg* c, rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest, std.du __unnamed003)
+    internal static  unsafe void MoveOUStringVectorRange(std.StringVector* c, rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest, std.TrueType __unnamed003)
     {
-        bwi(_First, _Last, _Dest, (std.pn*)c);
+        UninitializedMoveOUStrings(_First, _Last, _Dest, (std.StringAllocator*)c);
     }
 
     /// <summary>
-    /// Same count as bsq, for a container of 4-byte string references.
+    /// Same count as GetProviderReferenceVectorCapacity, for a container of 4-byte string references.
     /// </summary>
-    internal static  unsafe uint bst(std.gg* c)
+    internal static  unsafe uint GetOUStringVectorCapacity(std.StringVector* c)
     {
         return (uint)(*(int*)((byte*)c + 8) - *(int*)c >> 2);
     }
 
     /// <summary>
-    /// Same 0x3FFFFFFF limit as bsr, for 4-byte string references.
+    /// Same 0x3FFFFFFF limit as MaxProviderReferenceAllocatorCount, for 4-byte string references.
     /// </summary>
-    internal static  unsafe uint bsu(std.pn* A_0)
+    internal static  unsafe uint MaxOUStringAllocatorCount(std.StringAllocator* A_0)
     {
         return 1073741823u;
     }
 
-    internal static  unsafe std.nv._Bxty* bsv(std.nv._Bxty* c)
+    internal static  unsafe std.WideStringValue._Bxty* InitWideStringBufferUnion(std.WideStringValue._Bxty* c)
     {
         return c;
     }
 
-    internal static  unsafe std.nw._Bxty* bsw(std.nw._Bxty* c)
+    internal static  unsafe std.NarrowStringValue._Bxty* InitNarrowStringBufferUnion(std.NarrowStringValue._Bxty* c)
     {
         return c;
     }
 
-    internal static  unsafe std.om* csk(std.qc* c)
+    internal static  unsafe std.ReferenceAllocator* GetProviderReferenceVectorPairAllocator2(std.ReferenceVectorPair* c)
     {
-        return (std.om*)c;
+        return (std.ReferenceAllocator*)c;
     }
 
     /// <summary>
-    /// Same widening copy as bsl but for exactly 15 chars.
+    /// Same widening copy as Widen38Chars but for exactly 15 chars.
     /// </summary>
-    internal static  unsafe char* bsz(char* buffer, sbyte* str)
+    internal static  unsafe char* Widen15Chars(char* buffer, sbyte* str)
     {
         char* dest;
         uint remaining;
@@ -150,212 +150,212 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Length that goes with bsz, fixed at 15.
+    /// Length that goes with Widen15Chars, fixed at 15.
     /// </summary>
-    internal static  unsafe uint bta(sbyte* str)
+    internal static  unsafe uint Widen15CharsLength(sbyte* str)
     {
         return 15u;
     }
 
-    internal static  unsafe com.sun.star.uno.XInterface* btb(com.sun.star.uno.XInterface* pInterface)
+    internal static  unsafe com.sun.star.uno.XInterface* QueryXInterfaceOrThrow(com.sun.star.uno.XInterface* pInterface)
     {
-        // btb and btf ask for the same type and both call awx; btc and bte do the same with axu.
-        com.sun.star.uno.Type* type = axj(0);
-        return awx(pInterface, type);
+        // QueryXInterfaceOrThrow and QueryXInterfaceOrThrow2 ask for the same type and both call QueryInterfaceOrThrow; QueryXSetOrThrow and QueryXSetOrThrow2 do the same with GetXSetQueryType.
+        com.sun.star.uno.Type* type = GetXInterfaceQueryType(0);
+        return QueryInterfaceOrThrow(pInterface, type);
     }
 
-    internal static  unsafe com.sun.star.uno.XInterface* btc(com.sun.star.uno.XInterface* pInterface)
+    internal static  unsafe com.sun.star.uno.XInterface* QueryXSetOrThrow(com.sun.star.uno.XInterface* pInterface)
     {
-        com.sun.star.uno.Type* type = axu(0);
-        return awx(pInterface, type);
+        com.sun.star.uno.Type* type = GetXSetQueryType(0);
+        return QueryInterfaceOrThrow(pInterface, type);
     }
 
-    internal static  unsafe com.sun.star.uno.XInterface* btd(com.sun.star.uno.XInterface* pInterface)
+    internal static  unsafe com.sun.star.uno.XInterface* QueryXComponentOrNull(com.sun.star.uno.XInterface* pInterface)
     {
-        com.sun.star.uno.Type* type = axs(0);
-        // Unlike its neighbours this one passes the interface to aww rather than awx.
-        return aww(pInterface, type);
+        com.sun.star.uno.Type* type = GetXComponentQueryType(0);
+        // Unlike its neighbours this one passes the interface to QueryInterfaceOrNull rather than QueryInterfaceOrThrow.
+        return QueryInterfaceOrNull(pInterface, type);
     }
 
-    internal static  unsafe com.sun.star.uno.XInterface* bte(com.sun.star.uno.XInterface* pInterface)
+    internal static  unsafe com.sun.star.uno.XInterface* QueryXSetOrThrow2(com.sun.star.uno.XInterface* pInterface)
     {
-        com.sun.star.uno.Type* type = axu(0);
-        return awx(pInterface, type);
+        com.sun.star.uno.Type* type = GetXSetQueryType(0);
+        return QueryInterfaceOrThrow(pInterface, type);
     }
 
-    internal static  unsafe com.sun.star.uno.XInterface* btf(com.sun.star.uno.XInterface* pInterface)
+    internal static  unsafe com.sun.star.uno.XInterface* QueryXInterfaceOrThrow2(com.sun.star.uno.XInterface* pInterface)
     {
-        com.sun.star.uno.Type* type = axj(0);
-        return awx(pInterface, type);
+        com.sun.star.uno.Type* type = GetXInterfaceQueryType(0);
+        return QueryInterfaceOrThrow(pInterface, type);
     }
 
-    internal static  unsafe std.mr* bll(std.mr* stream, rtl.OString* rString)
+    internal static  unsafe std.NarrowOutputStream* WriteOStringToStream(std.NarrowOutputStream* stream, rtl.OString* rString)
     {
         // The text of the string lies 8 bytes into its data block, after two 4-byte header fields.
         sbyte* text = (sbyte*)(*(int*)rString + 8);
-        return bju(stream, text);
+        return WriteCStringToStream(stream, text);
     }
 
-    internal static  unsafe _typelib_TypeDescriptionReference** bth(_typelib_TypeDescriptionReference** _Arg)
+    internal static  unsafe _typelib_TypeDescriptionReference** ForwardTypeReferencePointer(_typelib_TypeDescriptionReference** _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe void** bti(void** _Arg)
+    internal static  unsafe void** ForwardVoidPointerPointer(void** _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe void btl(std.dm* _First, std.dm* _Last)
+    internal static  unsafe void VerifyProviderReferenceIteratorRange(std.ReferenceVectorIterator* _First, std.ReferenceVectorIterator* _Last)
     {
     }
 
-    internal static  unsafe std.oo* btm(std.oo* _Arg)
+    internal static  unsafe std.PropertyAllocator* ForwardPropertyAllocator(std.PropertyAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.AccumulationBasedServiceEntity.Property* bto(unoidl.AccumulationBasedServiceEntity.Property** _It)
+    internal static  unsafe unoidl.AccumulationBasedServiceEntity.Property* UnwrapPropertyIterator(unoidl.AccumulationBasedServiceEntity.Property** _It)
     {
         return *_It;
     }
 
-    internal static  unsafe std.oq* btp(std.oq* _Arg)
+    internal static  unsafe std.ConstructorAllocator* ForwardConstructorAllocator(std.ConstructorAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor* btr(unoidl.SingleInterfaceBasedServiceEntity.Constructor** _It)
+    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor* UnwrapConstructorIterator(unoidl.SingleInterfaceBasedServiceEntity.Constructor** _It)
     {
         return *_It;
     }
 
-    internal static  unsafe std.ot* bts(std.ot* _Arg)
+    internal static  unsafe std.ConstructorParameterAllocator* ForwardConstructorParameterAllocator(std.ConstructorParameterAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* btu(unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter** _It)
+    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* UnwrapConstructorParameterIterator(unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter** _It)
     {
         return *_It;
     }
 
-    internal static  unsafe std.ov* btv(std.ov* _Arg)
+    internal static  unsafe std.ConstantMemberAllocator* ForwardConstantMemberAllocator(std.ConstantMemberAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.ConstantGroupEntity.Member* btx(unoidl.ConstantGroupEntity.Member** _It)
+    internal static  unsafe unoidl.ConstantGroupEntity.Member* UnwrapConstantMemberIterator(unoidl.ConstantGroupEntity.Member** _It)
     {
         return *_It;
     }
 
-    internal static  unsafe std.ox* bty(std.ox* _Arg)
+    internal static  unsafe std.MethodAllocator* ForwardMethodAllocator(std.MethodAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.InterfaceTypeEntity.Method* bua(unoidl.InterfaceTypeEntity.Method** _It)
+    internal static  unsafe unoidl.InterfaceTypeEntity.Method* UnwrapMethodIterator(unoidl.InterfaceTypeEntity.Method** _It)
     {
         return *_It;
     }
 
-    internal static  unsafe std.oz* bub(std.oz* _Arg)
+    internal static  unsafe std.AttributeAllocator* ForwardAttributeAllocator(std.AttributeAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.InterfaceTypeEntity.Attribute* bud(unoidl.InterfaceTypeEntity.Attribute** _It)
+    internal static  unsafe unoidl.InterfaceTypeEntity.Attribute* UnwrapAttributeIterator(unoidl.InterfaceTypeEntity.Attribute** _It)
     {
         return *_It;
     }
 
-    internal static  unsafe std.pb* bue(std.pb* _Arg)
+    internal static  unsafe std.AnnotatedReferenceAllocator* ForwardAnnotatedReferenceAllocator(std.AnnotatedReferenceAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.AnnotatedReference* bug(unoidl.AnnotatedReference** _It)
+    internal static  unsafe unoidl.AnnotatedReference* UnwrapAnnotatedReferenceIterator(unoidl.AnnotatedReference** _It)
     {
         return *_It;
     }
 
-    internal static  unsafe std.pd* buh(std.pd* _Arg)
+    internal static  unsafe std.MethodParameterAllocator* ForwardMethodParameterAllocator(std.MethodParameterAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.InterfaceTypeEntity.Method.Parameter* buj(unoidl.InterfaceTypeEntity.Method.Parameter** _It)
+    internal static  unsafe unoidl.InterfaceTypeEntity.Method.Parameter* UnwrapMethodParameterIterator(unoidl.InterfaceTypeEntity.Method.Parameter** _It)
     {
         return *_It;
     }
 
-    internal static  unsafe std.pf* buk(std.pf* _Arg)
+    internal static  unsafe std.ExceptionMemberAllocator* ForwardExceptionMemberAllocator(std.ExceptionMemberAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.ExceptionTypeEntity.Member* bum(unoidl.ExceptionTypeEntity.Member** _It)
+    internal static  unsafe unoidl.ExceptionTypeEntity.Member* UnwrapExceptionMemberIterator(unoidl.ExceptionTypeEntity.Member** _It)
     {
         return *_It;
     }
 
-    internal static  unsafe std.ph* bun(std.ph* _Arg)
+    internal static  unsafe std.PolymorphicMemberAllocator* ForwardPolymorphicMemberAllocator(std.PolymorphicMemberAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.PolymorphicStructTypeTemplateEntity.Member* bup(unoidl.PolymorphicStructTypeTemplateEntity.Member** _It)
+    internal static  unsafe unoidl.PolymorphicStructTypeTemplateEntity.Member* UnwrapPolymorphicMemberIterator(unoidl.PolymorphicStructTypeTemplateEntity.Member** _It)
     {
         return *_It;
     }
 
-    internal static  unsafe std.pj* buq(std.pj* _Arg)
+    internal static  unsafe std.PlainStructMemberAllocator* ForwardPlainStructMemberAllocator(std.PlainStructMemberAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.PlainStructTypeEntity.Member* bus(unoidl.PlainStructTypeEntity.Member** _It)
+    internal static  unsafe unoidl.PlainStructTypeEntity.Member* UnwrapPlainStructMemberIterator(unoidl.PlainStructTypeEntity.Member** _It)
     {
         return *_It;
     }
 
-    internal static  unsafe std.pl* but(std.pl* _Arg)
+    internal static  unsafe std.EnumMemberAllocator* ForwardEnumMemberAllocator(std.EnumMemberAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.EnumTypeEntity.Member* buv(unoidl.EnumTypeEntity.Member** _It)
+    internal static  unsafe unoidl.EnumTypeEntity.Member* UnwrapEnumMemberIterator(unoidl.EnumTypeEntity.Member** _It)
     {
         return *_It;
     }
 
-    internal static  unsafe std.pn* buw(std.pn* _Arg)
+    internal static  unsafe std.StringAllocator* ForwardOUStringAllocator(std.StringAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe rtl.OUString* buy(rtl.OUString** _It)
+    internal static  unsafe rtl.OUString* UnwrapOUStringIterator(rtl.OUString** _It)
     {
         return *_It;
     }
 
-    internal static  unsafe std.ps* buz(std.ps* _Arg)
+    internal static  unsafe std.WideCharAllocator* ForwardWideCharAllocator(std.WideCharAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe std.pt* bva(std.pt* _Arg)
+    internal static  unsafe std.CharAllocator* ForwardNarrowCharAllocator(std.CharAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe sbyte** bvb(sbyte** _Val)
+    internal static  unsafe sbyte** AddressOfSBytePointer(sbyte** _Val)
     {
         return _Val;
     }
 
-    internal static  unsafe sbyte** bvc(sbyte** _Arg)
+    internal static  unsafe sbyte** ForwardSBytePointerPointer(sbyte** _Arg)
     {
         return _Arg;
     }
@@ -364,16 +364,16 @@ internal partial class Module1
     /// Reserves 35 extra bytes so the block can be moved up to a 32-byte boundary with room below
     /// it for the original pointer.
     /// </summary>
-    internal static  unsafe void* bvd(uint _Bytes)
+    internal static  unsafe void* AllocateVectorAlignedBytes(uint _Bytes)
     {
         uint raw;
         void* aligned;
         // If adding 35 wraps around, the sum is no larger than the request, so such a request is
-        // sent to aud instead of allocating too little.
+        // sent to ThrowVectorLengthError instead of allocating too little.
         uint total = unchecked(_Bytes + 35U);
         if (total <= _Bytes)
         {
-            aud();
+            ThrowVectorLengthError();
         }
 
         raw = (uint)@new(total);
@@ -391,129 +391,129 @@ internal partial class Module1
         return null;
     }
 
-    internal static  unsafe void bve(std.om* __unnamed000, rtl.gh* _Ptr)
+    internal static  unsafe void DestroyProviderReferenceViaAllocator(std.ReferenceAllocator* __unnamed000, rtl.ObjectReference* _Ptr)
     {
-        // A zero handle means the slot holds nothing, so cqm is called only for a handle that is
+        // A zero handle means the slot holds nothing, so ReleaseSimpleReferenceObject is called only for a handle that is
         // set.
         uint handle = (uint)(*(int*)_Ptr);
         if (handle != 0U)
         {
-            cqm(handle);
+            ReleaseSimpleReferenceObject(handle);
         }
     }
 
-    internal static  unsafe unoidl.AccumulationBasedServiceEntity.Property* bvf(unoidl.AccumulationBasedServiceEntity.Property* _Ptr)
+    internal static  unsafe unoidl.AccumulationBasedServiceEntity.Property* UnfancyProperty(unoidl.AccumulationBasedServiceEntity.Property* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static  unsafe void bvg(std.oo* __unnamed000, unoidl.AccumulationBasedServiceEntity.Property* _Ptr)
+    internal static  unsafe void DestroyPropertyViaAllocator(std.PropertyAllocator* __unnamed000, unoidl.AccumulationBasedServiceEntity.Property* _Ptr)
     {
-        bwk(_Ptr, 0U);
+        DestroyPropertyAndMaybeFree(_Ptr, 0U);
     }
 
-    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor* bvh(unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Ptr)
-    {
-        return _Ptr;
-    }
-
-    internal static  unsafe void bvi(std.oq* __unnamed000, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Ptr)
-    {
-        bwy(_Ptr);
-    }
-
-    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* bvj(unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Ptr)
+    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor* UnfancyConstructor(unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static  unsafe unoidl.ConstantGroupEntity.Member* bvl(unoidl.ConstantGroupEntity.Member* _Ptr)
+    internal static  unsafe void DestroyConstructorViaAllocator(std.ConstructorAllocator* __unnamed000, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Ptr)
+    {
+        DestroyServiceConstructor(_Ptr);
+    }
+
+    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* UnfancyConstructorParameter(unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static  unsafe unoidl.InterfaceTypeEntity.Method* bvn(unoidl.InterfaceTypeEntity.Method* _Ptr)
+    internal static  unsafe unoidl.ConstantGroupEntity.Member* UnfancyConstantMember(unoidl.ConstantGroupEntity.Member* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static  unsafe void bvo(std.ox* __unnamed000, unoidl.InterfaceTypeEntity.Method* _Ptr)
-    {
-        bxb(_Ptr);
-    }
-
-    internal static  unsafe unoidl.InterfaceTypeEntity.Attribute* bvp(unoidl.InterfaceTypeEntity.Attribute* _Ptr)
+    internal static  unsafe unoidl.InterfaceTypeEntity.Method* UnfancyMethod(unoidl.InterfaceTypeEntity.Method* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static  unsafe void bvq(std.oz* __unnamed000, unoidl.InterfaceTypeEntity.Attribute* _Ptr)
+    internal static  unsafe void DestroyMethodViaAllocator(std.MethodAllocator* __unnamed000, unoidl.InterfaceTypeEntity.Method* _Ptr)
     {
-        bxc(_Ptr);
+        DestroyInterfaceMethod(_Ptr);
     }
 
-    internal static  unsafe unoidl.AnnotatedReference* bvr(unoidl.AnnotatedReference* _Ptr)
-    {
-        return _Ptr;
-    }
-
-    internal static  unsafe unoidl.InterfaceTypeEntity.Method.Parameter* bvt(unoidl.InterfaceTypeEntity.Method.Parameter* _Ptr)
+    internal static  unsafe unoidl.InterfaceTypeEntity.Attribute* UnfancyAttribute(unoidl.InterfaceTypeEntity.Attribute* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static  unsafe unoidl.ExceptionTypeEntity.Member* bvv(unoidl.ExceptionTypeEntity.Member* _Ptr)
+    internal static  unsafe void DestroyAttributeViaAllocator(std.AttributeAllocator* __unnamed000, unoidl.InterfaceTypeEntity.Attribute* _Ptr)
+    {
+        DestroyInterfaceAttribute(_Ptr);
+    }
+
+    internal static  unsafe unoidl.AnnotatedReference* UnfancyAnnotatedReference(unoidl.AnnotatedReference* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static  unsafe void bvw(std.pf* __unnamed000, unoidl.ExceptionTypeEntity.Member* _Ptr)
-    {
-        bws(_Ptr, 0U);
-    }
-
-    internal static  unsafe unoidl.PolymorphicStructTypeTemplateEntity.Member* bvx(unoidl.PolymorphicStructTypeTemplateEntity.Member* _Ptr)
+    internal static  unsafe unoidl.InterfaceTypeEntity.Method.Parameter* UnfancyMethodParameter(unoidl.InterfaceTypeEntity.Method.Parameter* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static  unsafe void bvy(std.ph* __unnamed000, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Ptr)
-    {
-        bwt(_Ptr, 0U);
-    }
-
-    internal static  unsafe unoidl.PlainStructTypeEntity.Member* bvz(unoidl.PlainStructTypeEntity.Member* _Ptr)
+    internal static  unsafe unoidl.ExceptionTypeEntity.Member* UnfancyExceptionMember(unoidl.ExceptionTypeEntity.Member* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static  unsafe void bwa(std.pj* __unnamed000, unoidl.PlainStructTypeEntity.Member* _Ptr)
+    internal static  unsafe void DestroyExceptionMemberViaAllocator(std.ExceptionMemberAllocator* __unnamed000, unoidl.ExceptionTypeEntity.Member* _Ptr)
     {
-        bwu(_Ptr, 0U);
+        DestroyExceptionMemberAndMaybeFree(_Ptr, 0U);
     }
 
-    internal static  unsafe unoidl.EnumTypeEntity.Member* bwb(unoidl.EnumTypeEntity.Member* _Ptr)
+    internal static  unsafe unoidl.PolymorphicStructTypeTemplateEntity.Member* UnfancyPolymorphicMember(unoidl.PolymorphicStructTypeTemplateEntity.Member* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static  unsafe void bwd(std.pn* __unnamed000, rtl.OUString* _Ptr)
+    internal static  unsafe void DestroyPolymorphicMemberViaAllocator(std.PolymorphicMemberAllocator* __unnamed000, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Ptr)
+    {
+        DestroyPolymorphicMemberAndMaybeFree(_Ptr, 0U);
+    }
+
+    internal static  unsafe unoidl.PlainStructTypeEntity.Member* UnfancyPlainStructMember(unoidl.PlainStructTypeEntity.Member* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static  unsafe void DestroyPlainStructMemberViaAllocator(std.PlainStructMemberAllocator* __unnamed000, unoidl.PlainStructTypeEntity.Member* _Ptr)
+    {
+        DestroyPlainStructMemberAndMaybeFree(_Ptr, 0U);
+    }
+
+    internal static  unsafe unoidl.EnumTypeEntity.Member* UnfancyEnumMember(unoidl.EnumTypeEntity.Member* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static  unsafe void DestroyOUStringViaAllocator(std.StringAllocator* __unnamed000, rtl.OUString* _Ptr)
     {
         // Releases the string reference held in the slot; the slot itself stays in place.
         rtl_uString_release((_rtl_uString*)(*(int*)_Ptr));
     }
 
-    internal static  unsafe char** bwe(char** _Val)
+    internal static  unsafe char** AddressOfCharPointer(char** _Val)
     {
         return _Val;
     }
 
-    internal static  unsafe char** bwf(char** _Arg)
+    internal static  unsafe char** ForwardCharPointer(char** _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe rtl.gh* bwh(rtl.gh** _It)
+    internal static  unsafe rtl.ObjectReference* UnwrapProviderReferenceIterator(rtl.ObjectReference** _It)
     {
         return *_It;
     }
@@ -522,12 +522,12 @@ internal partial class Module1
     /// Releases the handle and frees the 4-byte object itself only when bit 0 of A_0 is set, so
     /// with bit 0 clear it works on an object whose storage the caller owns.
     /// </summary>
-    internal static  unsafe void* bwj(rtl.gh* c, uint A_0)
+    internal static  unsafe void* DestroyProviderReferenceAndMaybeFree(rtl.ObjectReference* c, uint A_0)
     {
         uint handle = (uint)(*(int*)c);
         if (handle != 0U)
         {
-            cqm(handle);
+            ReleaseSimpleReferenceObject(handle);
         }
 
         if ((A_0 & 1U) != 0U)
@@ -539,12 +539,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same pattern as bwj: bwy always runs, and the 44-byte object is deleted only when bit 0 is
+    /// Same pattern as DestroyProviderReferenceAndMaybeFree: DestroyServiceConstructor always runs, and the 44-byte object is deleted only when bit 0 is
     /// set.
     /// </summary>
-    internal static  unsafe void* bwl(unoidl.SingleInterfaceBasedServiceEntity.Constructor* c, uint A_0)
+    internal static  unsafe void* DestroyServiceConstructorAndMaybeFree(unoidl.SingleInterfaceBasedServiceEntity.Constructor* c, uint A_0)
     {
-        bwy(c);
+        DestroyServiceConstructor(c);
         if ((A_0 & 1U) != 0U)
         {
             @delete(c, 44u);
@@ -554,11 +554,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Deleted size of 44 must match the Method stride used by byl and bze.
+    /// Deleted size of 44 must match the Method stride used by DestroyInterfaceMethodBackoutGuard and EmplaceInterfaceMethodInBackoutGuard.
     /// </summary>
-    internal static  unsafe void* bwo(unoidl.InterfaceTypeEntity.Method* c, uint A_0)
+    internal static  unsafe void* DestroyInterfaceMethodAndMaybeFree(unoidl.InterfaceTypeEntity.Method* c, uint A_0)
     {
-        bxb(c);
+        DestroyInterfaceMethod(c);
         if ((A_0 & 1U) != 0U)
         {
             @delete(c, 44u);
@@ -568,11 +568,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Deleted size of 48 must match the Attribute stride used by byi and bzf.
+    /// Deleted size of 48 must match the Attribute stride used by DestroyInterfaceAttributeBackoutGuard and EmplaceInterfaceAttributeInBackoutGuard.
     /// </summary>
-    internal static  unsafe void* bwp(unoidl.InterfaceTypeEntity.Attribute* c, uint A_0)
+    internal static  unsafe void* DestroyInterfaceAttributeAndMaybeFree(unoidl.InterfaceTypeEntity.Attribute* c, uint A_0)
     {
-        bxc(c);
+        DestroyInterfaceAttribute(c);
         if ((A_0 & 1U) != 0U)
         {
             @delete(c, 48u);
@@ -584,7 +584,7 @@ internal partial class Module1
     /// <summary>
     /// The string reference is released before any delete, so it must not be read again afterwards.
     /// </summary>
-    internal static  unsafe void* bww(rtl.OUString* c, uint A_0)
+    internal static  unsafe void* DestroyOUStringAndMaybeFree(rtl.OUString* c, uint A_0)
     {
         rtl_uString_release((_rtl_uString*)(*(int*)c));
         if ((A_0 & 1U) != 0U)
@@ -598,7 +598,7 @@ internal partial class Module1
     /// <summary>
     /// Sets the start to the current end and returns it.
     /// </summary>
-    internal static  unsafe rtl.gh* bxj(std.vv* c)
+    internal static  unsafe rtl.ObjectReference* ReleaseProviderReferenceBackoutGuard(std.ReferenceBackoutGuard* c)
     {
         return c->_Myfirst = c->_Mylast;
     }
@@ -607,11 +607,11 @@ internal partial class Module1
     /// Releases every non-zero handle from start to end in 4-byte steps and leaves the pointers
     /// unchanged; an empty range does nothing.
     /// </summary>
-    internal static  unsafe void bxk(std.vv* c)
+    internal static  unsafe void DestroyProviderReferenceBackoutGuard(std.ReferenceBackoutGuard* c)
     {
-        rtl.gh* current;
+        rtl.ObjectReference* current;
         uint handle;
-        rtl.gh* end = c->_Mylast;
+        rtl.ObjectReference* end = c->_Mylast;
         current = c->_Myfirst;
         if (current != end)
         {
@@ -620,10 +620,10 @@ internal partial class Module1
                 handle = (uint)(*(int*)current);
                 if (handle != 0U)
                 {
-                    cqm(handle);
+                    ReleaseSimpleReferenceObject(handle);
                 }
 
-                current = (rtl.gh*)((byte*)current + 4);
+                current = (rtl.ObjectReference*)((byte*)current + 4);
             }
             while (current != end);
         }
@@ -632,7 +632,7 @@ internal partial class Module1
     /// <summary>
     /// Start and end both begin at _Dest, so the range is empty until elements are added.
     /// </summary>
-    internal static  unsafe std.vv* bxl(std.vv* c, rtl.gh* _Dest, std.om* _Al_)
+    internal static  unsafe std.ReferenceBackoutGuard* InitProviderReferenceBackoutGuard(std.ReferenceBackoutGuard* c, rtl.ObjectReference* _Dest, std.ReferenceAllocator* _Al_)
     {
         c->_Myfirst = _Dest;
         c->_Mylast = _Dest;
@@ -640,7 +640,7 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe rtl.OUString* bxm(std.vw* c)
+    internal static  unsafe rtl.OUString* ReleaseOUStringBackoutGuard(std.StringBackoutGuard* c)
     {
         return c->_Myfirst = c->_Mylast;
     }
@@ -648,7 +648,7 @@ internal partial class Module1
     /// <summary>
     /// Releases each string reference in the range in 4-byte steps; an empty range does nothing.
     /// </summary>
-    internal static  unsafe void bxn(std.vw* c)
+    internal static  unsafe void DestroyOUStringBackoutGuard(std.StringBackoutGuard* c)
     {
         rtl.OUString* current;
         rtl.OUString* end = c->_Mylast;
@@ -664,7 +664,7 @@ internal partial class Module1
         }
     }
 
-    internal static  unsafe std.vw* bxo(std.vw* c, rtl.OUString* _Dest, std.pn* _Al_)
+    internal static  unsafe std.StringBackoutGuard* InitOUStringBackoutGuard(std.StringBackoutGuard* c, rtl.OUString* _Dest, std.StringAllocator* _Al_)
     {
         c->_Myfirst = (rtl.OUString*)((uint)_Dest);
         c->_Mylast = (rtl.OUString*)((uint)_Dest);
@@ -672,12 +672,12 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe unoidl.EnumTypeEntity.Member* bxp(std.vx* c)
+    internal static  unsafe unoidl.EnumTypeEntity.Member* ReleaseEnumMemberBackoutGuard(std.EnumMemberBackoutGuard* c)
     {
         return c->_Myfirst = c->_Mylast;
     }
 
-    internal static  unsafe std.vx* bxr(std.vx* c, unoidl.EnumTypeEntity.Member* _Dest, std.pl* _Al_)
+    internal static  unsafe std.EnumMemberBackoutGuard* InitEnumMemberBackoutGuard(std.EnumMemberBackoutGuard* c, unoidl.EnumTypeEntity.Member* _Dest, std.EnumMemberAllocator* _Al_)
     {
         c->_Myfirst = _Dest;
         c->_Mylast = _Dest;
@@ -685,15 +685,15 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe unoidl.PlainStructTypeEntity.Member* bxs(std.vy* c)
+    internal static  unsafe unoidl.PlainStructTypeEntity.Member* ReleasePlainStructMemberBackoutGuard(std.PlainStructMemberBackoutGuard* c)
     {
         return c->_Myfirst = c->_Mylast;
     }
 
     /// <summary>
-    /// Steps through 20-byte members, calling bwu on each with 0 so the storage is not freed here.
+    /// Steps through 20-byte members, calling DestroyPlainStructMemberAndMaybeFree on each with 0 so the storage is not freed here.
     /// </summary>
-    internal static  unsafe void bxt(std.vy* c)
+    internal static  unsafe void DestroyPlainStructMemberBackoutGuard(std.PlainStructMemberBackoutGuard* c)
     {
         unoidl.PlainStructTypeEntity.Member* current;
         unoidl.PlainStructTypeEntity.Member* end = c->_Mylast;
@@ -702,14 +702,14 @@ internal partial class Module1
         {
             do
             {
-                bwu(current, 0U);
+                DestroyPlainStructMemberAndMaybeFree(current, 0U);
                 current = (unoidl.PlainStructTypeEntity.Member*)((byte*)current + 20);
             }
             while (current != end);
         }
     }
 
-    internal static  unsafe std.vy* bxu(std.vy* c, unoidl.PlainStructTypeEntity.Member* _Dest, std.pj* _Al_)
+    internal static  unsafe std.PlainStructMemberBackoutGuard* InitPlainStructMemberBackoutGuard(std.PlainStructMemberBackoutGuard* c, unoidl.PlainStructTypeEntity.Member* _Dest, std.PlainStructMemberAllocator* _Al_)
     {
         c->_Myfirst = _Dest;
         c->_Mylast = _Dest;
@@ -717,15 +717,15 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe unoidl.PolymorphicStructTypeTemplateEntity.Member* bxv(std.vz* c)
+    internal static  unsafe unoidl.PolymorphicStructTypeTemplateEntity.Member* ReleasePolymorphicMemberBackoutGuard(std.PolymorphicMemberBackoutGuard* c)
     {
         return c->_Myfirst = c->_Mylast;
     }
 
     /// <summary>
-    /// Steps through 24-byte members, calling bwt on each with 0 so nothing is freed.
+    /// Steps through 24-byte members, calling DestroyPolymorphicMemberAndMaybeFree on each with 0 so nothing is freed.
     /// </summary>
-    internal static  unsafe void bxw(std.vz* c)
+    internal static  unsafe void DestroyPolymorphicMemberBackoutGuard(std.PolymorphicMemberBackoutGuard* c)
     {
         unoidl.PolymorphicStructTypeTemplateEntity.Member* current;
         unoidl.PolymorphicStructTypeTemplateEntity.Member* end = c->_Mylast;
@@ -734,14 +734,14 @@ internal partial class Module1
         {
             do
             {
-                bwt(current, 0U);
+                DestroyPolymorphicMemberAndMaybeFree(current, 0U);
                 current = (unoidl.PolymorphicStructTypeTemplateEntity.Member*)((byte*)current + 24);
             }
             while (current != end);
         }
     }
 
-    internal static  unsafe std.vz* bxx(std.vz* c, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Dest, std.ph* _Al_)
+    internal static  unsafe std.PolymorphicMemberBackoutGuard* InitPolymorphicMemberBackoutGuard(std.PolymorphicMemberBackoutGuard* c, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Dest, std.PolymorphicMemberAllocator* _Al_)
     {
         c->_Myfirst = _Dest;
         c->_Mylast = _Dest;
@@ -749,15 +749,15 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe unoidl.ExceptionTypeEntity.Member* bxy(std.wa* c)
+    internal static  unsafe unoidl.ExceptionTypeEntity.Member* ReleaseExceptionMemberBackoutGuard(std.ExceptionMemberBackoutGuard* c)
     {
         return c->_Myfirst = c->_Mylast;
     }
 
     /// <summary>
-    /// Steps through 20-byte members, calling bws on each with 0 so nothing is freed.
+    /// Steps through 20-byte members, calling DestroyExceptionMemberAndMaybeFree on each with 0 so nothing is freed.
     /// </summary>
-    internal static  unsafe void bxz(std.wa* c)
+    internal static  unsafe void DestroyExceptionMemberBackoutGuard(std.ExceptionMemberBackoutGuard* c)
     {
         unoidl.ExceptionTypeEntity.Member* current;
         unoidl.ExceptionTypeEntity.Member* end = c->_Mylast;
@@ -766,14 +766,14 @@ internal partial class Module1
         {
             do
             {
-                bws(current, 0U);
+                DestroyExceptionMemberAndMaybeFree(current, 0U);
                 current = (unoidl.ExceptionTypeEntity.Member*)((byte*)current + 20);
             }
             while (current != end);
         }
     }
 
-    internal static  unsafe std.wa* bya(std.wa* c, unoidl.ExceptionTypeEntity.Member* _Dest, std.pf* _Al_)
+    internal static  unsafe std.ExceptionMemberBackoutGuard* InitExceptionMemberBackoutGuard(std.ExceptionMemberBackoutGuard* c, unoidl.ExceptionTypeEntity.Member* _Dest, std.ExceptionMemberAllocator* _Al_)
     {
         c->_Myfirst = _Dest;
         c->_Mylast = _Dest;
@@ -781,12 +781,12 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe unoidl.InterfaceTypeEntity.Method.Parameter* byb(std.wb* c)
+    internal static  unsafe unoidl.InterfaceTypeEntity.Method.Parameter* ReleaseMethodParameterBackoutGuard(std.MethodParameterBackoutGuard* c)
     {
         return c->_Myfirst = c->_Mylast;
     }
 
-    internal static  unsafe std.wb* byd(std.wb* c, unoidl.InterfaceTypeEntity.Method.Parameter* _Dest, std.pd* _Al_)
+    internal static  unsafe std.MethodParameterBackoutGuard* InitMethodParameterBackoutGuard(std.MethodParameterBackoutGuard* c, unoidl.InterfaceTypeEntity.Method.Parameter* _Dest, std.MethodParameterAllocator* _Al_)
     {
         c->_Myfirst = _Dest;
         c->_Mylast = _Dest;
@@ -794,12 +794,12 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe unoidl.AnnotatedReference* bye(std.wc* c)
+    internal static  unsafe unoidl.AnnotatedReference* ReleaseAnnotatedReferenceBackoutGuard(std.AnnotatedReferenceBackoutGuard* c)
     {
         return c->_Myfirst = c->_Mylast;
     }
 
-    internal static  unsafe std.wc* byg(std.wc* c, unoidl.AnnotatedReference* _Dest, std.pb* _Al_)
+    internal static  unsafe std.AnnotatedReferenceBackoutGuard* InitAnnotatedReferenceBackoutGuard(std.AnnotatedReferenceBackoutGuard* c, unoidl.AnnotatedReference* _Dest, std.AnnotatedReferenceAllocator* _Al_)
     {
         c->_Myfirst = _Dest;
         c->_Mylast = _Dest;
@@ -807,15 +807,15 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe unoidl.InterfaceTypeEntity.Attribute* byh(std.wd* c)
+    internal static  unsafe unoidl.InterfaceTypeEntity.Attribute* ReleaseInterfaceAttributeBackoutGuard(std.AttributeBackoutGuard* c)
     {
         return c->_Myfirst = c->_Mylast;
     }
 
     /// <summary>
-    /// Runs bxc on each 48-byte attribute; the storage is not freed here.
+    /// Runs DestroyInterfaceAttribute on each 48-byte attribute; the storage is not freed here.
     /// </summary>
-    internal static  unsafe void byi(std.wd* c)
+    internal static  unsafe void DestroyInterfaceAttributeBackoutGuard(std.AttributeBackoutGuard* c)
     {
         unoidl.InterfaceTypeEntity.Attribute* current;
         unoidl.InterfaceTypeEntity.Attribute* end = c->_Mylast;
@@ -824,14 +824,14 @@ internal partial class Module1
         {
             do
             {
-                bxc(current);
+                DestroyInterfaceAttribute(current);
                 current = (unoidl.InterfaceTypeEntity.Attribute*)((byte*)current + 48);
             }
             while (current != end);
         }
     }
 
-    internal static  unsafe std.wd* byj(std.wd* c, unoidl.InterfaceTypeEntity.Attribute* _Dest, std.oz* _Al_)
+    internal static  unsafe std.AttributeBackoutGuard* InitInterfaceAttributeBackoutGuard(std.AttributeBackoutGuard* c, unoidl.InterfaceTypeEntity.Attribute* _Dest, std.AttributeAllocator* _Al_)
     {
         c->_Myfirst = _Dest;
         c->_Mylast = _Dest;
@@ -839,15 +839,15 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe unoidl.InterfaceTypeEntity.Method* byk(std.we* c)
+    internal static  unsafe unoidl.InterfaceTypeEntity.Method* ReleaseInterfaceMethodBackoutGuard(std.MethodBackoutGuard* c)
     {
         return c->_Myfirst = c->_Mylast;
     }
 
     /// <summary>
-    /// Runs bxb on each 44-byte method; the storage is not freed here.
+    /// Runs DestroyInterfaceMethod on each 44-byte method; the storage is not freed here.
     /// </summary>
-    internal static  unsafe void byl(std.we* c)
+    internal static  unsafe void DestroyInterfaceMethodBackoutGuard(std.MethodBackoutGuard* c)
     {
         unoidl.InterfaceTypeEntity.Method* current;
         unoidl.InterfaceTypeEntity.Method* end = c->_Mylast;
@@ -856,14 +856,14 @@ internal partial class Module1
         {
             do
             {
-                bxb(current);
+                DestroyInterfaceMethod(current);
                 current = (unoidl.InterfaceTypeEntity.Method*)((byte*)current + 44);
             }
             while (current != end);
         }
     }
 
-    internal static  unsafe std.we* bym(std.we* c, unoidl.InterfaceTypeEntity.Method* _Dest, std.ox* _Al_)
+    internal static  unsafe std.MethodBackoutGuard* InitInterfaceMethodBackoutGuard(std.MethodBackoutGuard* c, unoidl.InterfaceTypeEntity.Method* _Dest, std.MethodAllocator* _Al_)
     {
         c->_Myfirst = _Dest;
         c->_Mylast = _Dest;
@@ -871,12 +871,12 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe unoidl.ConstantGroupEntity.Member* byn(std.wf* c)
+    internal static  unsafe unoidl.ConstantGroupEntity.Member* ReleaseConstantMemberBackoutGuard(std.ConstantMemberBackoutGuard* c)
     {
         return c->_Myfirst = c->_Mylast;
     }
 
-    internal static  unsafe std.wf* byp(std.wf* c, unoidl.ConstantGroupEntity.Member* _Dest, std.ov* _Al_)
+    internal static  unsafe std.ConstantMemberBackoutGuard* InitConstantMemberBackoutGuard(std.ConstantMemberBackoutGuard* c, unoidl.ConstantGroupEntity.Member* _Dest, std.ConstantMemberAllocator* _Al_)
     {
         c->_Myfirst = _Dest;
         c->_Mylast = _Dest;
@@ -884,12 +884,12 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* byq(std.wg* c)
+    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* ReleaseConstructorParameterBackoutGuard(std.ConstructorParameterBackoutGuard* c)
     {
         return c->_Myfirst = c->_Mylast;
     }
 
-    internal static  unsafe std.wg* bys(std.wg* c, unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Dest, std.ot* _Al_)
+    internal static  unsafe std.ConstructorParameterBackoutGuard* InitConstructorParameterBackoutGuard(std.ConstructorParameterBackoutGuard* c, unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Dest, std.ConstructorParameterAllocator* _Al_)
     {
         c->_Myfirst = _Dest;
         c->_Mylast = _Dest;
@@ -897,15 +897,15 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor* byt(std.wh* c)
+    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor* ReleaseServiceConstructorBackoutGuard(std.ConstructorBackoutGuard* c)
     {
         return c->_Myfirst = c->_Mylast;
     }
 
     /// <summary>
-    /// Runs bwy on each 44-byte constructor; the storage is not freed here.
+    /// Runs DestroyServiceConstructor on each 44-byte constructor; the storage is not freed here.
     /// </summary>
-    internal static  unsafe void byu(std.wh* c)
+    internal static  unsafe void DestroyServiceConstructorBackoutGuard(std.ConstructorBackoutGuard* c)
     {
         unoidl.SingleInterfaceBasedServiceEntity.Constructor* current;
         unoidl.SingleInterfaceBasedServiceEntity.Constructor* end = c->_Mylast;
@@ -914,14 +914,14 @@ internal partial class Module1
         {
             do
             {
-                bwy(current);
+                DestroyServiceConstructor(current);
                 current = (unoidl.SingleInterfaceBasedServiceEntity.Constructor*)((byte*)current + 44);
             }
             while (current != end);
         }
     }
 
-    internal static  unsafe std.wh* byv(std.wh* c, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Dest, std.oq* _Al_)
+    internal static  unsafe std.ConstructorBackoutGuard* InitServiceConstructorBackoutGuard(std.ConstructorBackoutGuard* c, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Dest, std.ConstructorAllocator* _Al_)
     {
         c->_Myfirst = _Dest;
         c->_Mylast = _Dest;
@@ -929,15 +929,15 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe unoidl.AccumulationBasedServiceEntity.Property* byw(std.wi* c)
+    internal static  unsafe unoidl.AccumulationBasedServiceEntity.Property* ReleasePropertyBackoutGuard(std.PropertyBackoutGuard* c)
     {
         return c->_Myfirst = c->_Mylast;
     }
 
     /// <summary>
-    /// Steps through 24-byte properties, calling bwk on each with 0 so nothing is freed.
+    /// Steps through 24-byte properties, calling DestroyPropertyAndMaybeFree on each with 0 so nothing is freed.
     /// </summary>
-    internal static  unsafe void byx(std.wi* c)
+    internal static  unsafe void DestroyPropertyBackoutGuard(std.PropertyBackoutGuard* c)
     {
         unoidl.AccumulationBasedServiceEntity.Property* current;
         unoidl.AccumulationBasedServiceEntity.Property* end = c->_Mylast;
@@ -946,14 +946,14 @@ internal partial class Module1
         {
             do
             {
-                bwk(current, 0U);
+                DestroyPropertyAndMaybeFree(current, 0U);
                 current = (unoidl.AccumulationBasedServiceEntity.Property*)((byte*)current + 24);
             }
             while (current != end);
         }
     }
 
-    internal static  unsafe std.wi* byy(std.wi* c, unoidl.AccumulationBasedServiceEntity.Property* _Dest, std.oo* _Al_)
+    internal static  unsafe std.PropertyBackoutGuard* InitPropertyBackoutGuard(std.PropertyBackoutGuard* c, unoidl.AccumulationBasedServiceEntity.Property* _Dest, std.PropertyAllocator* _Al_)
     {
         c->_Myfirst = _Dest;
         c->_Mylast = _Dest;
@@ -961,13 +961,13 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe com.sun.star.uno.Type* btj(com.sun.star.uno.TypeClass* A_0)
+    internal static  unsafe com.sun.star.uno.Type* GetTypeClassType(com.sun.star.uno.TypeClass* A_0)
     {
-        // A_0 is never read; the type comes from the pointer that bbg returns.
-        return (com.sun.star.uno.Type*)(*(int*)bbg());
+        // A_0 is never read; the type comes from the pointer that GetTypeClassStaticType returns.
+        return (com.sun.star.uno.Type*)(*(int*)GetTypeClassStaticType());
     }
 
-    internal static  unsafe com.sun.star.uno.Type* byz(rtl.OUString* A_0)
+    internal static  unsafe com.sun.star.uno.Type* GetOUStringType(rtl.OUString* A_0)
     {
         // A_0 is not read; this always returns the basic description for the STRING type class.
         return (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_STRING);
@@ -977,158 +977,158 @@ internal partial class Module1
     /// Builds the new element at the current end and then moves the end by one 24-byte property;
     /// the caller must make sure there is room.
     /// </summary>
-    internal static  unsafe void bza(std.wi* c, unoidl.AccumulationBasedServiceEntity.Property* p)
+    internal static  unsafe void EmplacePropertyInBackoutGuard(std.PropertyBackoutGuard* c, unoidl.AccumulationBasedServiceEntity.Property* p)
     {
-        cas(c->_Mylast, p);
+        CopyConstructProperty(c->_Mylast, p);
         c->_Mylast = (unoidl.AccumulationBasedServiceEntity.Property*)((byte*)c->_Mylast + 24);
     }
 
     /// <summary>
-    /// Same as bza with a 44-byte stride.
+    /// Same as EmplacePropertyInBackoutGuard with a 44-byte stride.
     /// </summary>
-    internal static  unsafe void bzb(std.wh* c, unoidl.SingleInterfaceBasedServiceEntity.Constructor* p)
+    internal static  unsafe void EmplaceServiceConstructorInBackoutGuard(std.ConstructorBackoutGuard* c, unoidl.SingleInterfaceBasedServiceEntity.Constructor* p)
     {
-        cat(c->_Mylast, p);
+        CopyConstructServiceConstructor(c->_Mylast, p);
         c->_Mylast = (unoidl.SingleInterfaceBasedServiceEntity.Constructor*)((byte*)c->_Mylast + 44);
     }
 
-    internal static  unsafe void bze(std.we* c, unoidl.InterfaceTypeEntity.Method* p)
+    internal static  unsafe void EmplaceInterfaceMethodInBackoutGuard(std.MethodBackoutGuard* c, unoidl.InterfaceTypeEntity.Method* p)
     {
-        caw(c->_Mylast, p);
+        CopyConstructInterfaceMethod(c->_Mylast, p);
         c->_Mylast = (unoidl.InterfaceTypeEntity.Method*)((byte*)c->_Mylast + 44);
     }
 
     /// <summary>
-    /// Same as bza with a 48-byte stride.
+    /// Same as EmplacePropertyInBackoutGuard with a 48-byte stride.
     /// </summary>
-    internal static  unsafe void bzf(std.wd* c, unoidl.InterfaceTypeEntity.Attribute* p)
+    internal static  unsafe void EmplaceInterfaceAttributeInBackoutGuard(std.AttributeBackoutGuard* c, unoidl.InterfaceTypeEntity.Attribute* p)
     {
-        cax(c->_Mylast, p);
+        CopyConstructInterfaceAttribute(c->_Mylast, p);
         c->_Mylast = (unoidl.InterfaceTypeEntity.Attribute*)((byte*)c->_Mylast + 48);
     }
 
     /// <summary>
-    /// Same as bza with a 20-byte stride.
+    /// Same as EmplacePropertyInBackoutGuard with a 20-byte stride.
     /// </summary>
-    internal static  unsafe void bzi(std.wa* c, unoidl.ExceptionTypeEntity.Member* p)
+    internal static  unsafe void EmplaceExceptionMemberInBackoutGuard(std.ExceptionMemberBackoutGuard* c, unoidl.ExceptionTypeEntity.Member* p)
     {
-        cba(c->_Mylast, p);
+        CopyConstructExceptionMember(c->_Mylast, p);
         c->_Mylast = (unoidl.ExceptionTypeEntity.Member*)((byte*)c->_Mylast + 20);
     }
 
-    internal static  unsafe void bzj(std.vz* c, unoidl.PolymorphicStructTypeTemplateEntity.Member* p)
+    internal static  unsafe void EmplacePolymorphicMemberInBackoutGuard(std.PolymorphicMemberBackoutGuard* c, unoidl.PolymorphicStructTypeTemplateEntity.Member* p)
     {
-        cbb(c->_Mylast, p);
+        CopyConstructPolymorphicMember(c->_Mylast, p);
         c->_Mylast = (unoidl.PolymorphicStructTypeTemplateEntity.Member*)((byte*)c->_Mylast + 24);
     }
 
-    internal static  unsafe void bzk(std.vy* c, unoidl.PlainStructTypeEntity.Member* p)
+    internal static  unsafe void EmplacePlainStructMemberInBackoutGuard(std.PlainStructMemberBackoutGuard* c, unoidl.PlainStructTypeEntity.Member* p)
     {
-        cbc(c->_Mylast, p);
+        CopyConstructPlainStructMember(c->_Mylast, p);
         c->_Mylast = (unoidl.PlainStructTypeEntity.Member*)((byte*)c->_Mylast + 20);
     }
 
-    internal static  unsafe rtl.gh* bzn(rtl.gh* _Arg)
+    internal static  unsafe rtl.ObjectReference* ForwardProviderReference(rtl.ObjectReference* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.AccumulationBasedServiceEntity.Property* bzq(unoidl.AccumulationBasedServiceEntity.Property* _Arg)
+    internal static  unsafe unoidl.AccumulationBasedServiceEntity.Property* ForwardProperty(unoidl.AccumulationBasedServiceEntity.Property* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe void bzr(std.oo* __unnamed000, unoidl.AccumulationBasedServiceEntity.Property* _Ptr, unoidl.AccumulationBasedServiceEntity.Property* c)
+    internal static  unsafe void ConstructPropertyCopy(std.PropertyAllocator* __unnamed000, unoidl.AccumulationBasedServiceEntity.Property* _Ptr, unoidl.AccumulationBasedServiceEntity.Property* c)
     {
-        cas(_Ptr, c);
+        CopyConstructProperty(_Ptr, c);
     }
 
-    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor* bzs(unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Arg)
-    {
-        return _Arg;
-    }
-
-    internal static  unsafe void bzt(std.oq* __unnamed000, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Ptr, unoidl.SingleInterfaceBasedServiceEntity.Constructor* c)
-    {
-        cat(_Ptr, c);
-    }
-
-    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* bzu(unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Arg)
+    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor* ForwardServiceConstructor(unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.ConstantGroupEntity.Member* bzw(unoidl.ConstantGroupEntity.Member* _Arg)
+    internal static  unsafe void ConstructServiceConstructorCopy(std.ConstructorAllocator* __unnamed000, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Ptr, unoidl.SingleInterfaceBasedServiceEntity.Constructor* c)
+    {
+        CopyConstructServiceConstructor(_Ptr, c);
+    }
+
+    internal static  unsafe unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* ForwardConstructorParameter(unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.InterfaceTypeEntity.Method* bzy(unoidl.InterfaceTypeEntity.Method* _Arg)
+    internal static  unsafe unoidl.ConstantGroupEntity.Member* ForwardConstantMember(unoidl.ConstantGroupEntity.Member* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe void bzz(std.ox* __unnamed000, unoidl.InterfaceTypeEntity.Method* _Ptr, unoidl.InterfaceTypeEntity.Method* c)
-    {
-        caw(_Ptr, c);
-    }
-
-    internal static  unsafe unoidl.InterfaceTypeEntity.Attribute* caa(unoidl.InterfaceTypeEntity.Attribute* _Arg)
+    internal static  unsafe unoidl.InterfaceTypeEntity.Method* ForwardInterfaceMethod(unoidl.InterfaceTypeEntity.Method* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe void cab(std.oz* __unnamed000, unoidl.InterfaceTypeEntity.Attribute* _Ptr, unoidl.InterfaceTypeEntity.Attribute* c)
+    internal static  unsafe void ConstructInterfaceMethodCopy(std.MethodAllocator* __unnamed000, unoidl.InterfaceTypeEntity.Method* _Ptr, unoidl.InterfaceTypeEntity.Method* c)
     {
-        cax(_Ptr, c);
+        CopyConstructInterfaceMethod(_Ptr, c);
     }
 
-    internal static  unsafe unoidl.AnnotatedReference* cac(unoidl.AnnotatedReference* _Arg)
-    {
-        return _Arg;
-    }
-
-    internal static  unsafe unoidl.InterfaceTypeEntity.Method.Parameter* cae(unoidl.InterfaceTypeEntity.Method.Parameter* _Arg)
+    internal static  unsafe unoidl.InterfaceTypeEntity.Attribute* ForwardInterfaceAttribute(unoidl.InterfaceTypeEntity.Attribute* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe unoidl.ExceptionTypeEntity.Member* cag(unoidl.ExceptionTypeEntity.Member* _Arg)
+    internal static  unsafe void ConstructInterfaceAttributeCopy(std.AttributeAllocator* __unnamed000, unoidl.InterfaceTypeEntity.Attribute* _Ptr, unoidl.InterfaceTypeEntity.Attribute* c)
+    {
+        CopyConstructInterfaceAttribute(_Ptr, c);
+    }
+
+    internal static  unsafe unoidl.AnnotatedReference* ForwardAnnotatedReference(unoidl.AnnotatedReference* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe void cah(std.pf* __unnamed000, unoidl.ExceptionTypeEntity.Member* _Ptr, unoidl.ExceptionTypeEntity.Member* c)
-    {
-        cba(_Ptr, c);
-    }
-
-    internal static  unsafe unoidl.PolymorphicStructTypeTemplateEntity.Member* cai(unoidl.PolymorphicStructTypeTemplateEntity.Member* _Arg)
+    internal static  unsafe unoidl.InterfaceTypeEntity.Method.Parameter* ForwardMethodParameter(unoidl.InterfaceTypeEntity.Method.Parameter* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe void caj(std.ph* __unnamed000, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Ptr, unoidl.PolymorphicStructTypeTemplateEntity.Member* c)
-    {
-        cbb(_Ptr, c);
-    }
-
-    internal static  unsafe unoidl.PlainStructTypeEntity.Member* cak(unoidl.PlainStructTypeEntity.Member* _Arg)
+    internal static  unsafe unoidl.ExceptionTypeEntity.Member* ForwardExceptionMember(unoidl.ExceptionTypeEntity.Member* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe void cal(std.pj* __unnamed000, unoidl.PlainStructTypeEntity.Member* _Ptr, unoidl.PlainStructTypeEntity.Member* c)
+    internal static  unsafe void ConstructExceptionMemberCopy(std.ExceptionMemberAllocator* __unnamed000, unoidl.ExceptionTypeEntity.Member* _Ptr, unoidl.ExceptionTypeEntity.Member* c)
     {
-        cbc(_Ptr, c);
+        CopyConstructExceptionMember(_Ptr, c);
     }
 
-    internal static  unsafe unoidl.EnumTypeEntity.Member* cam(unoidl.EnumTypeEntity.Member* _Arg)
+    internal static  unsafe unoidl.PolymorphicStructTypeTemplateEntity.Member* ForwardPolymorphicMember(unoidl.PolymorphicStructTypeTemplateEntity.Member* _Arg)
     {
         return _Arg;
     }
 
-    internal static  unsafe rtl.OUString* cao(rtl.OUString* _Arg)
+    internal static  unsafe void ConstructPolymorphicMemberCopy(std.PolymorphicMemberAllocator* __unnamed000, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Ptr, unoidl.PolymorphicStructTypeTemplateEntity.Member* c)
+    {
+        CopyConstructPolymorphicMember(_Ptr, c);
+    }
+
+    internal static  unsafe unoidl.PlainStructTypeEntity.Member* ForwardPlainStructMember(unoidl.PlainStructTypeEntity.Member* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static  unsafe void ConstructPlainStructMemberCopy(std.PlainStructMemberAllocator* __unnamed000, unoidl.PlainStructTypeEntity.Member* _Ptr, unoidl.PlainStructTypeEntity.Member* c)
+    {
+        CopyConstructPlainStructMember(_Ptr, c);
+    }
+
+    internal static  unsafe unoidl.EnumTypeEntity.Member* ForwardEnumMember(unoidl.EnumTypeEntity.Member* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static  unsafe rtl.OUString* ForwardOUString(rtl.OUString* _Arg)
     {
         return _Arg;
     }
@@ -1137,14 +1137,14 @@ internal partial class Module1
     /// Copies the reference into the new slot and raises its count, so the source keeps its own
     /// reference and both must be released.
     /// </summary>
-    internal static  unsafe void cap(std.pn* __unnamed000, rtl.OUString* _Ptr, rtl.OUString* c)
+    internal static  unsafe void ConstructOUStringCopy(std.StringAllocator* __unnamed000, rtl.OUString* _Ptr, rtl.OUString* c)
     {
         _rtl_uString* data = (_rtl_uString*)(*(int*)c);
         *(int*)_Ptr = (int)data;
         rtl_uString_acquire(data);
     }
 
-    internal static  unsafe rtl.gh* caq(rtl.gh* _Arg)
+    internal static  unsafe rtl.ObjectReference* MoveProviderReference(rtl.ObjectReference* _Arg)
     {
         return _Arg;
     }
@@ -1153,16 +1153,16 @@ internal partial class Module1
     /// Moves the handle and zeroes the source, so releasing the source afterwards does nothing and
     /// the handle is not released twice.
     /// </summary>
-    internal static  unsafe void car(std.om* __unnamed000, rtl.gh* _Ptr, rtl.gh* c)
+    internal static  unsafe void ConstructProviderReferenceByMove(std.ReferenceAllocator* __unnamed000, rtl.ObjectReference* _Ptr, rtl.ObjectReference* c)
     {
         *(int*)_Ptr = *(int*)c;
         *(int*)c = 0;
     }
 
     /// <summary>
-    /// Same move as car but returns the target; the handle now belongs to c alone.
+    /// Same move as ConstructProviderReferenceByMove but returns the target; the handle now belongs to c alone.
     /// </summary>
-    internal static  unsafe rtl.gh* cta(rtl.gh* c, rtl.gh* handle)
+    internal static  unsafe rtl.ObjectReference* InitProviderReferenceByMove(rtl.ObjectReference* c, rtl.ObjectReference* handle)
     {
         *(int*)c = *(int*)handle;
         *(int*)handle = 0;

@@ -11,15 +11,15 @@ internal partial class Module1
 
   [DllImport("ure", EntryPoint="salhelper_SimpleReferenceObject_acquire", ExactSpelling=false, CallingConvention=CallingConvention.Cdecl, SetLastError=true)]
   [SuppressUnmanagedCodeSecurity]
-  internal extern static unsafe void cql(salhelper.SimpleReferenceObject* p0);
+  internal extern static unsafe void AcquireSimpleReferenceObject(salhelper.SimpleReferenceObject* p0);
 
   [DllImport("ure", EntryPoint="salhelper_SimpleReferenceObject_acquire", ExactSpelling=false, CallingConvention=CallingConvention.Cdecl, SetLastError=true)]
   [SuppressUnmanagedCodeSecurity]
-  internal extern static unsafe void cql(int p0);
+  internal extern static unsafe void AcquireSimpleReferenceObject(int p0);
 
   [DllImport("ure", EntryPoint="salhelper_SimpleReferenceObject_release", ExactSpelling=false, CallingConvention=CallingConvention.Cdecl, SetLastError=true)]
   [SuppressUnmanagedCodeSecurity]
-  internal extern static unsafe void cqm(uint p0);
+  internal extern static unsafe void ReleaseSimpleReferenceObject(uint p0);
 
   [DllImport("ure", EntryPoint="operator_new", ExactSpelling=false, CallingConvention=CallingConvention.Cdecl, SetLastError=true)]
   [SuppressUnmanagedCodeSecurity]

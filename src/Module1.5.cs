@@ -24,12 +24,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>std::_Xlength_error: a container grew past its largest size.</summary>
-    internal static void aud()
+    internal static void ThrowVectorLengthError()
     {
         throw new InvalidOperationException("vector too long");
     }
 
-    /// <summary>Frees what AllocateBytes gave: large blocks come from bvd, which keeps the raw
+    /// <summary>Frees what AllocateBytes gave: large blocks come from AllocateVectorAlignedBytes, which keeps the raw
     /// address in the word below the aligned one.</summary>
     internal static void DeallocateBytes(void* p, uint _Bytes)
     {
@@ -40,29 +40,29 @@ internal unsafe partial class Module1
         @delete(p, _Bytes);
     }
 
-    // cql and cqm with a handle read from a slot.
-    internal static void cqm(int p0) => cqm((uint)p0);
+    // AcquireSimpleReferenceObject and ReleaseSimpleReferenceObject with a handle read from a slot.
+    internal static void ReleaseSimpleReferenceObject(int p0) => ReleaseSimpleReferenceObject((uint)p0);
 
     // ---- vector<rtl::Reference<unoidl::Provider>> and vector<OUString> ----
 
-    internal static rtl.gh* azf(std.gq* c, rtl.gh* p)
+    internal static rtl.ObjectReference* EmplaceProviderReferenceAtEnd(std.ReferenceVector* c, rtl.ObjectReference* p)
     {
-        return (rtl.gh*)EmplaceAtEnd((int*)c, slot => ConstructReferenceCopy((std.ReferenceAllocator*)c, (rtl.ObjectReference*)slot, (rtl.ObjectReference*)p));
+        return (rtl.ObjectReference*)EmplaceAtEnd((int*)c, slot => ConstructReferenceCopy((std.ReferenceAllocator*)c, (rtl.ObjectReference*)slot, (rtl.ObjectReference*)p));
     }
 
-    internal static rtl.gh* blq(std.gq* c, int _Whereptr, rtl.gh* p)
+    internal static rtl.ObjectReference* EmplaceReallocateProviderReference(std.ReferenceVector* c, int _Whereptr, rtl.ObjectReference* p)
     {
-        return (rtl.gh*)EmplaceReallocate((int*)c, _Whereptr, slot => ConstructReferenceCopy((std.ReferenceAllocator*)c, (rtl.ObjectReference*)slot, (rtl.ObjectReference*)p));
+        return (rtl.ObjectReference*)EmplaceReallocate((int*)c, _Whereptr, slot => ConstructReferenceCopy((std.ReferenceAllocator*)c, (rtl.ObjectReference*)slot, (rtl.ObjectReference*)p));
     }
 
-    internal static rtl.OUString* bad(std.gg* c, rtl.OUString* p)
+    internal static rtl.OUString* EmplaceOUStringAtEnd(std.StringVector* c, rtl.OUString* p)
     {
-        return (rtl.OUString*)EmplaceAtEnd((int*)c, slot => cap((std.pn*)c, (rtl.OUString*)slot, p));
+        return (rtl.OUString*)EmplaceAtEnd((int*)c, slot => ConstructOUStringCopy((std.StringAllocator*)c, (rtl.OUString*)slot, p));
     }
 
-    internal static rtl.OUString* bmu(std.gg* c, int _Whereptr, rtl.OUString* p)
+    internal static rtl.OUString* EmplaceReallocateOUString(std.StringVector* c, int _Whereptr, rtl.OUString* p)
     {
-        return (rtl.OUString*)EmplaceReallocate((int*)c, _Whereptr, slot => cap((std.pn*)c, (rtl.OUString*)slot, p));
+        return (rtl.OUString*)EmplaceReallocate((int*)c, _Whereptr, slot => ConstructOUStringCopy((std.StringAllocator*)c, (rtl.OUString*)slot, p));
     }
 
     /// <summary>Constructs the new 4-byte element at the end of a vector that has room.</summary>
@@ -84,7 +84,7 @@ internal unsafe partial class Module1
         uint size = (uint)(last - first) >> 2;
         if (size == MaxReferenceCount(v))
         {
-            aud();
+            ThrowVectorLengthError();
         }
         uint capacity = CalculateReferenceGrowth(v, size + 1u);
         rtl.ObjectReference* block = AllocateReferences((std.ReferenceAllocator*)c, capacity);
@@ -111,7 +111,7 @@ internal unsafe partial class Module1
 
     /// <summary>Moves references into raw storage: the slots are copied and the sources left
     /// empty, so no count changes.</summary>
-    internal static rtl.ObjectReference* bwg(rtl.ObjectReference* _First, rtl.ObjectReference* _Last, rtl.ObjectReference* _Dest, std.ReferenceAllocator* _Al)
+    internal static rtl.ObjectReference* UninitializedMoveReferences(rtl.ObjectReference* _First, rtl.ObjectReference* _Last, rtl.ObjectReference* _Dest, std.ReferenceAllocator* _Al)
     {
         for (; _First != _Last; _First++, _Dest++)
         {
@@ -121,19 +121,9 @@ internal unsafe partial class Module1
         return _Dest;
     }
 
-    internal static rtl.gh* bwg(rtl.gh* _First, rtl.gh* _Last, rtl.gh* _Dest, std.om* _Al)
+    internal static rtl.OUString* UninitializedMoveOUStrings(rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest, std.StringAllocator* _Al)
     {
-        return (rtl.gh*)bwg((rtl.ObjectReference*)_First, (rtl.ObjectReference*)_Last, (rtl.ObjectReference*)_Dest, (std.ReferenceAllocator*)_Al);
-    }
-
-    internal static rtl.OUString* bwi(rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest, std.StringAllocator* _Al)
-    {
-        return (rtl.OUString*)bwg((rtl.ObjectReference*)_First, (rtl.ObjectReference*)_Last, (rtl.ObjectReference*)_Dest, (std.ReferenceAllocator*)_Al);
-    }
-
-    internal static rtl.OUString* bwi(rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest, std.pn* _Al)
-    {
-        return bwi(_First, _Last, _Dest, (std.StringAllocator*)_Al);
+        return (rtl.OUString*)UninitializedMoveReferences((rtl.ObjectReference*)_First, (rtl.ObjectReference*)_Last, (rtl.ObjectReference*)_Dest, (std.ReferenceAllocator*)_Al);
     }
 
     /// <summary>Destroys the elements (the given range function), frees the storage and leaves the
@@ -148,20 +138,20 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void bct(std.gq* c) => TidyVector((int*)c, 4u, (f, l) => bfs(c, (rtl.gh*)f, (rtl.gh*)l));
-    internal static void bes(std.gg* c) => TidyVector((int*)c, 4u, (f, l) => bhr(c, (rtl.OUString*)f, (rtl.OUString*)l));
-    internal static void bcv(std.gr* c) => TidyVector((int*)c, 24u, (f, l) => bfv(c, (unoidl.AccumulationBasedServiceEntity.Property*)f, (unoidl.AccumulationBasedServiceEntity.Property*)l));
-    internal static void bcz(std.gs* c) => TidyVector((int*)c, 44u, (f, l) => bfz(c, (unoidl.SingleInterfaceBasedServiceEntity.Constructor*)f, (unoidl.SingleInterfaceBasedServiceEntity.Constructor*)l));
-    internal static void bdd(std.gt* c) => TidyVector((int*)c, 12u, (f, l) => DestroyStrings(f, l, 12, 2));
-    internal static void bdh(std.gu* c) => TidyVector((int*)c, 40u, (f, l) => { for (; f != l; f += 40) { DestroyStrings(f, f + 4, 4, 1); bes((std.gg*)(f + 24)); } });
-    internal static void bdl(std.gv* c) => TidyVector((int*)c, 44u, (f, l) => bgl(c, (unoidl.InterfaceTypeEntity.Method*)f, (unoidl.InterfaceTypeEntity.Method*)l));
-    internal static void bdp(std.gw* c) => TidyVector((int*)c, 48u, (f, l) => bgp(c, (unoidl.InterfaceTypeEntity.Attribute*)f, (unoidl.InterfaceTypeEntity.Attribute*)l));
-    internal static void bdt(std.gx* c) => TidyVector((int*)c, 16u, (f, l) => { for (; f != l; f += 16) { DestroyStrings(f, f + 4, 4, 1); bes((std.gg*)(f + 4)); } });
-    internal static void bdx(std.gy* c) => TidyVector((int*)c, 12u, (f, l) => DestroyStrings(f, l, 12, 2));
-    internal static void beb(std.gz* c) => TidyVector((int*)c, 20u, (f, l) => bhb(c, (unoidl.ExceptionTypeEntity.Member*)f, (unoidl.ExceptionTypeEntity.Member*)l));
-    internal static void bef(std.ha* c) => TidyVector((int*)c, 24u, (f, l) => bhf(c, (unoidl.PolymorphicStructTypeTemplateEntity.Member*)f, (unoidl.PolymorphicStructTypeTemplateEntity.Member*)l));
-    internal static void bej(std.hb* c) => TidyVector((int*)c, 20u, (f, l) => bhj(c, (unoidl.PlainStructTypeEntity.Member*)f, (unoidl.PlainStructTypeEntity.Member*)l));
-    internal static void ben(std.hc* c) => TidyVector((int*)c, 20u, (f, l) => { for (; f != l; f += 20) { DestroyStrings(f, f + 4, 4, 1); bes((std.gg*)(f + 8)); } });
+    internal static void TidyProviderReferenceVector(std.ReferenceVector* c) => TidyVector((int*)c, 4u, (f, l) => DestroyProviderReferenceVectorRange(c, (rtl.ObjectReference*)f, (rtl.ObjectReference*)l));
+    internal static void TidyOUStringVector(std.StringVector* c) => TidyVector((int*)c, 4u, (f, l) => DestroyStringVectorRange(c, (rtl.OUString*)f, (rtl.OUString*)l));
+    internal static void TidyPropertyVector(std.PropertyVector* c) => TidyVector((int*)c, 24u, (f, l) => DestroyPropertyVectorRange(c, (unoidl.AccumulationBasedServiceEntity.Property*)f, (unoidl.AccumulationBasedServiceEntity.Property*)l));
+    internal static void TidyConstructorVector(std.ConstructorVector* c) => TidyVector((int*)c, 44u, (f, l) => DestroyConstructorVectorRange(c, (unoidl.SingleInterfaceBasedServiceEntity.Constructor*)f, (unoidl.SingleInterfaceBasedServiceEntity.Constructor*)l));
+    internal static void TidyConstructorParameterVector(std.ConstructorParameterVector* c) => TidyVector((int*)c, 12u, (f, l) => DestroyStrings(f, l, 12, 2));
+    internal static void TidyConstantMemberVector(std.ConstantMemberVector* c) => TidyVector((int*)c, 40u, (f, l) => { for (; f != l; f += 40) { DestroyStrings(f, f + 4, 4, 1); TidyOUStringVector((std.StringVector*)(f + 24)); } });
+    internal static void TidyMethodVector(std.MethodVector* c) => TidyVector((int*)c, 44u, (f, l) => DestroyMethodVectorRange(c, (unoidl.InterfaceTypeEntity.Method*)f, (unoidl.InterfaceTypeEntity.Method*)l));
+    internal static void TidyAttributeVector(std.AttributeVector* c) => TidyVector((int*)c, 48u, (f, l) => DestroyAttributeVectorRange(c, (unoidl.InterfaceTypeEntity.Attribute*)f, (unoidl.InterfaceTypeEntity.Attribute*)l));
+    internal static void TidyAnnotatedReferenceVector(std.AnnotatedReferenceVector* c) => TidyVector((int*)c, 16u, (f, l) => { for (; f != l; f += 16) { DestroyStrings(f, f + 4, 4, 1); TidyOUStringVector((std.StringVector*)(f + 4)); } });
+    internal static void TidyMethodParameterVector(std.MethodParameterVector* c) => TidyVector((int*)c, 12u, (f, l) => DestroyStrings(f, l, 12, 2));
+    internal static void TidyExceptionMemberVector(std.ExceptionMemberVector* c) => TidyVector((int*)c, 20u, (f, l) => DestroyExceptionMemberVectorRange(c, (unoidl.ExceptionTypeEntity.Member*)f, (unoidl.ExceptionTypeEntity.Member*)l));
+    internal static void TidyPolymorphicMemberVector(std.PolymorphicMemberVector* c) => TidyVector((int*)c, 24u, (f, l) => DestroyPolymorphicMemberVectorRange(c, (unoidl.PolymorphicStructTypeTemplateEntity.Member*)f, (unoidl.PolymorphicStructTypeTemplateEntity.Member*)l));
+    internal static void TidyPlainStructMemberVector(std.PlainStructMemberVector* c) => TidyVector((int*)c, 20u, (f, l) => DestroyPlainStructMemberVectorRange(c, (unoidl.PlainStructTypeEntity.Member*)f, (unoidl.PlainStructTypeEntity.Member*)l));
+    internal static void TidyEnumMemberVector(std.EnumMemberVector* c) => TidyVector((int*)c, 20u, (f, l) => { for (; f != l; f += 20) { DestroyStrings(f, f + 4, 4, 1); TidyOUStringVector((std.StringVector*)(f + 8)); } });
 
     /// <summary>Releases the first <paramref name="count"/> string handles of each element of
     /// [first, last).</summary>
@@ -181,7 +171,7 @@ internal unsafe partial class Module1
     {
         for (int i = 0; i < count; i++)
         {
-            cap(null, (rtl.OUString*)(dst + 4 * i), (rtl.OUString*)(src + 4 * i));
+            ConstructOUStringCopy(null, (rtl.OUString*)(dst + 4 * i), (rtl.OUString*)(src + 4 * i));
         }
     }
 
@@ -193,7 +183,7 @@ internal unsafe partial class Module1
         uint count = (uint)(last - first) / elementSize;
         if (count > 4294967295u / elementSize)
         {
-            aud();
+            ThrowVectorLengthError();
         }
         int block = (int)AllocateBytes(count * elementSize);
         *(int*)dst = block;
@@ -201,7 +191,7 @@ internal unsafe partial class Module1
         *(int*)(dst + 8) = block + (int)(count * elementSize);
     }
 
-    internal static void CopyStringVector(int dst, int src) => CopyVector(dst, src, 4u, (f, l, d) => (int)bux((rtl.OUString*)f, (rtl.OUString*)l, (rtl.OUString*)d, null));
+    internal static void CopyStringVector(int dst, int src) => CopyVector(dst, src, 4u, (f, l, d) => (int)UninitializedCopyOUStrings((rtl.OUString*)f, (rtl.OUString*)l, (rtl.OUString*)d, null));
 
     /// <summary>Copies a range of elements that hold <paramref name="strings"/> string handles,
     /// then plain words, then (at <paramref name="vectorAt"/>, when not negative) a vector of
@@ -222,62 +212,62 @@ internal unsafe partial class Module1
 
     // ---- unoidl entity members: copy a range into raw storage ----
 
-    internal static unoidl.AccumulationBasedServiceEntity.Property* btn(unoidl.AccumulationBasedServiceEntity.Property* _First, unoidl.AccumulationBasedServiceEntity.Property* _Last, unoidl.AccumulationBasedServiceEntity.Property* _Dest, std.PropertyAllocator* _Al)
+    internal static unoidl.AccumulationBasedServiceEntity.Property* UninitializedCopyProperties(unoidl.AccumulationBasedServiceEntity.Property* _First, unoidl.AccumulationBasedServiceEntity.Property* _Last, unoidl.AccumulationBasedServiceEntity.Property* _Dest, std.PropertyAllocator* _Al)
     {
-        for (; _First != _Last; _First++, _Dest++) cas(_Dest, _First);
+        for (; _First != _Last; _First++, _Dest++) CopyConstructProperty(_Dest, _First);
         return _Dest;
     }
-    internal static unoidl.SingleInterfaceBasedServiceEntity.Constructor* btq(unoidl.SingleInterfaceBasedServiceEntity.Constructor* _First, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Last, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Dest, std.ConstructorAllocator* _Al)
+    internal static unoidl.SingleInterfaceBasedServiceEntity.Constructor* UninitializedCopyConstructors(unoidl.SingleInterfaceBasedServiceEntity.Constructor* _First, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Last, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Dest, std.ConstructorAllocator* _Al)
     {
-        for (; _First != _Last; _First++, _Dest++) cat(_Dest, _First);
+        for (; _First != _Last; _First++, _Dest++) CopyConstructServiceConstructor(_Dest, _First);
         return _Dest;
     }
-    internal static unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* btt(unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _First, unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Last, unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Dest, std.ConstructorParameterAllocator* _Al)
+    internal static unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* UninitializedCopyConstructorParameters(unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _First, unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Last, unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Dest, std.ConstructorParameterAllocator* _Al)
     {
         return (unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter*)CopyRecords((int)_First, (int)_Last, (int)_Dest, 12, 2, -1);
     }
-    internal static unoidl.ConstantGroupEntity.Member* btw(unoidl.ConstantGroupEntity.Member* _First, unoidl.ConstantGroupEntity.Member* _Last, unoidl.ConstantGroupEntity.Member* _Dest, std.ConstantMemberAllocator* _Al)
+    internal static unoidl.ConstantGroupEntity.Member* UninitializedCopyConstantMembers(unoidl.ConstantGroupEntity.Member* _First, unoidl.ConstantGroupEntity.Member* _Last, unoidl.ConstantGroupEntity.Member* _Dest, std.ConstantMemberAllocator* _Al)
     {
         return (unoidl.ConstantGroupEntity.Member*)CopyRecords((int)_First, (int)_Last, (int)_Dest, 40, 1, 24);
     }
-    internal static unoidl.InterfaceTypeEntity.Method* btz(unoidl.InterfaceTypeEntity.Method* _First, unoidl.InterfaceTypeEntity.Method* _Last, unoidl.InterfaceTypeEntity.Method* _Dest, std.MethodAllocator* _Al)
+    internal static unoidl.InterfaceTypeEntity.Method* UninitializedCopyMethods(unoidl.InterfaceTypeEntity.Method* _First, unoidl.InterfaceTypeEntity.Method* _Last, unoidl.InterfaceTypeEntity.Method* _Dest, std.MethodAllocator* _Al)
     {
-        for (; _First != _Last; _First++, _Dest++) caw(_Dest, _First);
+        for (; _First != _Last; _First++, _Dest++) CopyConstructInterfaceMethod(_Dest, _First);
         return _Dest;
     }
-    internal static unoidl.InterfaceTypeEntity.Attribute* buc(unoidl.InterfaceTypeEntity.Attribute* _First, unoidl.InterfaceTypeEntity.Attribute* _Last, unoidl.InterfaceTypeEntity.Attribute* _Dest, std.AttributeAllocator* _Al)
+    internal static unoidl.InterfaceTypeEntity.Attribute* UninitializedCopyAttributes(unoidl.InterfaceTypeEntity.Attribute* _First, unoidl.InterfaceTypeEntity.Attribute* _Last, unoidl.InterfaceTypeEntity.Attribute* _Dest, std.AttributeAllocator* _Al)
     {
-        for (; _First != _Last; _First++, _Dest++) cax(_Dest, _First);
+        for (; _First != _Last; _First++, _Dest++) CopyConstructInterfaceAttribute(_Dest, _First);
         return _Dest;
     }
-    internal static unoidl.AnnotatedReference* buf(unoidl.AnnotatedReference* _First, unoidl.AnnotatedReference* _Last, unoidl.AnnotatedReference* _Dest, std.AnnotatedReferenceAllocator* _Al)
+    internal static unoidl.AnnotatedReference* UninitializedCopyAnnotatedReferences(unoidl.AnnotatedReference* _First, unoidl.AnnotatedReference* _Last, unoidl.AnnotatedReference* _Dest, std.AnnotatedReferenceAllocator* _Al)
     {
         return (unoidl.AnnotatedReference*)CopyRecords((int)_First, (int)_Last, (int)_Dest, 16, 1, 4);
     }
-    internal static unoidl.InterfaceTypeEntity.Method.Parameter* bui(unoidl.InterfaceTypeEntity.Method.Parameter* _First, unoidl.InterfaceTypeEntity.Method.Parameter* _Last, unoidl.InterfaceTypeEntity.Method.Parameter* _Dest, std.MethodParameterAllocator* _Al)
+    internal static unoidl.InterfaceTypeEntity.Method.Parameter* UninitializedCopyMethodParameters(unoidl.InterfaceTypeEntity.Method.Parameter* _First, unoidl.InterfaceTypeEntity.Method.Parameter* _Last, unoidl.InterfaceTypeEntity.Method.Parameter* _Dest, std.MethodParameterAllocator* _Al)
     {
         return (unoidl.InterfaceTypeEntity.Method.Parameter*)CopyRecords((int)_First, (int)_Last, (int)_Dest, 12, 2, -1);
     }
-    internal static unoidl.ExceptionTypeEntity.Member* bul(unoidl.ExceptionTypeEntity.Member* _First, unoidl.ExceptionTypeEntity.Member* _Last, unoidl.ExceptionTypeEntity.Member* _Dest, std.ExceptionMemberAllocator* _Al)
+    internal static unoidl.ExceptionTypeEntity.Member* UninitializedCopyExceptionMembers(unoidl.ExceptionTypeEntity.Member* _First, unoidl.ExceptionTypeEntity.Member* _Last, unoidl.ExceptionTypeEntity.Member* _Dest, std.ExceptionMemberAllocator* _Al)
     {
-        for (; _First != _Last; _First++, _Dest++) cba(_Dest, _First);
+        for (; _First != _Last; _First++, _Dest++) CopyConstructExceptionMember(_Dest, _First);
         return _Dest;
     }
-    internal static unoidl.PolymorphicStructTypeTemplateEntity.Member* buo(unoidl.PolymorphicStructTypeTemplateEntity.Member* _First, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Last, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Dest, std.PolymorphicMemberAllocator* _Al)
+    internal static unoidl.PolymorphicStructTypeTemplateEntity.Member* UninitializedCopyPolymorphicMembers(unoidl.PolymorphicStructTypeTemplateEntity.Member* _First, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Last, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Dest, std.PolymorphicMemberAllocator* _Al)
     {
-        for (; _First != _Last; _First++, _Dest++) cbb(_Dest, _First);
+        for (; _First != _Last; _First++, _Dest++) CopyConstructPolymorphicMember(_Dest, _First);
         return _Dest;
     }
-    internal static unoidl.PlainStructTypeEntity.Member* bur(unoidl.PlainStructTypeEntity.Member* _First, unoidl.PlainStructTypeEntity.Member* _Last, unoidl.PlainStructTypeEntity.Member* _Dest, std.PlainStructMemberAllocator* _Al)
+    internal static unoidl.PlainStructTypeEntity.Member* UninitializedCopyPlainStructMembers(unoidl.PlainStructTypeEntity.Member* _First, unoidl.PlainStructTypeEntity.Member* _Last, unoidl.PlainStructTypeEntity.Member* _Dest, std.PlainStructMemberAllocator* _Al)
     {
-        for (; _First != _Last; _First++, _Dest++) cbc(_Dest, _First);
+        for (; _First != _Last; _First++, _Dest++) CopyConstructPlainStructMember(_Dest, _First);
         return _Dest;
     }
-    internal static unoidl.EnumTypeEntity.Member* buu(unoidl.EnumTypeEntity.Member* _First, unoidl.EnumTypeEntity.Member* _Last, unoidl.EnumTypeEntity.Member* _Dest, std.EnumMemberAllocator* _Al)
+    internal static unoidl.EnumTypeEntity.Member* UninitializedCopyEnumMembers(unoidl.EnumTypeEntity.Member* _First, unoidl.EnumTypeEntity.Member* _Last, unoidl.EnumTypeEntity.Member* _Dest, std.EnumMemberAllocator* _Al)
     {
         return (unoidl.EnumTypeEntity.Member*)CopyRecords((int)_First, (int)_Last, (int)_Dest, 20, 1, 8);
     }
-    internal static rtl.OUString* bux(rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest, std.StringAllocator* _Al)
+    internal static rtl.OUString* UninitializedCopyOUStrings(rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest, std.StringAllocator* _Al)
     {
         return (rtl.OUString*)CopyRecords((int)_First, (int)_Last, (int)_Dest, 4, 1, -1);
     }
@@ -285,88 +275,88 @@ internal unsafe partial class Module1
     // ---- unoidl entity members: copy-construct one (layouts as in the unoidl headers, 32-bit) ----
 
     // Property: name, type, attributes, annotations @12.
-    internal static void cas(unoidl.AccumulationBasedServiceEntity.Property* _Ptr, unoidl.AccumulationBasedServiceEntity.Property* c) => CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 24, 2, 12);
+    internal static void CopyConstructProperty(unoidl.AccumulationBasedServiceEntity.Property* _Ptr, unoidl.AccumulationBasedServiceEntity.Property* c) => CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 24, 2, 12);
     // Constructor: name, parameters @4, exceptions @16, annotations @28, defaultConstructor @40.
-    internal static void cat(unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Ptr, unoidl.SingleInterfaceBasedServiceEntity.Constructor* c)
+    internal static void CopyConstructServiceConstructor(unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Ptr, unoidl.SingleInterfaceBasedServiceEntity.Constructor* c)
     {
         CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 44, 1, 28);
-        CopyVector((int)_Ptr + 4, (int)c + 4, 12u, (f, l, d) => (int)btt((unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter*)f, (unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter*)l, (unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter*)d, null));
+        CopyVector((int)_Ptr + 4, (int)c + 4, 12u, (f, l, d) => (int)UninitializedCopyConstructorParameters((unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter*)f, (unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter*)l, (unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter*)d, null));
         CopyStringVector((int)_Ptr + 16, (int)c + 16);
     }
     // Method: name, returnType, parameters @8, exceptions @20, annotations @32.
-    internal static void caw(unoidl.InterfaceTypeEntity.Method* _Ptr, unoidl.InterfaceTypeEntity.Method* c)
+    internal static void CopyConstructInterfaceMethod(unoidl.InterfaceTypeEntity.Method* _Ptr, unoidl.InterfaceTypeEntity.Method* c)
     {
         CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 44, 2, 32);
-        CopyVector((int)_Ptr + 8, (int)c + 8, 12u, (f, l, d) => (int)bui((unoidl.InterfaceTypeEntity.Method.Parameter*)f, (unoidl.InterfaceTypeEntity.Method.Parameter*)l, (unoidl.InterfaceTypeEntity.Method.Parameter*)d, null));
+        CopyVector((int)_Ptr + 8, (int)c + 8, 12u, (f, l, d) => (int)UninitializedCopyMethodParameters((unoidl.InterfaceTypeEntity.Method.Parameter*)f, (unoidl.InterfaceTypeEntity.Method.Parameter*)l, (unoidl.InterfaceTypeEntity.Method.Parameter*)d, null));
         CopyStringVector((int)_Ptr + 20, (int)c + 20);
     }
     // Attribute: name, type, bound, readOnly, getExceptions @12, setExceptions @24, annotations @36.
-    internal static void cax(unoidl.InterfaceTypeEntity.Attribute* _Ptr, unoidl.InterfaceTypeEntity.Attribute* c)
+    internal static void CopyConstructInterfaceAttribute(unoidl.InterfaceTypeEntity.Attribute* _Ptr, unoidl.InterfaceTypeEntity.Attribute* c)
     {
         CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 48, 2, 36);
         CopyStringVector((int)_Ptr + 12, (int)c + 12);
         CopyStringVector((int)_Ptr + 24, (int)c + 24);
     }
     // Exception member: name, type, annotations @8.
-    internal static void cba(unoidl.ExceptionTypeEntity.Member* _Ptr, unoidl.ExceptionTypeEntity.Member* c) => CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 20, 2, 8);
+    internal static void CopyConstructExceptionMember(unoidl.ExceptionTypeEntity.Member* _Ptr, unoidl.ExceptionTypeEntity.Member* c) => CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 20, 2, 8);
     // Polymorphic member: name, type, parameterized, annotations @12.
-    internal static void cbb(unoidl.PolymorphicStructTypeTemplateEntity.Member* _Ptr, unoidl.PolymorphicStructTypeTemplateEntity.Member* c) => CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 24, 2, 12);
+    internal static void CopyConstructPolymorphicMember(unoidl.PolymorphicStructTypeTemplateEntity.Member* _Ptr, unoidl.PolymorphicStructTypeTemplateEntity.Member* c) => CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 24, 2, 12);
     // Plain member: name, type, annotations @8.
-    internal static void cbc(unoidl.PlainStructTypeEntity.Member* _Ptr, unoidl.PlainStructTypeEntity.Member* c) => CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 20, 2, 8);
+    internal static void CopyConstructPlainStructMember(unoidl.PlainStructTypeEntity.Member* _Ptr, unoidl.PlainStructTypeEntity.Member* c) => CopyRecords((int)c, (int)(c + 1), (int)_Ptr, 20, 2, 8);
 
     // ---- unoidl entity members: destructors (bit 0 of the flag: also free the object) ----
 
     internal static void DestroyRecord(void* c, int size, int strings, int vectorAt, uint flag)
     {
         DestroyStrings((int)c, (int)c + size, size, strings);
-        bes((std.gg*)((byte*)c + vectorAt));
+        TidyOUStringVector((std.StringVector*)((byte*)c + vectorAt));
         if ((flag & 1u) != 0u)
         {
             @delete(c, (uint)size);
         }
     }
-    internal static void bwk(unoidl.AccumulationBasedServiceEntity.Property* c, uint flag) => DestroyRecord(c, 24, 2, 12, flag);
-    internal static void bws(unoidl.ExceptionTypeEntity.Member* c, uint flag) => DestroyRecord(c, 20, 2, 8, flag);
-    internal static void bwt(unoidl.PolymorphicStructTypeTemplateEntity.Member* c, uint flag) => DestroyRecord(c, 24, 2, 12, flag);
-    internal static void bwu(unoidl.PlainStructTypeEntity.Member* c, uint flag) => DestroyRecord(c, 20, 2, 8, flag);
-    internal static void bwy(unoidl.SingleInterfaceBasedServiceEntity.Constructor* c)
+    internal static void DestroyPropertyAndMaybeFree(unoidl.AccumulationBasedServiceEntity.Property* c, uint flag) => DestroyRecord(c, 24, 2, 12, flag);
+    internal static void DestroyExceptionMemberAndMaybeFree(unoidl.ExceptionTypeEntity.Member* c, uint flag) => DestroyRecord(c, 20, 2, 8, flag);
+    internal static void DestroyPolymorphicMemberAndMaybeFree(unoidl.PolymorphicStructTypeTemplateEntity.Member* c, uint flag) => DestroyRecord(c, 24, 2, 12, flag);
+    internal static void DestroyPlainStructMemberAndMaybeFree(unoidl.PlainStructTypeEntity.Member* c, uint flag) => DestroyRecord(c, 20, 2, 8, flag);
+    internal static void DestroyServiceConstructor(unoidl.SingleInterfaceBasedServiceEntity.Constructor* c)
     {
-        bdd((std.gt*)((byte*)c + 4));
-        bes((std.gg*)((byte*)c + 16));
+        TidyConstructorParameterVector((std.ConstructorParameterVector*)((byte*)c + 4));
+        TidyOUStringVector((std.StringVector*)((byte*)c + 16));
         DestroyRecord(c, 44, 1, 28, 0u);
     }
-    internal static void bxb(unoidl.InterfaceTypeEntity.Method* c)
+    internal static void DestroyInterfaceMethod(unoidl.InterfaceTypeEntity.Method* c)
     {
-        bdx((std.gy*)((byte*)c + 8));
-        bes((std.gg*)((byte*)c + 20));
+        TidyMethodParameterVector((std.MethodParameterVector*)((byte*)c + 8));
+        TidyOUStringVector((std.StringVector*)((byte*)c + 20));
         DestroyRecord(c, 44, 2, 32, 0u);
     }
-    internal static void bxc(unoidl.InterfaceTypeEntity.Attribute* c)
+    internal static void DestroyInterfaceAttribute(unoidl.InterfaceTypeEntity.Attribute* c)
     {
-        bes((std.gg*)((byte*)c + 12));
-        bes((std.gg*)((byte*)c + 24));
+        TidyOUStringVector((std.StringVector*)((byte*)c + 12));
+        TidyOUStringVector((std.StringVector*)((byte*)c + 24));
         DestroyRecord(c, 48, 2, 36, 0u);
     }
 
-    // ---- vector<Reference<XInterfaceTypeDescription2>> (std.abo) ----
+    // ---- vector<Reference<XInterfaceTypeDescription2>> (std.InterfaceDescriptionVector) ----
 
-    internal static com.sun.star.uno.co* cdg(std.abo* c, com.sun.star.uno.co* p)
+    internal static com.sun.star.uno.XInterfaceTypeDescription2Reference* EmplaceInterfaceTypeDescriptionAtEnd(std.InterfaceDescriptionVector* c, com.sun.star.uno.XInterfaceTypeDescription2Reference* p)
     {
-        return (com.sun.star.uno.co*)azf((std.gq*)c, (rtl.gh*)p);
+        return (com.sun.star.uno.XInterfaceTypeDescription2Reference*)EmplaceProviderReferenceAtEnd((std.ReferenceVector*)c, (rtl.ObjectReference*)p);
     }
 
-    internal static com.sun.star.uno.co* cjp(std.abo* c, int _Whereptr, com.sun.star.uno.co* p)
+    internal static com.sun.star.uno.XInterfaceTypeDescription2Reference* EmplaceReallocateInterfaceTypeDescription(std.InterfaceDescriptionVector* c, int _Whereptr, com.sun.star.uno.XInterfaceTypeDescription2Reference* p)
     {
-        return (com.sun.star.uno.co*)blq((std.gq*)c, _Whereptr, (rtl.gh*)p);
+        return (com.sun.star.uno.XInterfaceTypeDescription2Reference*)EmplaceReallocateProviderReference((std.ReferenceVector*)c, _Whereptr, (rtl.ObjectReference*)p);
     }
 
-    internal static void cgd(std.abo* c)
+    internal static void TidyInterfaceTypeDescriptionVector(std.InterfaceDescriptionVector* c)
     {
-        TidyVector((int*)c, 4u, (f, l) => cgn(c, (com.sun.star.uno.co*)f, (com.sun.star.uno.co*)l));
+        TidyVector((int*)c, 4u, (f, l) => DestroyXInterfaceTypeDescription2Range(c, (com.sun.star.uno.XInterfaceTypeDescription2Reference*)f, (com.sun.star.uno.XInterfaceTypeDescription2Reference*)l));
     }
 
     /// <summary>Reference destructor; bit 0 of the flag also frees the slot.</summary>
-    internal static void cns(com.sun.star.uno.co* c, uint flag)
+    internal static void DestroyInterfaceTypeDescriptionReference(com.sun.star.uno.XInterfaceTypeDescription2Reference* c, uint flag)
     {
         int p = *(int*)c;
         if (p != 0)
@@ -382,7 +372,7 @@ internal unsafe partial class Module1
     // ---- UNO references, queries and types ----
 
     /// <summary>Reference(p, UNO_SET_THROW): a null interface throws.</summary>
-    internal static com.sun.star.reflection.XConstantTypeDescription* cms(com.sun.star.reflection.XConstantTypeDescription* p)
+    internal static com.sun.star.reflection.XConstantTypeDescription* AcquireNonNullConstantTypeDescription(com.sun.star.reflection.XConstantTypeDescription* p)
     {
         if (p == null)
         {
@@ -392,19 +382,19 @@ internal unsafe partial class Module1
         return p;
     }
 
-    internal static com.sun.star.uno.cl* cmv(com.sun.star.uno.abp* c) => (com.sun.star.uno.cl*)(*(int*)c + 8);
-    internal static com.sun.star.uno.cj* cna(com.sun.star.uno.abk* c) => (com.sun.star.uno.cj*)(*(int*)c + 8);
+    internal static com.sun.star.uno.XTypeDescriptionReference* GetTypeDescriptionSequenceElements(com.sun.star.uno.XTypeDescriptionSequence* c) => (com.sun.star.uno.XTypeDescriptionReference*)(*(int*)c + 8);
+    internal static com.sun.star.uno.XServiceConstructorDescriptionReference* GetServiceConstructorSequenceElements(com.sun.star.uno.XServiceConstructorDescriptionSequence* c) => (com.sun.star.uno.XServiceConstructorDescriptionReference*)(*(int*)c + 8);
 
     /// <summary>Queries for the interface; null when the object lacks it (or is null).</summary>
-    internal static com.sun.star.uno.XInterface* aww(com.sun.star.uno.XInterface* p, com.sun.star.uno.Type* type)
+    internal static com.sun.star.uno.XInterface* QueryInterfaceOrNull(com.sun.star.uno.XInterface* p, com.sun.star.uno.Type* type)
     {
         return p == null ? null : p->queryInterface(type);
     }
 
     /// <summary>Queries for the interface and throws when the object lacks it.</summary>
-    internal static com.sun.star.uno.XInterface* awx(com.sun.star.uno.XInterface* p, com.sun.star.uno.Type* type)
+    internal static com.sun.star.uno.XInterface* QueryInterfaceOrThrow(com.sun.star.uno.XInterface* p, com.sun.star.uno.Type* type)
     {
-        com.sun.star.uno.XInterface* r = aww(p, type);
+        com.sun.star.uno.XInterface* r = QueryInterfaceOrNull(p, type);
         if (r == null)
         {
             throw new InvalidOperationException("unsatisfied query for interface of type " + ToManaged((rtl.OUString*)(*(int*)type + 12)));
@@ -413,12 +403,12 @@ internal unsafe partial class Module1
     }
 
     // The interface types that the queries ask with: XInterface.
-    internal static com.sun.star.uno.Type* axj(void* A_0) => (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_INTERFACE);
-    internal static com.sun.star.uno.Type* axj(int A_0) => axj(null);
-    internal static com.sun.star.uno.Type* axs(void* A_0) => axj(null);
-    internal static com.sun.star.uno.Type* axs(int A_0) => axj(null);
-    internal static com.sun.star.uno.Type* axu(void* A_0) => axj(null);
-    internal static com.sun.star.uno.Type* axu(int A_0) => axj(null);
+    internal static com.sun.star.uno.Type* GetXInterfaceQueryType(void* A_0) => (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_INTERFACE);
+    internal static com.sun.star.uno.Type* GetXInterfaceQueryType(int A_0) => GetXInterfaceQueryType(null);
+    internal static com.sun.star.uno.Type* GetXComponentQueryType(void* A_0) => GetXInterfaceQueryType(null);
+    internal static com.sun.star.uno.Type* GetXComponentQueryType(int A_0) => GetXInterfaceQueryType(null);
+    internal static com.sun.star.uno.Type* GetXSetQueryType(void* A_0) => GetXInterfaceQueryType(null);
+    internal static com.sun.star.uno.Type* GetXSetQueryType(int A_0) => GetXInterfaceQueryType(null);
 
     private static int typeClassType, runtimeExceptionType;
 
@@ -439,12 +429,12 @@ internal unsafe partial class Module1
         return (int*)holder;
     }
 
-    internal static int* bbg() => StaticType(ref typeClassType, _typelib_TypeClass.typelib_TypeClass_ENUM, "com.sun.star.uno.TypeClass");
-    internal static int* bbh() => StaticType(ref runtimeExceptionType, _typelib_TypeClass.typelib_TypeClass_EXCEPTION, "com.sun.star.uno.RuntimeException");
+    internal static int* GetTypeClassStaticType() => StaticType(ref typeClassType, _typelib_TypeClass.typelib_TypeClass_ENUM, "com.sun.star.uno.TypeClass");
+    internal static int* GetRuntimeExceptionStaticType() => StaticType(ref runtimeExceptionType, _typelib_TypeClass.typelib_TypeClass_EXCEPTION, "com.sun.star.uno.RuntimeException");
 
     /// <summary>Moves an Any: the target's old value is destroyed, it takes the source's three
     /// words, and the source is left a void Any.</summary>
-    internal static void awv(com.sun.star.uno.Any* from, com.sun.star.uno.Any* to)
+    internal static void MoveAny(com.sun.star.uno.Any* from, com.sun.star.uno.Any* to)
     {
         if (from == to)
         {
@@ -464,7 +454,7 @@ internal unsafe partial class Module1
     // ---- strings and output ----
 
     /// <summary>Writes a concatenation of the literal and a string into buffer; returns the end.</summary>
-    internal static char* bsx(rtl.ConcatLiteral04String* c, char* buffer)
+    internal static char* WriteConcatLiteral04StringToBuffer(rtl.ConcatLiteral04String* c, char* buffer)
     {
         buffer = CopyLiteral37(buffer, (sbyte*)(*(int*)c));
         rtl.OUString* right = (rtl.OUString*)(*(int*)((byte*)c + 4));
@@ -474,9 +464,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>operator&lt;&lt;(ostream, char const*): the stream's word is its file descriptor.</summary>
-    internal static std.mr* bju(std.mr* stream, sbyte* text)
+    internal static std.NarrowOutputStream* WriteCStringToStream(std.NarrowOutputStream* stream, sbyte* text)
     {
-        string s = new string(text, 0, (int)bfo(text), System.Text.Encoding.UTF8);
+        string s = new string(text, 0, (int)GetCharTraitsLength(text), System.Text.Encoding.UTF8);
         (*(int*)stream == 2 ? Console.Error : Console.Out).Write(s);
         return stream;
     }

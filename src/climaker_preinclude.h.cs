@@ -94,7 +94,7 @@ internal unsafe partial class Module1
         {
             // One acquire per copy keeps the count balanced with the release done by
             // DestroyReferenceRange.
-            cql(p);
+            AcquireSimpleReferenceObject(p);
         }
     }
     /// <summary>
@@ -123,7 +123,7 @@ internal unsafe partial class Module1
     {
         // The vector pointer is reinterpreted as its allocator, which works only because the
         // allocator sits at offset 0 of the vector.
-        return btn(_First, _Last, _Dest, (std.PropertyAllocator*)c);
+        return UninitializedCopyProperties(_First, _Last, _Dest, (std.PropertyAllocator*)c);
     }
     internal static std.ConstructorVectorPair* InitConstructorVectorPair(std.ConstructorVectorPair* c, std._One_then_variadic_args_t _, std.ConstructorAllocator* _Val1)
     {
@@ -134,7 +134,7 @@ internal unsafe partial class Module1
     }
     internal static unoidl.SingleInterfaceBasedServiceEntity.Constructor* CopyConstructorRange(std.ConstructorVector* c, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _First, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Last, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Dest)
     {
-        return btq(_First, _Last, _Dest, (std.ConstructorAllocator*)c);
+        return UninitializedCopyConstructors(_First, _Last, _Dest, (std.ConstructorAllocator*)c);
     }
     internal static std.ConstructorParameterVectorPair* InitConstructorParameterVectorPair(std.ConstructorParameterVectorPair* c, std._One_then_variadic_args_t _, std.ConstructorParameterAllocator* _Val1)
     {
@@ -145,7 +145,7 @@ internal unsafe partial class Module1
     }
     internal static unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* CopyConstructorParameterRange(std.ConstructorParameterVector* c, unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _First, unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Last, unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Dest)
     {
-        return btt(_First, _Last, _Dest, (std.ConstructorParameterAllocator*)c);
+        return UninitializedCopyConstructorParameters(_First, _Last, _Dest, (std.ConstructorParameterAllocator*)c);
     }
     internal static std.ConstantMemberVectorPair* InitConstantMemberVectorPair(std.ConstantMemberVectorPair* c, std._One_then_variadic_args_t _, std.ConstantMemberAllocator* _Val1)
     {
@@ -156,7 +156,7 @@ internal unsafe partial class Module1
     }
     internal static unoidl.ConstantGroupEntity.Member* CopyConstantMemberRange(std.ConstantMemberVector* c, unoidl.ConstantGroupEntity.Member* _First, unoidl.ConstantGroupEntity.Member* _Last, unoidl.ConstantGroupEntity.Member* _Dest)
     {
-        return btw(_First, _Last, _Dest, (std.ConstantMemberAllocator*)c);
+        return UninitializedCopyConstantMembers(_First, _Last, _Dest, (std.ConstantMemberAllocator*)c);
     }
     internal static std.MethodVectorPair* InitMethodVectorPair(std.MethodVectorPair* c, std._One_then_variadic_args_t _, std.MethodAllocator* _Val1)
     {
@@ -167,7 +167,7 @@ internal unsafe partial class Module1
     }
     internal static unoidl.InterfaceTypeEntity.Method* CopyMethodRange(std.MethodVector* c, unoidl.InterfaceTypeEntity.Method* _First, unoidl.InterfaceTypeEntity.Method* _Last, unoidl.InterfaceTypeEntity.Method* _Dest)
     {
-        return btz(_First, _Last, _Dest, (std.MethodAllocator*)c);
+        return UninitializedCopyMethods(_First, _Last, _Dest, (std.MethodAllocator*)c);
     }
     internal static std.AttributeVectorPair* InitAttributeVectorPair(std.AttributeVectorPair* c, std._One_then_variadic_args_t _, std.AttributeAllocator* _Val1)
     {
@@ -178,7 +178,7 @@ internal unsafe partial class Module1
     }
     internal static unoidl.InterfaceTypeEntity.Attribute* CopyAttributeRange(std.AttributeVector* c, unoidl.InterfaceTypeEntity.Attribute* _First, unoidl.InterfaceTypeEntity.Attribute* _Last, unoidl.InterfaceTypeEntity.Attribute* _Dest)
     {
-        return buc(_First, _Last, _Dest, (std.AttributeAllocator*)c);
+        return UninitializedCopyAttributes(_First, _Last, _Dest, (std.AttributeAllocator*)c);
     }
     internal static std.AnnotatedReferenceVectorPair* InitAnnotatedReferenceVectorPair(std.AnnotatedReferenceVectorPair* c, std._One_then_variadic_args_t _, std.AnnotatedReferenceAllocator* _Val1)
     {
@@ -189,7 +189,7 @@ internal unsafe partial class Module1
     }
     internal static unoidl.AnnotatedReference* CopyAnnotatedReferenceRange(std.AnnotatedReferenceVector* c, unoidl.AnnotatedReference* _First, unoidl.AnnotatedReference* _Last, unoidl.AnnotatedReference* _Dest)
     {
-        return buf(_First, _Last, _Dest, (std.AnnotatedReferenceAllocator*)c);
+        return UninitializedCopyAnnotatedReferences(_First, _Last, _Dest, (std.AnnotatedReferenceAllocator*)c);
     }
     internal static std.MethodParameterVectorPair* InitMethodParameterVectorPair(std.MethodParameterVectorPair* c, std._One_then_variadic_args_t _, std.MethodParameterAllocator* _Val1)
     {
@@ -200,7 +200,7 @@ internal unsafe partial class Module1
     }
     internal static unoidl.InterfaceTypeEntity.Method.Parameter* CopyMethodParameterRange(std.MethodParameterVector* c, unoidl.InterfaceTypeEntity.Method.Parameter* _First, unoidl.InterfaceTypeEntity.Method.Parameter* _Last, unoidl.InterfaceTypeEntity.Method.Parameter* _Dest)
     {
-        return bui(_First, _Last, _Dest, (std.MethodParameterAllocator*)c);
+        return UninitializedCopyMethodParameters(_First, _Last, _Dest, (std.MethodParameterAllocator*)c);
     }
     internal static std.ExceptionMemberVectorPair* InitExceptionMemberVectorPair(std.ExceptionMemberVectorPair* c, std._One_then_variadic_args_t _, std.ExceptionMemberAllocator* _Val1)
     {
@@ -211,7 +211,7 @@ internal unsafe partial class Module1
     }
     internal static unoidl.ExceptionTypeEntity.Member* CopyExceptionMemberRange(std.ExceptionMemberVector* c, unoidl.ExceptionTypeEntity.Member* _First, unoidl.ExceptionTypeEntity.Member* _Last, unoidl.ExceptionTypeEntity.Member* _Dest)
     {
-        return bul(_First, _Last, _Dest, (std.ExceptionMemberAllocator*)c);
+        return UninitializedCopyExceptionMembers(_First, _Last, _Dest, (std.ExceptionMemberAllocator*)c);
     }
     internal static std.PolymorphicMemberVectorPair* InitPolymorphicMemberVectorPair(std.PolymorphicMemberVectorPair* c, std._One_then_variadic_args_t _, std.PolymorphicMemberAllocator* _Val1)
     {
@@ -222,7 +222,7 @@ internal unsafe partial class Module1
     }
     internal static unoidl.PolymorphicStructTypeTemplateEntity.Member* CopyPolymorphicMemberRange(std.PolymorphicMemberVector* c, unoidl.PolymorphicStructTypeTemplateEntity.Member* _First, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Last, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Dest)
     {
-        return buo(_First, _Last, _Dest, (std.PolymorphicMemberAllocator*)c);
+        return UninitializedCopyPolymorphicMembers(_First, _Last, _Dest, (std.PolymorphicMemberAllocator*)c);
     }
     internal static std.PlainStructMemberVectorPair* InitPlainStructMemberVectorPair(std.PlainStructMemberVectorPair* c, std._One_then_variadic_args_t _, std.PlainStructMemberAllocator* _Val1)
     {
@@ -233,7 +233,7 @@ internal unsafe partial class Module1
     }
     internal static unoidl.PlainStructTypeEntity.Member* CopyPlainStructMemberRange(std.PlainStructMemberVector* c, unoidl.PlainStructTypeEntity.Member* _First, unoidl.PlainStructTypeEntity.Member* _Last, unoidl.PlainStructTypeEntity.Member* _Dest)
     {
-        return bur(_First, _Last, _Dest, (std.PlainStructMemberAllocator*)c);
+        return UninitializedCopyPlainStructMembers(_First, _Last, _Dest, (std.PlainStructMemberAllocator*)c);
     }
     internal static std.EnumMemberVectorPair* InitEnumMemberVectorPair(std.EnumMemberVectorPair* c, std._One_then_variadic_args_t _, std.EnumMemberAllocator* _Val1)
     {
@@ -244,7 +244,7 @@ internal unsafe partial class Module1
     }
     internal static unoidl.EnumTypeEntity.Member* CopyEnumMemberRange(std.EnumMemberVector* c, unoidl.EnumTypeEntity.Member* _First, unoidl.EnumTypeEntity.Member* _Last, unoidl.EnumTypeEntity.Member* _Dest)
     {
-        return buu(_First, _Last, _Dest, (std.EnumMemberAllocator*)c);
+        return UninitializedCopyEnumMembers(_First, _Last, _Dest, (std.EnumMemberAllocator*)c);
     }
     internal static rtl.OUString* ForwardString(rtl.OUString* _Arg)
     {
@@ -277,7 +277,7 @@ internal unsafe partial class Module1
     }
     internal static rtl.OUString* CopyStringRange(std.StringVector* c, rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest)
     {
-        return bux(_First, _Last, _Dest, (std.StringAllocator*)c);
+        return UninitializedCopyOUStrings(_First, _Last, _Dest, (std.StringAllocator*)c);
     }
     internal static std.StringVectorPair* InitStringVectorPair(std.StringVectorPair* c, std._Zero_then_variadic_args_t _)
     {
@@ -288,11 +288,11 @@ internal unsafe partial class Module1
     }
     internal static com.sun.star.uno.Type* GetFirstInterfaceType(com.sun.star.uno.FirstInterfaceReference* _)
     {
-        return axu(null);
+        return GetXSetQueryType(null);
     }
     internal static com.sun.star.uno.Type* GetSecondInterfaceType(com.sun.star.uno.SecondInterfaceReference* _)
     {
-        return axu(null);
+        return GetXSetQueryType(null);
     }
     internal static sbyte* ForwardChars(sbyte* _Ptr)
     {
@@ -341,10 +341,10 @@ internal unsafe partial class Module1
     }
     internal static void* AllocateBytes(uint _Bytes)
     {
-        // Requests of 4096 bytes or more go through bvd and smaller ones through @new, so memory
+        // Requests of 4096 bytes or more go through AllocateVectorAlignedBytes and smaller ones through @new, so memory
         // must later be freed on the matching path for its size. A zero-byte request returns null
         // instead of allocating.
-        return _Bytes >= 4096 ? bvd(_Bytes) : _Bytes != 0 ? @new(_Bytes) : null;
+        return _Bytes >= 4096 ? AllocateVectorAlignedBytes(_Bytes) : _Bytes != 0 ? @new(_Bytes) : null;
     }
     /// <summary>
     /// Walks 4-byte slots and releases each non-null reference, balancing the acquire in
@@ -359,7 +359,7 @@ internal unsafe partial class Module1
                 uint c = (uint)(*(int*)_First);
                 if (c != 0)
                 {
-                    cqm(c);
+                    ReleaseSimpleReferenceObject(c);
                 }
                 _First = (rtl.ObjectReference*)((byte*)_First + 4);
             }
@@ -374,7 +374,7 @@ internal unsafe partial class Module1
             {
                 // Each Property entry is 24 bytes, and the stride below must match
                 // GetAllocationSize24.
-                bwk(_First, 0);
+                DestroyPropertyAndMaybeFree(_First, 0);
                 _First = (unoidl.AccumulationBasedServiceEntity.Property*)((byte*)_First + 24);
             }
             while (_First != _Last);
@@ -383,10 +383,10 @@ internal unsafe partial class Module1
     internal static uint GetAllocationSize24(uint _Count)
     {
         // 178956970 is the largest count whose size times 24 still fits in 32 bits; for example
-        // 178956970 * 24 = 4294967280. Above it aud is called before the multiply could wrap.
+        // 178956970 * 24 = 4294967280. Above it ThrowVectorLengthError is called before the multiply could wrap.
         if (_Count > 178956970)
         {
-            aud();
+            ThrowVectorLengthError();
         }
         return _Count * 24;
     }
@@ -396,7 +396,7 @@ internal unsafe partial class Module1
         {
             do
             {
-                bwy(_First);
+                DestroyServiceConstructor(_First);
                 // Constructor entries are 44 bytes, which matches GetAllocationSize44.
                 _First = (unoidl.SingleInterfaceBasedServiceEntity.Constructor*)((byte*)_First + 44);
             }
@@ -408,7 +408,7 @@ internal unsafe partial class Module1
         // 97612893 * 44 = 4294967292, the last product that fits below 2^32.
         if (_Count > 97612893)
         {
-            aud();
+            ThrowVectorLengthError();
         }
         return _Count * 44;
     }
@@ -417,7 +417,7 @@ internal unsafe partial class Module1
         // 357913941 * 12 = 4294967292.
         if (_Count > 357913941)
         {
-            aud();
+            ThrowVectorLengthError();
         }
         return _Count * 12;
     }
@@ -426,7 +426,7 @@ internal unsafe partial class Module1
         // 107374182 * 40 = 4294967280.
         if (_Count > 107374182)
         {
-            aud();
+            ThrowVectorLengthError();
         }
         return _Count * 40;
     }
@@ -436,7 +436,7 @@ internal unsafe partial class Module1
         {
             do
             {
-                bxb(_First);
+                DestroyInterfaceMethod(_First);
                 // Method entries also use a 44-byte stride.
                 _First = (unoidl.InterfaceTypeEntity.Method*)((byte*)_First + 44);
             }
@@ -449,7 +449,7 @@ internal unsafe partial class Module1
         {
             do
             {
-                bxc(_First);
+                DestroyInterfaceAttribute(_First);
                 // Attribute entries are 48 bytes, which matches GetAllocationSize48.
                 _First = (unoidl.InterfaceTypeEntity.Attribute*)((byte*)_First + 48);
             }
@@ -461,7 +461,7 @@ internal unsafe partial class Module1
         // 89478485 * 48 = 4294967280.
         if (_Count > 89478485)
         {
-            aud();
+            ThrowVectorLengthError();
         }
         return _Count * 48;
     }
@@ -470,7 +470,7 @@ internal unsafe partial class Module1
         // 268435455 * 16 = 4294967280.
         if (_Count > 268435455)
         {
-            aud();
+            ThrowVectorLengthError();
         }
         return _Count * 16;
     }
@@ -480,7 +480,7 @@ internal unsafe partial class Module1
         {
             do
             {
-                bws(_First, 0);
+                DestroyExceptionMemberAndMaybeFree(_First, 0);
                 // Exception members are 20 bytes, which matches GetAllocationSize20.
                 _First = (unoidl.ExceptionTypeEntity.Member*)((byte*)_First + 20);
             }
@@ -492,7 +492,7 @@ internal unsafe partial class Module1
         // 214748364 * 20 = 4294967280.
         if (_Count > 214748364)
         {
-            aud();
+            ThrowVectorLengthError();
         }
         return _Count * 20;
     }
@@ -502,7 +502,7 @@ internal unsafe partial class Module1
         {
             do
             {
-                bwt(_First, 0);
+                DestroyPolymorphicMemberAndMaybeFree(_First, 0);
                 // Polymorphic struct members use a 24-byte stride.
                 _First = (unoidl.PolymorphicStructTypeTemplateEntity.Member*)((byte*)_First + 24);
             }
@@ -515,7 +515,7 @@ internal unsafe partial class Module1
         {
             do
             {
-                bwu(_First, 0);
+                DestroyPlainStructMemberAndMaybeFree(_First, 0);
                 // Plain struct members use a 20-byte stride.
                 _First = (unoidl.PlainStructTypeEntity.Member*)((byte*)_First + 20);
             }
@@ -542,7 +542,7 @@ internal unsafe partial class Module1
         // count up to that limit.
         if (_Count > 1073741823)
         {
-            aud();
+            ThrowVectorLengthError();
         }
         return _Count << 2;
     }
@@ -571,7 +571,7 @@ internal unsafe partial class Module1
         // 2147483647 * 2 = 4294967294, the largest count that doubles without wrapping.
         if (_Count > 2147483647)
         {
-            aud();
+            ThrowVectorLengthError();
         }
         return _Count << 1;
     }
@@ -761,7 +761,7 @@ internal unsafe partial class Module1
         *(int*)c = p;
         if (p != 0)
         {
-            cql(p);
+            AcquireSimpleReferenceObject(p);
         }
         return c;
     }
@@ -776,7 +776,7 @@ internal unsafe partial class Module1
         char* p;
         uint s;
         sbyte* t = (sbyte*)(*(int*)((byte*)c + 4));
-        p = bsx((rtl.ConcatLiteral04String*)by, buffer);
+        p = WriteConcatLiteral04StringToBuffer((rtl.ConcatLiteral04String*)by, buffer);
         s = 44;
         // A do-while body always runs at least once, which is fine because the count is fixed at
         // 44 and never zero.
@@ -847,11 +847,11 @@ internal unsafe partial class Module1
     }
     internal static void MoveReferenceRange(std.ReferenceVector* c, rtl.ObjectReference* _First, rtl.ObjectReference* _Last, rtl.ObjectReference* _Dest)
     {
-        bwg(_First, _Last, _Dest, (std.ReferenceAllocator*)c);
+        UninitializedMoveReferences(_First, _Last, _Dest, (std.ReferenceAllocator*)c);
     }
     internal static rtl.ObjectReference* MoveReferenceRangeToEnd(std.ReferenceVector* c, rtl.ObjectReference* _First, rtl.ObjectReference* _Last, rtl.ObjectReference* _Dest)
     {
-        return bwg(_First, _Last, _Dest, (std.ReferenceAllocator*)c);
+        return UninitializedMoveReferences(_First, _Last, _Dest, (std.ReferenceAllocator*)c);
     }
     internal static uint MaxReferenceCount(std.ReferenceVector* c)
     {
@@ -863,13 +863,13 @@ internal unsafe partial class Module1
         // 4-byte slots.
         if (_Count > 1073741823)
         {
-            aud();
+            ThrowVectorLengthError();
         }
         uint p = _Count * 4;
         void* s;
         if (p >= 4096)
         {
-            s = bvd(p);
+            s = AllocateVectorAlignedBytes(p);
         }
         else if (p != 0)
         {
@@ -991,11 +991,11 @@ internal unsafe partial class Module1
     }
     internal static void MoveStringRange(std.StringVector* c, rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest)
     {
-        bwi(_First, _Last, _Dest, (std.StringAllocator*)c);
+        UninitializedMoveOUStrings(_First, _Last, _Dest, (std.StringAllocator*)c);
     }
     internal static rtl.OUString* MoveStringRangeToEnd(std.StringVector* c, rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest)
     {
-        return bwi(_First, _Last, _Dest, (std.StringAllocator*)c);
+        return UninitializedMoveOUStrings(_First, _Last, _Dest, (std.StringAllocator*)c);
     }
     internal static uint MaxStringCount(std.StringVector* c)
     {
@@ -1064,6 +1064,6 @@ internal unsafe partial class Module1
     }
     internal static char* AddDataConcatLiteral04String(char* buffer, rtl.ConcatLiteral04String* c)
     {
-        return bsx(c, buffer);
+        return WriteConcatLiteral04StringToBuffer(c, buffer);
     }
 }

@@ -143,7 +143,7 @@ namespace climaker
 
 namespace h { internal struct __clr_placement_new_t { } }
 namespace j { internal struct __clr_placement_new_t { } }
-namespace l.__l117 { [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct dl { } }
+namespace l.__l117 { [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct LocalStringHolder { } }
 
 namespace salhelper
 {
@@ -201,7 +201,7 @@ namespace osl
 {
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct Mutex { }
     // Guard: the address of its mutex.
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct la { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct MutexGuard { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct DirectoryItem { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct VolumeDevice { }
     internal struct FileBase
@@ -216,10 +216,9 @@ namespace rtl
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct OString { }
     // The string handle and its capacity.
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OUStringBuffer { }
-    // rtl::Reference: gh to unoidl::Provider, gm to unoidl::Manager, gj to any reference object.
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gh { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gj { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gm { }
+    // rtl::Reference: to a unoidl::Entity, to unoidl::Manager, to unoidl::Provider.
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct EntityReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ManagerReference { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ObjectReference { }
     // Concatenation nodes: the left operand's address @0, the right one's @4.
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ConcatLiteral01String { }
@@ -227,14 +226,14 @@ namespace rtl
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ConcatLiteral04String { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ConcatLiteral07String { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ConcatOfConcatLiteral05 { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aci { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct acj { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ack { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct acl { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct acm { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct acn { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aco { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct acp { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ConcatLiteralAgString { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ConcatLiteralAbdString { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ConcatLiteralAkString { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ConcatLiteralAbhString { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ConcatOfConcatLiteralAp { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ConcatOfConcatLiteralApString { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ConcatLiteralBcString { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ConcatLiteralAhString { }
     namespace libreoffice_internal { internal struct Dummy { } }
 }
 
@@ -264,43 +263,42 @@ namespace com.sun.star.uno
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct FirstInterfaceReference { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct SecondInterfaceReference { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XInterfaceReference { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ge { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gi { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gk { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gl { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gn { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct go { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gp { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct cj { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ck { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct cl { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct cm { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct cn { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct co { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct cp { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct cq { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct cr { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct cs { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct abi { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct abl { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct abq { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ry { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct rz { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct sb { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct rv { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct rw { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct sa { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XComponentReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XTypeDescriptionEnumerationReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XTypeDescriptionEnumerationAccessReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XSetReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XHierarchicalNameAccessReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XComponentContextReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XServiceConstructorDescriptionReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XInterfaceMethodTypeDescriptionReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XTypeDescriptionReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XServiceTypeDescription2Reference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XSingletonTypeDescription2Reference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XInterfaceTypeDescription2Reference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XCompoundTypeDescriptionReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XEnumTypeDescriptionReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XConstantsTypeDescriptionReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XConstantTypeDescriptionReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XIndirectTypeDescriptionReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XInterfaceAttributeTypeDescription2Reference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XStructTypeDescriptionReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XParameterReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XMethodParameterReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XInterfaceMemberTypeDescriptionReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct UnidentifiedReference1 { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct UnidentifiedReference2 { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct UnidentifiedReference3 { }
     // Sequences (a 4-byte handle each; elements @8 of the block).
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct abb { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct abj { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct abk { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct abm { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct abn { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct abp { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct abr { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct abs { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct abt { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct acr { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XCompoundTypeDescriptionSequence { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XParameterSequence { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XServiceConstructorDescriptionSequence { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XMethodParameterSequence { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XInterfaceMemberTypeDescriptionSequence { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XTypeDescriptionSequence { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct Int32Sequence { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct StringSequence { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct XConstantTypeDescriptionSequence { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct TypeClassSequence { }
 }
 
 namespace com.sun.star.lang
@@ -339,36 +337,8 @@ namespace com.sun.star.reflection
 namespace std
 {
     // Vectors and their storage: first @0, last @4, end of storage @8.
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gg { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gq { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gr { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gs { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gt { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gu { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gv { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gw { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gx { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gy { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gz { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ha { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct hb { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct hc { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct abo { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ach { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct qc { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct qd { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct qe { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct qf { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct qg { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct qh { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct qi { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct qj { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct qk { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ql { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct qm { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct qn { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct qo { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct qp { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct InterfaceDescriptionVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct InterfaceDescriptionVectorPair { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ReferenceVector { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ReferenceVectorStorage { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ReferenceVectorPair { }
@@ -412,24 +382,10 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct VectorStorage12 { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct VectorStorage13 { }
     // Allocators and tags: empty.
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct om { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct oo { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct oq { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ot { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ov { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ox { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct oz { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct pb { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct pd { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct pf { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ph { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct pj { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct pl { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct pn { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ps { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct pt { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct acg { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct du { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct WideCharAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct CharAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct InterfaceDescriptionAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct TrueType { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ReferenceAllocator { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct StringAllocator { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct _Container_base0 { }
@@ -451,62 +407,62 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct PolymorphicMemberAllocator { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct PropertyAllocator { }
     // Iterators, tidy guards and other single pointers.
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct dm { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ol { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ReferenceVectorIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ReferenceVectorConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ReferenceIterator { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct fi { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct IteratorBase12AssignTarget { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Container_base12 { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Iterator_base12 { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ny { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct nz { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct oa { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ob { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct oc { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct od { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct oe { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct of { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct og { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct oh { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct oi { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct oj { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ok { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct StringVectorTidyGuard { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct EnumMemberVectorTidyGuard { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct PlainStructMemberVectorTidyGuard { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct PolymorphicMemberVectorTidyGuard { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ExceptionMemberVectorTidyGuard { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct MethodParameterVectorTidyGuard { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct AnnotatedReferenceVectorTidyGuard { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct AttributeVectorTidyGuard { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct MethodVectorTidyGuard { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ConstantMemberVectorTidyGuard { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ConstructorParameterVectorTidyGuard { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ConstructorVectorTidyGuard { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct PropertyVectorTidyGuard { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct FirstArgument { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct SecondArgument { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct StringPieceA { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct StringPieceB { }
     // An output stream: the file descriptor it writes to (1 stdout, 2 stderr).
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct mr { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct NarrowOutputStream { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct exception_ptr { }
     internal struct OutputStream
     {
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct sentry { }
     }
     // MSVC strings: text or pointer @0, size @16, capacity @20.
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct fj { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct fr { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct nr { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ns { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct nv
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct NarrowString { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct WideString { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct WideStringPair { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct NarrowStringPair { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct WideStringValue
     {
         [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct _Bxty { }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct nw
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct NarrowStringValue
     {
         [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct _Bxty { }
     }
     // Guards over a range being built: first, last, allocator.
-    internal unsafe struct vv { internal rtl.gh* _Myfirst; internal rtl.gh* _Mylast; internal om* _Mypair; }
-    internal unsafe struct vw { internal rtl.OUString* _Myfirst; internal rtl.OUString* _Mylast; internal pn* _Mypair; }
-    internal unsafe struct vx { internal unoidl.EnumTypeEntity.Member* _Myfirst; internal unoidl.EnumTypeEntity.Member* _Mylast; internal pl* _Mypair; }
-    internal unsafe struct vy { internal unoidl.PlainStructTypeEntity.Member* _Myfirst; internal unoidl.PlainStructTypeEntity.Member* _Mylast; internal pj* _Mypair; }
-    internal unsafe struct vz { internal unoidl.PolymorphicStructTypeTemplateEntity.Member* _Myfirst; internal unoidl.PolymorphicStructTypeTemplateEntity.Member* _Mylast; internal ph* _Mypair; }
-    internal unsafe struct wa { internal unoidl.ExceptionTypeEntity.Member* _Myfirst; internal unoidl.ExceptionTypeEntity.Member* _Mylast; internal pf* _Mypair; }
-    internal unsafe struct wb { internal unoidl.InterfaceTypeEntity.Method.Parameter* _Myfirst; internal unoidl.InterfaceTypeEntity.Method.Parameter* _Mylast; internal pd* _Mypair; }
-    internal unsafe struct wc { internal unoidl.AnnotatedReference* _Myfirst; internal unoidl.AnnotatedReference* _Mylast; internal pb* _Mypair; }
-    internal unsafe struct wd { internal unoidl.InterfaceTypeEntity.Attribute* _Myfirst; internal unoidl.InterfaceTypeEntity.Attribute* _Mylast; internal oz* _Mypair; }
-    internal unsafe struct we { internal unoidl.InterfaceTypeEntity.Method* _Myfirst; internal unoidl.InterfaceTypeEntity.Method* _Mylast; internal ox* _Mypair; }
-    internal unsafe struct wf { internal unoidl.ConstantGroupEntity.Member* _Myfirst; internal unoidl.ConstantGroupEntity.Member* _Mylast; internal ov* _Mypair; }
-    internal unsafe struct wg { internal unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Myfirst; internal unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Mylast; internal ot* _Mypair; }
-    internal unsafe struct wh { internal unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Myfirst; internal unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Mylast; internal oq* _Mypair; }
-    internal unsafe struct wi { internal unoidl.AccumulationBasedServiceEntity.Property* _Myfirst; internal unoidl.AccumulationBasedServiceEntity.Property* _Mylast; internal oo* _Mypair; }
+    internal unsafe struct ReferenceBackoutGuard { internal rtl.ObjectReference* _Myfirst; internal rtl.ObjectReference* _Mylast; internal ReferenceAllocator* _Mypair; }
+    internal unsafe struct StringBackoutGuard { internal rtl.OUString* _Myfirst; internal rtl.OUString* _Mylast; internal StringAllocator* _Mypair; }
+    internal unsafe struct EnumMemberBackoutGuard { internal unoidl.EnumTypeEntity.Member* _Myfirst; internal unoidl.EnumTypeEntity.Member* _Mylast; internal EnumMemberAllocator* _Mypair; }
+    internal unsafe struct PlainStructMemberBackoutGuard { internal unoidl.PlainStructTypeEntity.Member* _Myfirst; internal unoidl.PlainStructTypeEntity.Member* _Mylast; internal PlainStructMemberAllocator* _Mypair; }
+    internal unsafe struct PolymorphicMemberBackoutGuard { internal unoidl.PolymorphicStructTypeTemplateEntity.Member* _Myfirst; internal unoidl.PolymorphicStructTypeTemplateEntity.Member* _Mylast; internal PolymorphicMemberAllocator* _Mypair; }
+    internal unsafe struct ExceptionMemberBackoutGuard { internal unoidl.ExceptionTypeEntity.Member* _Myfirst; internal unoidl.ExceptionTypeEntity.Member* _Mylast; internal ExceptionMemberAllocator* _Mypair; }
+    internal unsafe struct MethodParameterBackoutGuard { internal unoidl.InterfaceTypeEntity.Method.Parameter* _Myfirst; internal unoidl.InterfaceTypeEntity.Method.Parameter* _Mylast; internal MethodParameterAllocator* _Mypair; }
+    internal unsafe struct AnnotatedReferenceBackoutGuard { internal unoidl.AnnotatedReference* _Myfirst; internal unoidl.AnnotatedReference* _Mylast; internal AnnotatedReferenceAllocator* _Mypair; }
+    internal unsafe struct AttributeBackoutGuard { internal unoidl.InterfaceTypeEntity.Attribute* _Myfirst; internal unoidl.InterfaceTypeEntity.Attribute* _Mylast; internal AttributeAllocator* _Mypair; }
+    internal unsafe struct MethodBackoutGuard { internal unoidl.InterfaceTypeEntity.Method* _Myfirst; internal unoidl.InterfaceTypeEntity.Method* _Mylast; internal MethodAllocator* _Mypair; }
+    internal unsafe struct ConstantMemberBackoutGuard { internal unoidl.ConstantGroupEntity.Member* _Myfirst; internal unoidl.ConstantGroupEntity.Member* _Mylast; internal ConstantMemberAllocator* _Mypair; }
+    internal unsafe struct ConstructorParameterBackoutGuard { internal unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Myfirst; internal unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* _Mylast; internal ConstructorParameterAllocator* _Mypair; }
+    internal unsafe struct ConstructorBackoutGuard { internal unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Myfirst; internal unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Mylast; internal ConstructorAllocator* _Mypair; }
+    internal unsafe struct PropertyBackoutGuard { internal unoidl.AccumulationBasedServiceEntity.Property* _Myfirst; internal unoidl.AccumulationBasedServiceEntity.Property* _Mylast; internal PropertyAllocator* _Mypair; }
 }

@@ -268,10 +268,10 @@ namespace com.sun.star.reflection
 	internal unsafe partial struct XTypeDescriptionEnumerationAccess {
 
 		/// <summary>Every type (not module) under the module ("" = all) of every registry; types and depth are ignored.</summary>
-		internal uno.gk createTypeDescriptionEnumeration(rtl.OUString* moduleName, uno.acr* types, int depth) {
+		internal uno.XTypeDescriptionEnumerationReference createTypeDescriptionEnumeration(rtl.OUString* moduleName, uno.TypeClassSequence* types, int depth) {
 			fixed (XTypeDescriptionEnumerationAccess* s = &this) {
 				stubs.TypeManager m = Uno.Get<stubs.TypeManager>(s);
-				return Uno.Handle<uno.gk>(Uno.NewRef(new stubs.TypeEnumeration { Manager = m, Names = m.TypeNames(Module1.ToManaged(moduleName)) }));
+				return Uno.Handle<uno.XTypeDescriptionEnumerationReference>(Uno.NewRef(new stubs.TypeEnumeration { Manager = m, Names = m.TypeNames(Module1.ToManaged(moduleName)) }));
 			}
 		}
 	}
@@ -285,13 +285,13 @@ namespace com.sun.star.reflection
 			}
 		}
 
-		internal uno.cl nextTypeDescription() {
+		internal uno.XTypeDescriptionReference nextTypeDescription() {
 			fixed (XTypeDescriptionEnumeration* s = &this) {
 				stubs.TypeEnumeration e = Uno.Get<stubs.TypeEnumeration>(s);
 				if (e.Next >= e.Names.Count) {
 					throw new stubs.NoSuchElementException("no more type descriptions");
 				}
-				return Uno.Handle<uno.cl>(Uno.NewRef(e.Manager.Describe(e.Names[e.Next++])));
+				return Uno.Handle<uno.XTypeDescriptionReference>(Uno.NewRef(e.Manager.Describe(e.Names[e.Next++])));
 			}
 		}
 	}
@@ -303,32 +303,32 @@ namespace com.sun.star.reflection
 	}
 
 	internal unsafe partial struct XIndirectTypeDescription {
-		internal uno.cl getReferencedType() { fixed (XIndirectTypeDescription* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
+		internal uno.XTypeDescriptionReference getReferencedType() { fixed (XIndirectTypeDescription* s = &this) return Uno.Handle<uno.XTypeDescriptionReference>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
 	}
 
 	internal unsafe partial struct XEnumTypeDescription {
-		internal uno.abs getEnumNames() { fixed (XEnumTypeDescription* s = &this) return Uno.Handle<uno.abs>(Uno.StrSeq(Uno.Get<D>(s).Names)); }
-		internal uno.abr getEnumValues() { fixed (XEnumTypeDescription* s = &this) return Uno.Handle<uno.abr>(Uno.Seq(Uno.Get<D>(s).Values)); }
+		internal uno.StringSequence getEnumNames() { fixed (XEnumTypeDescription* s = &this) return Uno.Handle<uno.StringSequence>(Uno.StrSeq(Uno.Get<D>(s).Names)); }
+		internal uno.Int32Sequence getEnumValues() { fixed (XEnumTypeDescription* s = &this) return Uno.Handle<uno.Int32Sequence>(Uno.Seq(Uno.Get<D>(s).Values)); }
 	}
 
 	internal unsafe partial struct XCompoundTypeDescription {
-		internal uno.cl getBaseType() { fixed (XCompoundTypeDescription* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
-		internal uno.abp getMemberTypes() { fixed (XCompoundTypeDescription* s = &this) return Uno.Handle<uno.abp>(Uno.Get<D>(s).MemberTypeRefs()); }
-		internal uno.abs getMemberNames() { fixed (XCompoundTypeDescription* s = &this) return Uno.Handle<uno.abs>(Uno.StrSeq(Uno.Get<D>(s).Names)); }
+		internal uno.XTypeDescriptionReference getBaseType() { fixed (XCompoundTypeDescription* s = &this) return Uno.Handle<uno.XTypeDescriptionReference>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
+		internal uno.XTypeDescriptionSequence getMemberTypes() { fixed (XCompoundTypeDescription* s = &this) return Uno.Handle<uno.XTypeDescriptionSequence>(Uno.Get<D>(s).MemberTypeRefs()); }
+		internal uno.StringSequence getMemberNames() { fixed (XCompoundTypeDescription* s = &this) return Uno.Handle<uno.StringSequence>(Uno.StrSeq(Uno.Get<D>(s).Names)); }
 	}
 
 	internal unsafe partial struct XStructTypeDescription {
-		internal uno.cl getBaseType() { fixed (XStructTypeDescription* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
-		internal uno.abp getMemberTypes() { fixed (XStructTypeDescription* s = &this) return Uno.Handle<uno.abp>(Uno.Get<D>(s).MemberTypeRefs()); }
-		internal uno.abs getMemberNames() { fixed (XStructTypeDescription* s = &this) return Uno.Handle<uno.abs>(Uno.StrSeq(Uno.Get<D>(s).Names)); }
-		internal uno.abs getTypeParameters() { fixed (XStructTypeDescription* s = &this) return Uno.Handle<uno.abs>(Uno.StrSeq(Uno.Get<D>(s).TypeParameters)); }
-		internal uno.abp getTypeArguments() { fixed (XStructTypeDescription* s = &this) return Uno.Handle<uno.abp>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).TypeArguments)); }
+		internal uno.XTypeDescriptionReference getBaseType() { fixed (XStructTypeDescription* s = &this) return Uno.Handle<uno.XTypeDescriptionReference>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
+		internal uno.XTypeDescriptionSequence getMemberTypes() { fixed (XStructTypeDescription* s = &this) return Uno.Handle<uno.XTypeDescriptionSequence>(Uno.Get<D>(s).MemberTypeRefs()); }
+		internal uno.StringSequence getMemberNames() { fixed (XStructTypeDescription* s = &this) return Uno.Handle<uno.StringSequence>(Uno.StrSeq(Uno.Get<D>(s).Names)); }
+		internal uno.StringSequence getTypeParameters() { fixed (XStructTypeDescription* s = &this) return Uno.Handle<uno.StringSequence>(Uno.StrSeq(Uno.Get<D>(s).TypeParameters)); }
+		internal uno.XTypeDescriptionSequence getTypeArguments() { fixed (XStructTypeDescription* s = &this) return Uno.Handle<uno.XTypeDescriptionSequence>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).TypeArguments)); }
 	}
 
 	internal unsafe partial struct XInterfaceTypeDescription2 {
-		internal uno.abp getBaseTypes() { fixed (XInterfaceTypeDescription2* s = &this) return Uno.Handle<uno.abp>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).Types)); }
-		internal uno.abp getOptionalBaseTypes() { fixed (XInterfaceTypeDescription2* s = &this) return Uno.Handle<uno.abp>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).OptionalBases)); }
-		internal uno.abn getMembers() { fixed (XInterfaceTypeDescription2* s = &this) return Uno.Handle<uno.abn>(Uno.Get<D>(s).MemberRefs()); }
+		internal uno.XTypeDescriptionSequence getBaseTypes() { fixed (XInterfaceTypeDescription2* s = &this) return Uno.Handle<uno.XTypeDescriptionSequence>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).Types)); }
+		internal uno.XTypeDescriptionSequence getOptionalBaseTypes() { fixed (XInterfaceTypeDescription2* s = &this) return Uno.Handle<uno.XTypeDescriptionSequence>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).OptionalBases)); }
+		internal uno.XInterfaceMemberTypeDescriptionSequence getMembers() { fixed (XInterfaceTypeDescription2* s = &this) return Uno.Handle<uno.XInterfaceMemberTypeDescriptionSequence>(Uno.Get<D>(s).MemberRefs()); }
 	}
 
 	internal unsafe partial struct XInterfaceMemberTypeDescription {
@@ -338,22 +338,22 @@ namespace com.sun.star.reflection
 
 	internal unsafe partial struct XInterfaceAttributeTypeDescription2 {
 		internal bool isReadOnly() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Get<D>(s).Flag; }
-		internal uno.cl getType() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
+		internal uno.XTypeDescriptionReference getType() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Handle<uno.XTypeDescriptionReference>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
 		internal bool isBound() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Get<D>(s).Bound; }
-		internal uno.abb getGetExceptions() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Handle<uno.abb>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).Exceptions)); }
-		internal uno.abb getSetExceptions() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Handle<uno.abb>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).SetExceptions)); }
+		internal uno.XCompoundTypeDescriptionSequence getGetExceptions() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Handle<uno.XCompoundTypeDescriptionSequence>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).Exceptions)); }
+		internal uno.XCompoundTypeDescriptionSequence getSetExceptions() { fixed (XInterfaceAttributeTypeDescription2* s = &this) return Uno.Handle<uno.XCompoundTypeDescriptionSequence>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).SetExceptions)); }
 	}
 
 	internal unsafe partial struct XInterfaceMethodTypeDescription {
-		internal uno.cl getReturnType() { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
+		internal uno.XTypeDescriptionReference getReturnType() { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Handle<uno.XTypeDescriptionReference>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
 		internal bool isOneway() { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Get<D>(s).Flag; }
-		internal uno.abm getParameters() { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Handle<uno.abm>(Uno.Get<D>(s).MemberRefs()); }
-		internal uno.abp getExceptions() { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Handle<uno.abp>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).Exceptions)); }
+		internal uno.XMethodParameterSequence getParameters() { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Handle<uno.XMethodParameterSequence>(Uno.Get<D>(s).MemberRefs()); }
+		internal uno.XTypeDescriptionSequence getExceptions() { fixed (XInterfaceMethodTypeDescription* s = &this) return Uno.Handle<uno.XTypeDescriptionSequence>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).Exceptions)); }
 	}
 
 	internal unsafe partial struct XMethodParameter {
 		internal rtl.OUString getName() { fixed (XMethodParameter* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
-		internal uno.cl getType() { fixed (XMethodParameter* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
+		internal uno.XTypeDescriptionReference getType() { fixed (XMethodParameter* s = &this) return Uno.Handle<uno.XTypeDescriptionReference>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
 		internal bool isIn() { fixed (XMethodParameter* s = &this) return Uno.Get<D>(s).Flag; }
 		internal bool isOut() { fixed (XMethodParameter* s = &this) return Uno.Get<D>(s).Bound; }
 		internal int getPosition() { fixed (XMethodParameter* s = &this) return Uno.Get<D>(s).Position; }
@@ -361,31 +361,31 @@ namespace com.sun.star.reflection
 
 	internal unsafe partial struct XParameter {
 		internal rtl.OUString getName() { fixed (XParameter* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
-		internal uno.cl getType() { fixed (XParameter* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
+		internal uno.XTypeDescriptionReference getType() { fixed (XParameter* s = &this) return Uno.Handle<uno.XTypeDescriptionReference>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
 		internal int getPosition() { fixed (XParameter* s = &this) return Uno.Get<D>(s).Position; }
 		internal bool isRestParameter() { fixed (XParameter* s = &this) return Uno.Get<D>(s).Rest; }
 	}
 
 	internal unsafe partial struct XServiceTypeDescription2 {
 		internal bool isSingleInterfaceBased() { fixed (XServiceTypeDescription2* s = &this) return Uno.Get<D>(s).Flag; }
-		internal uno.cl getInterface() { fixed (XServiceTypeDescription2* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
-		internal uno.abk getConstructors() { fixed (XServiceTypeDescription2* s = &this) return Uno.Handle<uno.abk>(Uno.Get<D>(s).MemberRefs()); }
+		internal uno.XTypeDescriptionReference getInterface() { fixed (XServiceTypeDescription2* s = &this) return Uno.Handle<uno.XTypeDescriptionReference>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
+		internal uno.XServiceConstructorDescriptionSequence getConstructors() { fixed (XServiceTypeDescription2* s = &this) return Uno.Handle<uno.XServiceConstructorDescriptionSequence>(Uno.Get<D>(s).MemberRefs()); }
 	}
 
 	internal unsafe partial struct XServiceConstructorDescription {
 		internal bool isDefaultConstructor() { fixed (XServiceConstructorDescription* s = &this) return Uno.Get<D>(s).Bound; }
 		internal rtl.OUString getName() { fixed (XServiceConstructorDescription* s = &this) return Uno.Handle<rtl.OUString>(Uno.Str(Uno.Get<D>(s).Name)); }
-		internal uno.abj getParameters() { fixed (XServiceConstructorDescription* s = &this) return Uno.Handle<uno.abj>(Uno.Get<D>(s).MemberRefs()); }
-		internal uno.abb getExceptions() { fixed (XServiceConstructorDescription* s = &this) return Uno.Handle<uno.abb>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).Exceptions)); }
+		internal uno.XParameterSequence getParameters() { fixed (XServiceConstructorDescription* s = &this) return Uno.Handle<uno.XParameterSequence>(Uno.Get<D>(s).MemberRefs()); }
+		internal uno.XCompoundTypeDescriptionSequence getExceptions() { fixed (XServiceConstructorDescription* s = &this) return Uno.Handle<uno.XCompoundTypeDescriptionSequence>(Uno.Get<D>(s).Refs(Uno.Get<D>(s).Exceptions)); }
 	}
 
 	internal unsafe partial struct XSingletonTypeDescription2 {
 		internal bool isInterfaceBased() { fixed (XSingletonTypeDescription2* s = &this) return Uno.Get<D>(s).Flag; }
-		internal uno.cl getInterface() { fixed (XSingletonTypeDescription2* s = &this) return Uno.Handle<uno.cl>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
+		internal uno.XTypeDescriptionReference getInterface() { fixed (XSingletonTypeDescription2* s = &this) return Uno.Handle<uno.XTypeDescriptionReference>(Uno.Get<D>(s).Ref(Uno.Get<D>(s).Type)); }
 	}
 
 	internal unsafe partial struct XConstantsTypeDescription {
-		internal uno.abt getConstants() { fixed (XConstantsTypeDescription* s = &this) return Uno.Handle<uno.abt>(Uno.Get<D>(s).MemberRefs()); }
+		internal uno.XConstantTypeDescriptionSequence getConstants() { fixed (XConstantsTypeDescription* s = &this) return Uno.Handle<uno.XConstantTypeDescriptionSequence>(Uno.Get<D>(s).MemberRefs()); }
 	}
 
 	internal unsafe partial struct XConstantTypeDescription {

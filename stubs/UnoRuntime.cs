@@ -169,8 +169,8 @@ namespace stubs
 
 internal static class cppu {
 	/// <summary>A new component context whose type description manager has no registries yet.</summary>
-	internal static com.sun.star.uno.gp defaultBootstrap_InitialComponentContext() {
-		return stubs.Uno.Handle<com.sun.star.uno.gp>(stubs.Uno.NewRef(new stubs.ComponentContext()));
+	internal static com.sun.star.uno.XComponentContextReference defaultBootstrap_InitialComponentContext() {
+		return stubs.Uno.Handle<com.sun.star.uno.XComponentContextReference>(stubs.Uno.NewRef(new stubs.ComponentContext()));
 	}
 }
 
@@ -203,24 +203,24 @@ namespace unoidl
 		}
 
 		/// <summary>Reads the registry at the file URL and keeps its provider; returns a new reference to it.</summary>
-		internal rtl.gh addProvider(rtl.OUString* uri) {
+		internal rtl.ObjectReference addProvider(rtl.OUString* uri) {
 			fixed (Manager* self = &this) {
 				int provider = stubs.Uno.NewRef(stubs.IdlReader.Read(Module1.ToManaged(uri)), 2);
 				stubs.Uno.Get<stubs.UnoidlManager>(self).Providers.Add(provider);
-				return stubs.Uno.Handle<rtl.gh>(provider);
+				return stubs.Uno.Handle<rtl.ObjectReference>(provider);
 			}
 		}
 	}
 
 	internal unsafe partial struct Provider {
 		/// <summary>A new reference to the entity (module or type) of that dotted name, or an empty one.</summary>
-		internal rtl.gj findEntity(rtl.OUString* name) {
+		internal rtl.EntityReference findEntity(rtl.OUString* name) {
 			fixed (Provider* self = &this) {
 				stubs.IdlEntity entity;
 				if (!stubs.Uno.Get<stubs.IdlRegistry>(self).Entities.TryGetValue(Module1.ToManaged(name), out entity)) {
-					return default(rtl.gj);
+					return default(rtl.EntityReference);
 				}
-				return stubs.Uno.Handle<rtl.gj>(stubs.Uno.NewRef(entity));
+				return stubs.Uno.Handle<rtl.EntityReference>(stubs.Uno.NewRef(entity));
 			}
 		}
 	}

@@ -43,7 +43,7 @@ public unsafe class CommandLineTests
     [Fact]
     public void StringVectorKeepsEveryStringWhenItGrows()
     {
-        std.gg v;
+        std.StringVector v;
         Module1.__clrcall_std__vector_OUString__ctor(&v);
         for (int i = 0; i < 20; i++)
         {

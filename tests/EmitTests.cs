@@ -113,9 +113,9 @@ public class EmitTests : IClassFixture<Emitted>
     [Fact]
     public void UnoNamesMapToCliNames()
     {
-        Assert.Equal("System.Int32[][]", Module1.cci("[][]long"));
-        Assert.Equal("uno.Any[]", Module1.cci("[]any"));
-        Assert.Equal("unoidl.a.S<System.Int32[],unoidl.a.T<System.String,unoidl.b.U[]>>", Module1.cci("a.S<[]long,a.T<string,[]b.U>>"));
+        Assert.Equal("System.Int32[][]", Module1.MapUnoTypeName("[][]long"));
+        Assert.Equal("uno.Any[]", Module1.MapUnoTypeName("[]any"));
+        Assert.Equal("unoidl.a.S<System.Int32[],unoidl.a.T<System.String,unoidl.b.U[]>>", Module1.MapUnoTypeName("a.S<[]long,a.T<string,[]b.U>>"));
     }
 
     [Fact]

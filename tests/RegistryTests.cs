@@ -36,11 +36,11 @@ public class RegistryTests : IClassFixture<Emitted>
     public unsafe void ResettingAHolderTwiceReleasesItsReferenceOnce()
     {
         unoidl.Manager* body = unoidl.Manager.create();
-        rtl.gm manager, other;
+        rtl.ManagerReference manager, other;
         Module1.__clrcall_rtl__Reference_unoidl__Manager___ctor(&manager, body);
         Module1.__clrcall_rtl__Reference_unoidl__Manager___ctor(&other, body);
         rtl.OUString uri = Module1.ToOUString(new System.Uri(Run.Data("base.idl")).AbsoluteUri);
-        rtl.gh provider = body->addProvider(&uri);
+        rtl.ObjectReference provider = body->addProvider(&uri);
         Module1.__clrcall_rtl__OUString__release(&uri);
         int* providerBlock = (int*)*(int*)&provider;
         Module1.__clrcall_rtl__Reference_unoidl__Provider___reset(&provider);

@@ -1,4 +1,4 @@
-// The program's start and its main body (ayk): the command line, the registries, the emitter and
+// The program's start and its main body (MainBody): the command line, the registries, the emitter and
 // the output assembly.
 using System;
 using System.Reflection;
@@ -35,7 +35,7 @@ internal unsafe partial class Module1
     /// <summary>Is the argument at *pIndex this option (--name or -c)? Then it is taken and the
     /// index moves past it.</summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool aye(climaker.OptionInfo* option_info, uint* pIndex)
+    internal static bool IsOptionArgument(climaker.OptionInfo* option_info, uint* pIndex)
     {
         string arg = CommandArg(*pIndex);
         string name = new string(option_info->m_name, 0, (int)option_info->m_name_length);
@@ -80,7 +80,7 @@ internal unsafe partial class Module1
         " -v, --verbose                 verbose output to stdout\n" +
         " -h, --help                    this message\n";
 
-    internal static int ayk()
+    internal static int MainBody()
     {
         climaker.OptionInfo* options = stackalloc climaker.OptionInfo[4];
         string[] names = { "out", "extra", "verbose", "help" };
@@ -99,7 +99,7 @@ internal unsafe partial class Module1
         __clrcall_rtl__OUString__ctor(&value);
         __clrcall_rtl__OUString__ctor(&cwd);
         osl_getProcessWorkingDir((_rtl_uString**)&cwd);
-        std.gg registries, extra_registries;
+        std.StringVector registries, extra_registries;
         __clrcall_std__vector_OUString__ctor(&registries);
         __clrcall_std__vector_OUString__ctor(&extra_registries);
         try
@@ -125,7 +125,7 @@ internal unsafe partial class Module1
                     for (uint o = 0; o < 2; o++)
                     {
                         uint at = i;
-                        if (aye(&options[o], &at))
+                        if (IsOptionArgument(&options[o], &at))
                         {
                             Console.Error.WriteLine("climaker: option " + arg + " needs a value");
                             return 1;
@@ -181,33 +181,33 @@ internal unsafe partial class Module1
 
     /// <summary>Loads the registries, selects the given registries' types, emits them and saves
     /// the assembly.</summary>
-    internal static int Run(std.gg* registries, std.gg* extra_registries, rtl.OUString* output, rtl.OUString* cwd, bool verbose)
+    internal static int Run(std.StringVector* registries, std.StringVector* extra_registries, rtl.OUString* output, rtl.OUString* cwd, bool verbose)
     {
-        com.sun.star.uno.gp xContext = cppu.defaultBootstrap_InitialComponentContext();
+        com.sun.star.uno.XComponentContextReference xContext = cppu.defaultBootstrap_InitialComponentContext();
         rtl.OUString tdmgrName = ToOUString("/singletons/com.sun.star.reflection.theTypeDescriptionManager");
         com.sun.star.uno.Any tdmgr = __clrcall_com__sun__star__uno__Reference_com__sun__star__uno__XComponentContext___get(&xContext)->getValueByName(&tdmgrName);
         __clrcall_rtl__OUString__release(&tdmgrName);
-        com.sun.star.uno.go xTDmgr;
-        *(int*)&xTDmgr = (int)awx((com.sun.star.uno.XInterface*)(*(int*)cbg(&tdmgr)), axj(null));
+        com.sun.star.uno.XHierarchicalNameAccessReference xTDmgr;
+        *(int*)&xTDmgr = (int)QueryInterfaceOrThrow((com.sun.star.uno.XInterface*)(*(int*)GetAnyValue(&tdmgr)), GetXInterfaceQueryType(null));
         uno_any_destruct(&tdmgr, null);
-        com.sun.star.uno.gn xSet;
-        bkj(&xSet, (com.sun.star.uno.BaseReference*)&xTDmgr, com.sun.star.uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
-        rtl.gm manager;
+        com.sun.star.uno.XSetReference xSet;
+        QueryThrowXSetReference(&xSet, (com.sun.star.uno.BaseReference*)&xTDmgr, com.sun.star.uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
+        rtl.ManagerReference manager;
         __clrcall_rtl__Reference_unoidl__Manager___ctor(&manager, unoidl.Manager.create());
-        std.gq providers;
+        std.ReferenceVector providers;
         __clrcall_std__vector_Provider__ctor(&providers);
         try
         {
             for (int pass = 0; pass < 2; pass++)
             {
-                std.gg* list = pass == 0 ? extra_registries : registries;
+                std.StringVector* list = pass == 0 ? extra_registries : registries;
                 for (uint i = 0; i < __clrcall_std__vector_OUString__size(list); i++)
                 {
                     rtl.OUString* uri = __clrcall_std__vector_OUString__at(list, i);
                     com.sun.star.uno.Any element = MakeStringAny(uri);
                     __clrcall_com__sun__star__uno__Reference_com__sun__star__container__XSet___get(&xSet)->insert(&element);
                     uno_any_destruct(&element, null);
-                    rtl.gh provider = __clrcall_rtl__Reference_unoidl__Manager___get(&manager)->addProvider(uri);
+                    rtl.ObjectReference provider = __clrcall_rtl__Reference_unoidl__Manager___get(&manager)->addProvider(uri);
                     if (pass == 1)
                     {
                         __clrcall_std__vector_Provider__push_back(&providers, &provider);
@@ -215,19 +215,19 @@ internal unsafe partial class Module1
                     __clrcall_rtl__Reference_unoidl__Provider___reset(&provider);
                 }
             }
-            com.sun.star.uno.gl xAccess;
-            bks(&xAccess, (com.sun.star.uno.BaseReference*)&xTDmgr, com.sun.star.uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
+            com.sun.star.uno.XTypeDescriptionEnumerationAccessReference xAccess;
+            QueryThrowXTypeDescriptionEnumerationAccessReference(&xAccess, (com.sun.star.uno.BaseReference*)&xTDmgr, com.sun.star.uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
             rtl.OUString all;
             __clrcall_rtl__OUString__ctor(&all);
-            com.sun.star.uno.acr classes;
+            com.sun.star.uno.TypeClassSequence classes;
             *(int*)&classes = 0;
-            com.sun.star.uno.gk xEnum = __clrcall_com__sun__star__uno__Reference_com__sun__star__reflection__XTypeDescriptionEnumerationAccess___get(&xAccess)->createTypeDescriptionEnumeration(&all, &classes, -1);
+            com.sun.star.uno.XTypeDescriptionEnumerationReference xEnum = __clrcall_com__sun__star__uno__Reference_com__sun__star__reflection__XTypeDescriptionEnumerationAccess___get(&xAccess)->createTypeDescriptionEnumeration(&all, &classes, -1);
             __clrcall_rtl__OUString__release(&all);
             var selected = new System.Collections.Generic.List<int>();
             com.sun.star.reflection.XTypeDescriptionEnumeration* e = __clrcall_com__sun__star__uno__Reference_com__sun__star__reflection__XTypeDescriptionEnumeration___get(&xEnum);
             while (e->hasMoreElements())
             {
-                com.sun.star.uno.cl td = e->nextTypeDescription();
+                com.sun.star.uno.XTypeDescriptionReference td = e->nextTypeDescription();
                 rtl.OUString name = __clrcall_com__sun__star__uno__Reference_com__sun__star__reflection__XTypeDescription___get(&td)->getName();
                 if (IsInProviders(&providers, &name))
                 {
@@ -245,8 +245,8 @@ internal unsafe partial class Module1
         {
             __clrcall_std__vector_Provider__dtor(&providers);
             __clrcall_rtl__Reference_unoidl__Manager___reset(&manager);
-            com.sun.star.uno.gi xComp;
-            bkb(&xComp, (com.sun.star.uno.BaseReference*)&xContext, com.sun.star.uno.UnoReference_Query.UNO_QUERY);
+            com.sun.star.uno.XComponentReference xComp;
+            QueryXComponentReference(&xComp, (com.sun.star.uno.BaseReference*)&xContext, com.sun.star.uno.UnoReference_Query.UNO_QUERY);
             if (*(int*)&xComp != 0)
             {
                 __clrcall_com__sun__star__uno__Reference_com__sun__star__lang__XComponent___get(&xComp)->dispose();
@@ -255,14 +255,14 @@ internal unsafe partial class Module1
     }
 
     /// <summary>Does one of the given registries' providers hold an entity of this name?</summary>
-    internal static bool IsInProviders(std.gq* providers, rtl.OUString* name)
+    internal static bool IsInProviders(std.ReferenceVector* providers, rtl.OUString* name)
     {
-        std.dm it, end;
+        std.ReferenceVectorIterator it, end;
         __clrcall_std__vector_Provider__begin(providers, &it);
         __clrcall_std__vector_Provider__end(providers, &end);
         for (; *(int*)&it != *(int*)&end; *(int*)&it += 4)
         {
-            rtl.gj entity = __clrcall_rtl__Reference_unoidl__Provider___get((rtl.gh*)(*(int*)&it))->findEntity(name);
+            rtl.EntityReference entity = __clrcall_rtl__Reference_unoidl__Provider___get((rtl.ObjectReference*)(*(int*)&it))->findEntity(name);
             bool found = __clrcall_rtl__Reference__is(&entity);
             __clrcall_rtl__Reference__dtor(&entity);
             if (found)
@@ -288,7 +288,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>Emits the selected types into the output assembly and saves it.</summary>
-    internal static int Emit(System.Collections.Generic.List<int> selected, com.sun.star.uno.go xTDmgr, std.gg* registries, rtl.OUString* output, rtl.OUString* cwd, bool verbose)
+    internal static int Emit(System.Collections.Generic.List<int> selected, com.sun.star.uno.XHierarchicalNameAccessReference xTDmgr, std.StringVector* registries, rtl.OUString* output, rtl.OUString* cwd, bool verbose)
     {
         string path;
         if (*(int*)(*(int*)output + 4) != 0)

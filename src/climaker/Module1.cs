@@ -67,7 +67,7 @@ using System.Runtime.InteropServices;
 	    }
 
 	    [SpecialName]
-	    internal static unsafe std.fi* __clrcall_std___Iterator_base12__operator__eq(std.fi* c, std.fi* A_0)
+	    internal static unsafe std.IteratorBase12AssignTarget* __clrcall_std___Iterator_base12__operator__eq(std.IteratorBase12AssignTarget* c, std.IteratorBase12AssignTarget* A_0)
 	    {
 	        return c;
 	    }
@@ -276,7 +276,7 @@ using System.Runtime.InteropServices;
 	    {
 	        // Hands the work to a helper with the source given before the target, the reverse of
 	        // the parameter order here.
-	        awv(other, c);
+	        MoveAny(other, c);
 	        return c;
 	    }
 
@@ -301,17 +301,17 @@ using System.Runtime.InteropServices;
 	    {
 	        // Reads the type stored in the slot that the helper returns, and hands back that value
 	        // itself, not the slot's address.
-	        return (com.sun.star.uno.Type*)(*(int*)bbh());
+	        return (com.sun.star.uno.Type*)(*(int*)GetRuntimeExceptionStaticType());
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__getStaticType(com.sun.star.uno.TypeClass* A_0)
 	    {
-	        return (com.sun.star.uno.Type*)(*(int*)bbg());
+	        return (com.sun.star.uno.Type*)(*(int*)GetTypeClassStaticType());
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType1(void* A_0)
 	    {
-	        return axj(null);
+	        return GetXInterfaceQueryType(null);
 	    }
 
 	    internal static unsafe osl.FileBase.RC __clrcall_osl__FileBase__getSystemPathFromFileURL(rtl.OUString* ustrFileURL, rtl.OUString* ustrSystemPath)
@@ -358,28 +358,28 @@ using System.Runtime.InteropServices;
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType2(void* A_0)
 	    {
-	        return axs(null);
+	        return GetXComponentQueryType(null);
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType3(void* A_0)
 	    {
-	        return axu(null);
+	        return GetXSetQueryType(null);
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType4(void* A_0)
 	    {
-	        return axu(null);
+	        return GetXSetQueryType(null);
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType5(void* A_0)
 	    {
-	        return axj(null);
+	        return GetXInterfaceQueryType(null);
 	    }
 
 	    [return: MarshalAs(UnmanagedType.U1)]
 	    internal static unsafe bool __clrcall_climaker__Main__grabOption(bool* flag, climaker.OptionInfo* option_info, uint* pIndex)
 	    {
-	        bool found = aye(option_info, pIndex);
+	        bool found = IsOptionArgument(option_info, pIndex);
 	        if (found)
 	        {
 	            *flag = true;
@@ -390,7 +390,7 @@ using System.Runtime.InteropServices;
 	    [return: MarshalAs(UnmanagedType.U1)]
 	    internal static unsafe bool __clrcall_climaker__Main__grabOption(rtl.OUString* pValue, climaker.OptionInfo* option_info, uint* pIndex)
 	    {
-	        if (aye(option_info, pIndex))
+	        if (IsOptionArgument(option_info, pIndex))
 	        {
 	            uint index = *pIndex;
 	            // A value is read only when an argument follows; when the option is the last
@@ -412,7 +412,7 @@ using System.Runtime.InteropServices;
 	        // The runtime is set up before the tool runs and torn down after, so the tool body
 	        // runs between these two calls and its result is returned only once cleanup is done.
 	        sal_detail_initialize(argc, argv);
-	        int result = ayk();
+	        int result = MainBody();
 	        sal_detail_deinitialize();
 	        return result;
 	    }
@@ -424,139 +424,139 @@ using System.Runtime.InteropServices;
 	        return main(*__p___argc(), *__p___argv());
 	    }
 
-	    internal static unsafe l.__l117.dl* __clrcall_local_holder__ctor(l.__l117.dl* c, rtl.OUString* p)
+	    internal static unsafe l.__l117.LocalStringHolder* __clrcall_local_holder__ctor(l.__l117.LocalStringHolder* c, rtl.OUString* p)
 	    {
 	        *(int*)c = (int)p;
 	        return c;
 	    }
 
-	    internal static unsafe com.sun.star.lang.XComponent* __clrcall_com__sun__star__uno__Reference_com__sun__star__lang__XComponent___get(com.sun.star.uno.gi* c)
+	    internal static unsafe com.sun.star.lang.XComponent* __clrcall_com__sun__star__uno__Reference_com__sun__star__lang__XComponent___get(com.sun.star.uno.XComponentReference* c)
 	    {
 	        return (com.sun.star.lang.XComponent*)(*(int*)c);
 	    }
 
 	    [return: MarshalAs(UnmanagedType.U1)]
-	    internal static unsafe bool __clrcall_rtl__Reference__is(rtl.gj* c)
+	    internal static unsafe bool __clrcall_rtl__Reference__is(rtl.EntityReference* c)
 	    {
 	        return *(int*)c != 0;
 	    }
 
-	    internal static unsafe void __clrcall_rtl__Reference__dtor(rtl.gj* c)
+	    internal static unsafe void __clrcall_rtl__Reference__dtor(rtl.EntityReference* c)
 	    {
 	        // Each holder stores one reference; null holders are skipped so that release is never
 	        // called on a null pointer.
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
-	            cqm((salhelper.SimpleReferenceObject*)p);
+	            ReleaseSimpleReferenceObject((salhelper.SimpleReferenceObject*)p);
 	        }
 	    }
 
-	    internal static unsafe com.sun.star.reflection.XTypeDescription* __clrcall_com__sun__star__uno__Reference_com__sun__star__reflection__XTypeDescription___get(com.sun.star.uno.cl* c)
+	    internal static unsafe com.sun.star.reflection.XTypeDescription* __clrcall_com__sun__star__uno__Reference_com__sun__star__reflection__XTypeDescription___get(com.sun.star.uno.XTypeDescriptionReference* c)
 	    {
 	        return (com.sun.star.reflection.XTypeDescription*)(*(int*)c);
 	    }
 
-	    internal static unsafe com.sun.star.reflection.XTypeDescriptionEnumeration* __clrcall_com__sun__star__uno__Reference_com__sun__star__reflection__XTypeDescriptionEnumeration___get(com.sun.star.uno.gk* c)
+	    internal static unsafe com.sun.star.reflection.XTypeDescriptionEnumeration* __clrcall_com__sun__star__uno__Reference_com__sun__star__reflection__XTypeDescriptionEnumeration___get(com.sun.star.uno.XTypeDescriptionEnumerationReference* c)
 	    {
 	        return (com.sun.star.reflection.XTypeDescriptionEnumeration*)(*(int*)c);
 	    }
 
-	    internal static unsafe com.sun.star.reflection.XTypeDescriptionEnumerationAccess* __clrcall_com__sun__star__uno__Reference_com__sun__star__reflection__XTypeDescriptionEnumerationAccess___get(com.sun.star.uno.gl* c)
+	    internal static unsafe com.sun.star.reflection.XTypeDescriptionEnumerationAccess* __clrcall_com__sun__star__uno__Reference_com__sun__star__reflection__XTypeDescriptionEnumerationAccess___get(com.sun.star.uno.XTypeDescriptionEnumerationAccessReference* c)
 	    {
 	        return (com.sun.star.reflection.XTypeDescriptionEnumerationAccess*)(*(int*)c);
 	    }
 
-	    internal static unsafe unoidl.Provider* __clrcall_rtl__Reference_unoidl__Provider___get(rtl.gh* c)
+	    internal static unsafe unoidl.Provider* __clrcall_rtl__Reference_unoidl__Provider___get(rtl.ObjectReference* c)
 	    {
 	        return (unoidl.Provider*)(*(int*)c);
 	    }
 
-	    internal static unsafe void __clrcall_rtl__Reference_unoidl__Provider___reset(rtl.gh* c)
+	    internal static unsafe void __clrcall_rtl__Reference_unoidl__Provider___reset(rtl.ObjectReference* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
 	            *(int*)c = 0;
-	            cqm((salhelper.SimpleReferenceObject*)p);
+	            ReleaseSimpleReferenceObject((salhelper.SimpleReferenceObject*)p);
 	        }
 	    }
 
-	    internal static unsafe unoidl.Manager* __clrcall_rtl__Reference_unoidl__Manager___get(rtl.gm* c)
+	    internal static unsafe unoidl.Manager* __clrcall_rtl__Reference_unoidl__Manager___get(rtl.ManagerReference* c)
 	    {
 	        return (unoidl.Manager*)(*(int*)c);
 	    }
 
-	    internal static unsafe void __clrcall_rtl__Reference_unoidl__Manager___reset(rtl.gm* c)
+	    internal static unsafe void __clrcall_rtl__Reference_unoidl__Manager___reset(rtl.ManagerReference* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
 	            *(int*)c = 0;
-	            cqm((salhelper.SimpleReferenceObject*)p);
+	            ReleaseSimpleReferenceObject((salhelper.SimpleReferenceObject*)p);
 	        }
 	    }
 
-	    internal static unsafe rtl.gm* __clrcall_rtl__Reference_unoidl__Manager___ctor(rtl.gm* c, unoidl.Manager* pBody)
+	    internal static unsafe rtl.ManagerReference* __clrcall_rtl__Reference_unoidl__Manager___ctor(rtl.ManagerReference* c, unoidl.Manager* pBody)
 	    {
 	        *(int*)c = (int)pBody;
 	        if (pBody != null)
 	        {
-	            cql((salhelper.SimpleReferenceObject*)pBody);
+	            AcquireSimpleReferenceObject((salhelper.SimpleReferenceObject*)pBody);
 	        }
 	        return c;
 	    }
 
-	    internal static unsafe com.sun.star.container.XSet* __clrcall_com__sun__star__uno__Reference_com__sun__star__container__XSet___get(com.sun.star.uno.gn* c)
+	    internal static unsafe com.sun.star.container.XSet* __clrcall_com__sun__star__uno__Reference_com__sun__star__container__XSet___get(com.sun.star.uno.XSetReference* c)
 	    {
 	        return (com.sun.star.container.XSet*)(*(int*)c);
 	    }
 
-	    internal static unsafe com.sun.star.container.XHierarchicalNameAccess* __clrcall_com__sun__star__uno__Reference_com__sun__star__container__XHierarchicalNameAccess___get(com.sun.star.uno.go* c)
+	    internal static unsafe com.sun.star.container.XHierarchicalNameAccess* __clrcall_com__sun__star__uno__Reference_com__sun__star__container__XHierarchicalNameAccess___get(com.sun.star.uno.XHierarchicalNameAccessReference* c)
 	    {
 	        return (com.sun.star.container.XHierarchicalNameAccess*)(*(int*)c);
 	    }
 
-	    internal static unsafe com.sun.star.uno.XComponentContext* __clrcall_com__sun__star__uno__Reference_com__sun__star__uno__XComponentContext___get(com.sun.star.uno.gp* c)
+	    internal static unsafe com.sun.star.uno.XComponentContext* __clrcall_com__sun__star__uno__Reference_com__sun__star__uno__XComponentContext___get(com.sun.star.uno.XComponentContextReference* c)
 	    {
 	        return (com.sun.star.uno.XComponentContext*)(*(int*)c);
 	    }
 
-	    internal static unsafe std.dm* __clrcall_std__vector_Provider__end(std.gq* c, std.dm* p)
+	    internal static unsafe std.ReferenceVectorIterator* __clrcall_std__vector_Provider__end(std.ReferenceVector* c, std.ReferenceVectorIterator* p)
 	    {
 	        *(int*)p = *(int*)((long)c + 4);
 	        return p;
 	    }
 
-	    internal static unsafe std.dm* __clrcall_std__vector_Provider__begin(std.gq* c, std.dm* p)
+	    internal static unsafe std.ReferenceVectorIterator* __clrcall_std__vector_Provider__begin(std.ReferenceVector* c, std.ReferenceVectorIterator* p)
 	    {
 	        *(int*)p = *(int*)c;
 	        return p;
 	    }
 
-	    internal static unsafe void __clrcall_std__vector_Provider__push_back(std.gq* c, rtl.gh* _Val)
+	    internal static unsafe void __clrcall_std__vector_Provider__push_back(std.ReferenceVector* c, rtl.ObjectReference* _Val)
 	    {
 	        __clrcall_std__vector_Provider__emplace_back(c, _Val);
 	    }
 
-	    internal static unsafe rtl.gh* __clrcall_std__vector_Provider__emplace_back(std.gq* c, rtl.gh* p)
+	    internal static unsafe rtl.ObjectReference* __clrcall_std__vector_Provider__emplace_back(std.ReferenceVector* c, rtl.ObjectReference* p)
 	    {
 	        uint last = (uint)(*(int*)((long)c + 4));
 	        // When the end pointer has not reached capacity, the value is built in place; only a
 	        // full vector goes through the path that reallocates and then inserts at the old end.
 	        if ((int)last != *(int*)((long)c + 8))
 	        {
-	            return azf(c, p);
+	            return EmplaceProviderReferenceAtEnd(c, p);
 	        }
-	        return blq(c, (int)last, p);
+	        return EmplaceReallocateProviderReference(c, (int)last, p);
 	    }
 
-	    internal static unsafe void __clrcall_std__vector_Provider__dtor(std.gq* c)
+	    internal static unsafe void __clrcall_std__vector_Provider__dtor(std.ReferenceVector* c)
 	    {
-	        bct(c);
+	        TidyProviderReferenceVector(c);
 	    }
 
-	    internal static unsafe std.gq* __clrcall_std__vector_Provider__ctor(std.gq* c)
+	    internal static unsafe std.ReferenceVector* __clrcall_std__vector_Provider__ctor(std.ReferenceVector* c)
 	    {
 	        *(int*)c = 0;
 	        *(int*)((long)c + 4) = 0;
@@ -564,24 +564,24 @@ using System.Runtime.InteropServices;
 	        return c;
 	    }
 
-	    internal static unsafe void __clrcall_std__vector_ConstructorParameter__dtor(std.gt* c)
+	    internal static unsafe void __clrcall_std__vector_ConstructorParameter__dtor(std.ConstructorParameterVector* c)
 	    {
-	        bdd(c);
+	        TidyConstructorParameterVector(c);
 	    }
 
-	    internal static unsafe void __clrcall_std__vector_MethodParameter__dtor(std.gy* c)
+	    internal static unsafe void __clrcall_std__vector_MethodParameter__dtor(std.MethodParameterVector* c)
 	    {
-	        bdx(c);
+	        TidyMethodParameterVector(c);
 	    }
 
-	    internal static unsafe rtl.OUString* __clrcall_std__vector_OUString__at(std.gg* c, uint _Pos)
+	    internal static unsafe rtl.OUString* __clrcall_std__vector_OUString__at(std.StringVector* c, uint _Pos)
 	    {
 	        // Elements are 4-byte handles, so index 3 lies 12 bytes past the first element. There
 	        // is no range check here.
 	        return (rtl.OUString*)((int)(_Pos * 4u) + *(int*)c);
 	    }
 
-	    internal static unsafe uint __clrcall_std__vector_OUString__size(std.gg* c)
+	    internal static unsafe uint __clrcall_std__vector_OUString__size(std.StringVector* c)
 	    {
 	        // The byte distance from begin to end divided by 4, so a 20-byte span means 5 strings;
 	        // begin equal to end gives 0.
@@ -589,44 +589,44 @@ using System.Runtime.InteropServices;
 	    }
 
 	    [return: MarshalAs(UnmanagedType.U1)]
-	    internal static unsafe bool __clrcall_std__vector_OUString__empty(std.gg* c)
+	    internal static unsafe bool __clrcall_std__vector_OUString__empty(std.StringVector* c)
 	    {
 	        return *(int*)c == *(int*)((long)c + 4);
 	    }
 
-	    internal static unsafe rtl.OUString* __clrcall_std__vector_OUString___Unchecked_end(std.gg* c)
+	    internal static unsafe rtl.OUString* __clrcall_std__vector_OUString___Unchecked_end(std.StringVector* c)
 	    {
 	        return (rtl.OUString*)(*(int*)((long)c + 4));
 	    }
 
-	    internal static unsafe rtl.OUString* __clrcall_std__vector_OUString___Unchecked_begin(std.gg* c)
+	    internal static unsafe rtl.OUString* __clrcall_std__vector_OUString___Unchecked_begin(std.StringVector* c)
 	    {
 	        return (rtl.OUString*)(*(int*)c);
 	    }
 
-	    internal static unsafe void __clrcall_std__vector_OUString__push_back(std.gg* c, rtl.OUString* _Val)
+	    internal static unsafe void __clrcall_std__vector_OUString__push_back(std.StringVector* c, rtl.OUString* _Val)
 	    {
 	        __clrcall_std__vector_OUString__emplace_back(c, _Val);
 	    }
 
-	    internal static unsafe rtl.OUString* __clrcall_std__vector_OUString__emplace_back(std.gg* c, rtl.OUString* p)
+	    internal static unsafe rtl.OUString* __clrcall_std__vector_OUString__emplace_back(std.StringVector* c, rtl.OUString* p)
 	    {
 	        uint last = (uint)(*(int*)((long)c + 4));
 	        // Same split as the provider vector: there is room when end differs from the capacity
 	        // pointer.
 	        if ((int)last != *(int*)((long)c + 8))
 	        {
-	            return bad(c, p);
+	            return EmplaceOUStringAtEnd(c, p);
 	        }
-	        return bmu(c, (int)last, p);
+	        return EmplaceReallocateOUString(c, (int)last, p);
 	    }
 
-	    internal static unsafe void __clrcall_std__vector_OUString__dtor(std.gg* c)
+	    internal static unsafe void __clrcall_std__vector_OUString__dtor(std.StringVector* c)
 	    {
-	        bes(c);
+	        TidyOUStringVector(c);
 	    }
 
-	    internal static unsafe std.gg* __clrcall_std__vector_OUString__ctor(std.gg* c)
+	    internal static unsafe std.StringVector* __clrcall_std__vector_OUString__ctor(std.StringVector* c)
 	    {
 	        *(int*)c = 0;
 	        *(int*)((long)c + 4) = 0;
@@ -636,60 +636,60 @@ using System.Runtime.InteropServices;
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get1()
 	    {
-	        return axj(null);
+	        return GetXInterfaceQueryType(null);
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get2()
 	    {
-	        return axu(null);
+	        return GetXSetQueryType(null);
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get3()
 	    {
-	        return axs(null);
+	        return GetXComponentQueryType(null);
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get4()
 	    {
-	        return (com.sun.star.uno.Type*)(*(int*)bbh());
+	        return (com.sun.star.uno.Type*)(*(int*)GetRuntimeExceptionStaticType());
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get5()
 	    {
-	        return axu(null);
+	        return GetXSetQueryType(null);
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get6()
 	    {
-	        return axu(null);
+	        return GetXSetQueryType(null);
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get7()
 	    {
-	        return axu(null);
+	        return GetXSetQueryType(null);
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get8()
 	    {
-	        return axu(null);
+	        return GetXSetQueryType(null);
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get9()
 	    {
-	        return axu(null);
+	        return GetXSetQueryType(null);
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get10()
 	    {
-	        return axs(null);
+	        return GetXComponentQueryType(null);
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get11()
 	    {
-	        return axj(null);
+	        return GetXInterfaceQueryType(null);
 	    }
 
-	    internal static unsafe osl.la* __clrcall_osl__Guard__ctor(osl.la* c, osl.Mutex* pT_)
+	    internal static unsafe osl.MutexGuard* __clrcall_osl__Guard__ctor(osl.MutexGuard* c, osl.Mutex* pT_)
 	    {
 	        *(int*)c = (int)pT_;
 	        osl_acquireMutex((_oslMutexImpl*)(*(int*)pT_));
@@ -703,12 +703,12 @@ using System.Runtime.InteropServices;
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get13()
 	    {
-	        return (com.sun.star.uno.Type*)(*(int*)bbg());
+	        return (com.sun.star.uno.Type*)(*(int*)GetTypeClassStaticType());
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get14()
 	    {
-	        return (com.sun.star.uno.Type*)(*(int*)bbh());
+	        return (com.sun.star.uno.Type*)(*(int*)GetRuntimeExceptionStaticType());
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get15()
@@ -731,7 +731,7 @@ using System.Runtime.InteropServices;
 	        return (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_STRING);
 	    }
 
-	    internal static unsafe std.dm* __clrcall_std__vector_Provider__iterator__ctor(std.dm* c, rtl.gh* A_0, std._Container_base0* A_1)
+	    internal static unsafe std.ReferenceVectorIterator* __clrcall_std__vector_Provider__iterator__ctor(std.ReferenceVectorIterator* c, rtl.ObjectReference* A_0, std._Container_base0* A_1)
 	    {
 	        *(int*)c = (int)A_0;
 	        // The iterator keeps only the element pointer, and the container argument is not
@@ -739,136 +739,136 @@ using System.Runtime.InteropServices;
 	        return c;
 	    }
 
-	    internal static unsafe void __clrcall_std__noop_dtor(std.nr* c)
+	    internal static unsafe void __clrcall_std__noop_dtor(std.WideStringPair* c)
 	    {
 	    }
 
-	    internal static unsafe void __clrcall_std__noop_dtor(std.ns* c)
+	    internal static unsafe void __clrcall_std__noop_dtor(std.NarrowStringPair* c)
 	    {
 	    }
 
-	    internal static unsafe void __clrcall_std__noop_dtor(std.nv* c)
+	    internal static unsafe void __clrcall_std__noop_dtor(std.WideStringValue* c)
 	    {
 	    }
 
-	    internal static unsafe void __clrcall_std__noop_dtor(std.nw* c)
+	    internal static unsafe void __clrcall_std__noop_dtor(std.NarrowStringValue* c)
 	    {
 	    }
 
-	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.ny* c)
+	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.StringVectorTidyGuard* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
-	            bes((std.gg*)p);
+	            TidyOUStringVector((std.StringVector*)p);
 	        }
 	    }
 
-	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.nz* c)
+	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.EnumMemberVectorTidyGuard* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
-	            ben((std.hc*)p);
+	            TidyEnumMemberVector((std.EnumMemberVector*)p);
 	        }
 	    }
 
-	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.oa* c)
+	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.PlainStructMemberVectorTidyGuard* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
-	            bej((std.hb*)p);
+	            TidyPlainStructMemberVector((std.PlainStructMemberVector*)p);
 	        }
 	    }
 
-	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.ob* c)
+	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.PolymorphicMemberVectorTidyGuard* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
-	            bef((std.ha*)p);
+	            TidyPolymorphicMemberVector((std.PolymorphicMemberVector*)p);
 	        }
 	    }
 
-	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.oc* c)
+	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.ExceptionMemberVectorTidyGuard* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
-	            beb((std.gz*)p);
+	            TidyExceptionMemberVector((std.ExceptionMemberVector*)p);
 	        }
 	    }
 
-	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.od* c)
+	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.MethodParameterVectorTidyGuard* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
-	            bdx((std.gy*)p);
+	            TidyMethodParameterVector((std.MethodParameterVector*)p);
 	        }
 	    }
 
-	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.oe* c)
+	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.AnnotatedReferenceVectorTidyGuard* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
-	            bdt((std.gx*)p);
+	            TidyAnnotatedReferenceVector((std.AnnotatedReferenceVector*)p);
 	        }
 	    }
 
-	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.of* c)
+	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.AttributeVectorTidyGuard* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
-	            bdp((std.gw*)p);
+	            TidyAttributeVector((std.AttributeVector*)p);
 	        }
 	    }
 
-	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.og* c)
+	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.MethodVectorTidyGuard* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
-	            bdl((std.gv*)p);
+	            TidyMethodVector((std.MethodVector*)p);
 	        }
 	    }
 
-	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.oh* c)
+	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.ConstantMemberVectorTidyGuard* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
-	            bdh((std.gu*)p);
+	            TidyConstantMemberVector((std.ConstantMemberVector*)p);
 	        }
 	    }
 
-	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.oi* c)
+	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.ConstructorParameterVectorTidyGuard* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
-	            bdd((std.gt*)p);
+	            TidyConstructorParameterVector((std.ConstructorParameterVector*)p);
 	        }
 	    }
 
-	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.oj* c)
+	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.ConstructorVectorTidyGuard* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
-	            bcz((std.gs*)p);
+	            TidyConstructorVector((std.ConstructorVector*)p);
 	        }
 	    }
 
-	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.ok* c)
+	    internal static unsafe void __clrcall_std___Tidy_guard__dtor(std.PropertyVectorTidyGuard* c)
 	    {
 	        uint p = (uint)(*(int*)c);
 	        if (p != 0u)
 	        {
-	            bcv((std.gr*)p);
+	            TidyPropertyVector((std.PropertyVector*)p);
 	        }
 	    }
 
@@ -879,7 +879,7 @@ using System.Runtime.InteropServices;
 	        return (com.sun.star.lang.XComponent*)p;
 	    }
 
-	    internal static unsafe std.ol* __clrcall_std__vector_Provider__const_iterator__ctor(std.ol* c, rtl.gh* _Parg, std._Container_base0* _Pvector)
+	    internal static unsafe std.ReferenceVectorConstIterator* __clrcall_std__vector_Provider__const_iterator__ctor(std.ReferenceVectorConstIterator* c, rtl.ObjectReference* _Parg, std._Container_base0* _Pvector)
 	    {
 	        *(int*)c = (int)_Parg;
 	        return c;
@@ -915,275 +915,275 @@ using System.Runtime.InteropServices;
 	        return (com.sun.star.uno.XComponentContext*)p;
 	    }
 
-	    internal static unsafe std.om* __clrcall_std___Getal(std.gq* c)
+	    internal static unsafe std.ReferenceAllocator* __clrcall_std___Getal(std.ReferenceVector* c)
 	    {
-	        return (std.om*)c;
+	        return (std.ReferenceAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std___Destroy(std.gq* c, rtl.gh* _First, rtl.gh* _Last)
+	    internal static unsafe void __clrcall_std___Destroy(std.ReferenceVector* c, rtl.ObjectReference* _First, rtl.ObjectReference* _Last)
 	    {
 	    }
 
-	    internal static unsafe std.oo* __clrcall_std___Getal(std.gr* c)
+	    internal static unsafe std.PropertyAllocator* __clrcall_std___Getal(std.PropertyVector* c)
 	    {
-	        return (std.oo*)c;
+	        return (std.PropertyAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std___Buy(std.gr* c, uint _Newcapacity)
+	    internal static unsafe void __clrcall_std___Buy(std.PropertyVector* c, uint _Newcapacity)
 	    {
-	        unoidl.AccumulationBasedServiceEntity.Property* p = bfw((std.oo*)c, _Newcapacity);
+	        unoidl.AccumulationBasedServiceEntity.Property* p = AllocateProperties((std.PropertyAllocator*)c, _Newcapacity);
 	        *(int*)c = (int)p;
 	        *(int*)((long)c + 4) = (int)p;
 	        *(int*)((long)c + 8) = (int)_Newcapacity * 24 + (int)p;
 	    }
 
-	    internal static unsafe std.oo* __clrcall_std__allocator__ctor(std.oo* c, std.oo* _Al)
+	    internal static unsafe std.PropertyAllocator* __clrcall_std__allocator__ctor(std.PropertyAllocator* c, std.PropertyAllocator* _Al)
 	    {
 	        return c;
 	    }
 
-	    internal static unsafe std.oq* __clrcall_std___Getal(std.gs* c)
+	    internal static unsafe std.ConstructorAllocator* __clrcall_std___Getal(std.ConstructorVector* c)
 	    {
-	        return (std.oq*)c;
+	        return (std.ConstructorAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std___Buy(std.gs* c, uint _Newcapacity)
+	    internal static unsafe void __clrcall_std___Buy(std.ConstructorVector* c, uint _Newcapacity)
 	    {
-	        unoidl.SingleInterfaceBasedServiceEntity.Constructor* p = bga((std.oq*)c, _Newcapacity);
+	        unoidl.SingleInterfaceBasedServiceEntity.Constructor* p = AllocateConstructors((std.ConstructorAllocator*)c, _Newcapacity);
 	        *(int*)c = (int)p;
 	        *(int*)((long)c + 4) = (int)p;
 	        *(int*)((long)c + 8) = (int)_Newcapacity * 44 + (int)p;
 	    }
 
-	    internal static unsafe std.oq* __clrcall_std__allocator__ctor(std.oq* c, std.oq* _Al)
+	    internal static unsafe std.ConstructorAllocator* __clrcall_std__allocator__ctor(std.ConstructorAllocator* c, std.ConstructorAllocator* _Al)
 	    {
 	        return c;
 	    }
 
-	    internal static unsafe std.ot* __clrcall_std___Getal(std.gt* c)
+	    internal static unsafe std.ConstructorParameterAllocator* __clrcall_std___Getal(std.ConstructorParameterVector* c)
 	    {
-	        return (std.ot*)c;
+	        return (std.ConstructorParameterAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std___Buy(std.gt* c, uint _Newcapacity)
+	    internal static unsafe void __clrcall_std___Buy(std.ConstructorParameterVector* c, uint _Newcapacity)
 	    {
-	        unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* p = bge((std.ot*)c, _Newcapacity);
+	        unoidl.SingleInterfaceBasedServiceEntity.Constructor.Parameter* p = AllocateConstructorParameters((std.ConstructorParameterAllocator*)c, _Newcapacity);
 	        *(int*)c = (int)p;
 	        *(int*)((long)c + 4) = (int)p;
 	        *(int*)((long)c + 8) = (int)_Newcapacity * 12 + (int)p;
 	    }
 
-	    internal static unsafe std.ot* __clrcall_std__allocator__ctor(std.ot* c, std.ot* _Al)
+	    internal static unsafe std.ConstructorParameterAllocator* __clrcall_std__allocator__ctor(std.ConstructorParameterAllocator* c, std.ConstructorParameterAllocator* _Al)
 	    {
 	        return c;
 	    }
 
-	    internal static unsafe std.ov* __clrcall_std___Getal(std.gu* c)
+	    internal static unsafe std.ConstantMemberAllocator* __clrcall_std___Getal(std.ConstantMemberVector* c)
 	    {
-	        return (std.ov*)c;
+	        return (std.ConstantMemberAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std___Buy(std.gu* c, uint _Newcapacity)
+	    internal static unsafe void __clrcall_std___Buy(std.ConstantMemberVector* c, uint _Newcapacity)
 	    {
-	        unoidl.ConstantGroupEntity.Member* p = bgi((std.ov*)c, _Newcapacity);
+	        unoidl.ConstantGroupEntity.Member* p = AllocateConstantMembers((std.ConstantMemberAllocator*)c, _Newcapacity);
 	        *(int*)c = (int)p;
 	        *(int*)((long)c + 4) = (int)p;
 	        *(int*)((long)c + 8) = (int)_Newcapacity * 40 + (int)p;
 	    }
 
-	    internal static unsafe std.ov* __clrcall_std__allocator__ctor(std.ov* c, std.ov* _Al)
+	    internal static unsafe std.ConstantMemberAllocator* __clrcall_std__allocator__ctor(std.ConstantMemberAllocator* c, std.ConstantMemberAllocator* _Al)
 	    {
 	        return c;
 	    }
 
-	    internal static unsafe std.ox* __clrcall_std___Getal(std.gv* c)
+	    internal static unsafe std.MethodAllocator* __clrcall_std___Getal(std.MethodVector* c)
 	    {
-	        return (std.ox*)c;
+	        return (std.MethodAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std___Buy(std.gv* c, uint _Newcapacity)
+	    internal static unsafe void __clrcall_std___Buy(std.MethodVector* c, uint _Newcapacity)
 	    {
-	        unoidl.InterfaceTypeEntity.Method* p = bgm((std.ox*)c, _Newcapacity);
+	        unoidl.InterfaceTypeEntity.Method* p = AllocateMethods((std.MethodAllocator*)c, _Newcapacity);
 	        *(int*)c = (int)p;
 	        *(int*)((long)c + 4) = (int)p;
 	        *(int*)((long)c + 8) = (int)_Newcapacity * 44 + (int)p;
 	    }
 
-	    internal static unsafe std.ox* __clrcall_std__allocator__ctor(std.ox* c, std.ox* _Al)
+	    internal static unsafe std.MethodAllocator* __clrcall_std__allocator__ctor(std.MethodAllocator* c, std.MethodAllocator* _Al)
 	    {
 	        return c;
 	    }
 
-	    internal static unsafe std.oz* __clrcall_std___Getal(std.gw* c)
+	    internal static unsafe std.AttributeAllocator* __clrcall_std___Getal(std.AttributeVector* c)
 	    {
-	        return (std.oz*)c;
+	        return (std.AttributeAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std___Buy(std.gw* c, uint _Newcapacity)
+	    internal static unsafe void __clrcall_std___Buy(std.AttributeVector* c, uint _Newcapacity)
 	    {
-	        unoidl.InterfaceTypeEntity.Attribute* p = bgq((std.oz*)c, _Newcapacity);
+	        unoidl.InterfaceTypeEntity.Attribute* p = AllocateAttributes((std.AttributeAllocator*)c, _Newcapacity);
 	        *(int*)c = (int)p;
 	        *(int*)((long)c + 4) = (int)p;
 	        *(int*)((long)c + 8) = (int)_Newcapacity * 48 + (int)p;
 	    }
 
-	    internal static unsafe std.oz* __clrcall_std__allocator__ctor(std.oz* c, std.oz* _Al)
+	    internal static unsafe std.AttributeAllocator* __clrcall_std__allocator__ctor(std.AttributeAllocator* c, std.AttributeAllocator* _Al)
 	    {
 	        return c;
 	    }
 
-	    internal static unsafe std.pb* __clrcall_std___Getal(std.gx* c)
+	    internal static unsafe std.AnnotatedReferenceAllocator* __clrcall_std___Getal(std.AnnotatedReferenceVector* c)
 	    {
-	        return (std.pb*)c;
+	        return (std.AnnotatedReferenceAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std___Buy(std.gx* c, uint _Newcapacity)
+	    internal static unsafe void __clrcall_std___Buy(std.AnnotatedReferenceVector* c, uint _Newcapacity)
 	    {
-	        unoidl.AnnotatedReference* p = bgu((std.pb*)c, _Newcapacity);
+	        unoidl.AnnotatedReference* p = AllocateAnnotatedReferences((std.AnnotatedReferenceAllocator*)c, _Newcapacity);
 	        *(int*)c = (int)p;
 	        *(int*)((long)c + 4) = (int)p;
 	        *(int*)((long)c + 8) = (int)_Newcapacity * 16 + (int)p;
 	    }
 
-	    internal static unsafe std.pb* __clrcall_std__allocator__ctor(std.pb* c, std.pb* _Al)
+	    internal static unsafe std.AnnotatedReferenceAllocator* __clrcall_std__allocator__ctor(std.AnnotatedReferenceAllocator* c, std.AnnotatedReferenceAllocator* _Al)
 	    {
 	        return c;
 	    }
 
-	    internal static unsafe std.pd* __clrcall_std___Getal(std.gy* c)
+	    internal static unsafe std.MethodParameterAllocator* __clrcall_std___Getal(std.MethodParameterVector* c)
 	    {
-	        return (std.pd*)c;
+	        return (std.MethodParameterAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std___Buy(std.gy* c, uint _Newcapacity)
+	    internal static unsafe void __clrcall_std___Buy(std.MethodParameterVector* c, uint _Newcapacity)
 	    {
-	        unoidl.InterfaceTypeEntity.Method.Parameter* p = bgy((std.pd*)c, _Newcapacity);
+	        unoidl.InterfaceTypeEntity.Method.Parameter* p = AllocateMethodParameters((std.MethodParameterAllocator*)c, _Newcapacity);
 	        *(int*)c = (int)p;
 	        *(int*)((long)c + 4) = (int)p;
 	        *(int*)((long)c + 8) = (int)_Newcapacity * 12 + (int)p;
 	    }
 
-	    internal static unsafe std.pd* __clrcall_std__allocator__ctor(std.pd* c, std.pd* _Al)
+	    internal static unsafe std.MethodParameterAllocator* __clrcall_std__allocator__ctor(std.MethodParameterAllocator* c, std.MethodParameterAllocator* _Al)
 	    {
 	        return c;
 	    }
 
-	    internal static unsafe std.pf* __clrcall_std___Getal(std.gz* c)
+	    internal static unsafe std.ExceptionMemberAllocator* __clrcall_std___Getal(std.ExceptionMemberVector* c)
 	    {
-	        return (std.pf*)c;
+	        return (std.ExceptionMemberAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std___Buy(std.gz* c, uint _Newcapacity)
+	    internal static unsafe void __clrcall_std___Buy(std.ExceptionMemberVector* c, uint _Newcapacity)
 	    {
-	        unoidl.ExceptionTypeEntity.Member* p = bhc((std.pf*)c, _Newcapacity);
+	        unoidl.ExceptionTypeEntity.Member* p = AllocateExceptionMembers((std.ExceptionMemberAllocator*)c, _Newcapacity);
 	        *(int*)c = (int)p;
 	        *(int*)((long)c + 4) = (int)p;
 	        *(int*)((long)c + 8) = (int)_Newcapacity * 20 + (int)p;
 	    }
 
-	    internal static unsafe std.pf* __clrcall_std__allocator__ctor(std.pf* c, std.pf* _Al)
+	    internal static unsafe std.ExceptionMemberAllocator* __clrcall_std__allocator__ctor(std.ExceptionMemberAllocator* c, std.ExceptionMemberAllocator* _Al)
 	    {
 	        return c;
 	    }
 
-	    internal static unsafe std.ph* __clrcall_std___Getal(std.ha* c)
+	    internal static unsafe std.PolymorphicMemberAllocator* __clrcall_std___Getal(std.PolymorphicMemberVector* c)
 	    {
-	        return (std.ph*)c;
+	        return (std.PolymorphicMemberAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std___Buy(std.ha* c, uint _Newcapacity)
+	    internal static unsafe void __clrcall_std___Buy(std.PolymorphicMemberVector* c, uint _Newcapacity)
 	    {
-	        unoidl.PolymorphicStructTypeTemplateEntity.Member* p = bhg((std.ph*)c, _Newcapacity);
+	        unoidl.PolymorphicStructTypeTemplateEntity.Member* p = AllocatePolymorphicMembers((std.PolymorphicMemberAllocator*)c, _Newcapacity);
 	        *(int*)c = (int)p;
 	        *(int*)((long)c + 4) = (int)p;
 	        *(int*)((long)c + 8) = (int)_Newcapacity * 24 + (int)p;
 	    }
 
-	    internal static unsafe std.ph* __clrcall_std__allocator__ctor(std.ph* c, std.ph* _Al)
+	    internal static unsafe std.PolymorphicMemberAllocator* __clrcall_std__allocator__ctor(std.PolymorphicMemberAllocator* c, std.PolymorphicMemberAllocator* _Al)
 	    {
 	        return c;
 	    }
 
-	    internal static unsafe std.pj* __clrcall_std___Getal(std.hb* c)
+	    internal static unsafe std.PlainStructMemberAllocator* __clrcall_std___Getal(std.PlainStructMemberVector* c)
 	    {
-	        return (std.pj*)c;
+	        return (std.PlainStructMemberAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std___Buy(std.hb* c, uint _Newcapacity)
+	    internal static unsafe void __clrcall_std___Buy(std.PlainStructMemberVector* c, uint _Newcapacity)
 	    {
-	        unoidl.PlainStructTypeEntity.Member* p = bhk((std.pj*)c, _Newcapacity);
+	        unoidl.PlainStructTypeEntity.Member* p = AllocatePlainStructMembers((std.PlainStructMemberAllocator*)c, _Newcapacity);
 	        *(int*)c = (int)p;
 	        *(int*)((long)c + 4) = (int)p;
 	        *(int*)((long)c + 8) = (int)_Newcapacity * 20 + (int)p;
 	    }
 
-	    internal static unsafe std.pj* __clrcall_std__allocator__ctor(std.pj* c, std.pj* _Al)
+	    internal static unsafe std.PlainStructMemberAllocator* __clrcall_std__allocator__ctor(std.PlainStructMemberAllocator* c, std.PlainStructMemberAllocator* _Al)
 	    {
 	        return c;
 	    }
 
-	    internal static unsafe std.pl* __clrcall_std___Getal(std.hc* c)
+	    internal static unsafe std.EnumMemberAllocator* __clrcall_std___Getal(std.EnumMemberVector* c)
 	    {
-	        return (std.pl*)c;
+	        return (std.EnumMemberAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std___Buy(std.hc* c, uint _Newcapacity)
+	    internal static unsafe void __clrcall_std___Buy(std.EnumMemberVector* c, uint _Newcapacity)
 	    {
-	        unoidl.EnumTypeEntity.Member* p = bho((std.pl*)c, _Newcapacity);
+	        unoidl.EnumTypeEntity.Member* p = AllocateEnumMembers((std.EnumMemberAllocator*)c, _Newcapacity);
 	        *(int*)c = (int)p;
 	        *(int*)((long)c + 4) = (int)p;
 	        *(int*)((long)c + 8) = (int)_Newcapacity * 20 + (int)p;
 	    }
 
-	    internal static unsafe std.pl* __clrcall_std__allocator__ctor(std.pl* c, std.pl* _Al)
+	    internal static unsafe std.EnumMemberAllocator* __clrcall_std__allocator__ctor(std.EnumMemberAllocator* c, std.EnumMemberAllocator* _Al)
 	    {
 	        return c;
 	    }
 
-	    internal static unsafe std.pn* __clrcall_std___Getal(std.gg* c)
+	    internal static unsafe std.StringAllocator* __clrcall_std___Getal(std.StringVector* c)
 	    {
-	        return (std.pn*)c;
+	        return (std.StringAllocator*)c;
 	    }
 
-	    internal static unsafe std.pn* __clrcall_std___Getal_const(std.gg* c)
+	    internal static unsafe std.StringAllocator* __clrcall_std___Getal_const(std.StringVector* c)
 	    {
-	        return (std.pn*)c;
+	        return (std.StringAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std___Destroy(std.gg* c, rtl.OUString* _First, rtl.OUString* _Last)
+	    internal static unsafe void __clrcall_std___Destroy(std.StringVector* c, rtl.OUString* _First, rtl.OUString* _Last)
 	    {
 	    }
 
-	    internal static unsafe void __clrcall_std___Buy(std.gg* c, uint _Newcapacity)
+	    internal static unsafe void __clrcall_std___Buy(std.StringVector* c, uint _Newcapacity)
 	    {
-	        rtl.OUString* p = bhs((std.pn*)c, _Newcapacity);
+	        rtl.OUString* p = AllocateStrings((std.StringAllocator*)c, _Newcapacity);
 	        *(int*)c = (int)p;
 	        *(int*)((long)c + 4) = (int)p;
 	        *(int*)((long)c + 8) = (int)_Newcapacity * 4 + (int)p;
 	    }
 
-	    internal static unsafe std.pn* __clrcall_std__allocator__ctor(std.pn* c, std.pn* _Al)
+	    internal static unsafe std.StringAllocator* __clrcall_std__allocator__ctor(std.StringAllocator* c, std.StringAllocator* _Al)
 	    {
 	        return c;
 	    }
 
-	    internal static unsafe std.ps* __clrcall_std___Getal(std.fr* c)
+	    internal static unsafe std.WideCharAllocator* __clrcall_std___Getal(std.WideString* c)
 	    {
-	        return (std.ps*)c;
+	        return (std.WideCharAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std__wstring___Tidy_init(std.fr* c)
+	    internal static unsafe void __clrcall_std__wstring___Tidy_init(std.WideString* c)
 	    {
 	        *(int*)((long)c + 16) = 0;
 	        *(int*)((long)c + 20) = 7;
 	        *(short*)c = 0;
 	    }
 
-	    internal static unsafe void __clrcall_std___Bxty__dtor(std.nv._Bxty* c)
+	    internal static unsafe void __clrcall_std___Bxty__dtor(std.WideStringValue._Bxty* c)
 	    {
 	    }
 
-	    internal static unsafe char* __clrcall_std__wstring___Myptr(std.nv* c)
+	    internal static unsafe char* __clrcall_std__wstring___Myptr(std.WideStringValue* c)
 	    {
 	        char* p = (char*)c;
 	        // When the capacity word at offset 20 is 8 or more, the first word holds a heap
@@ -1195,24 +1195,24 @@ using System.Runtime.InteropServices;
 	        return p;
 	    }
 
-	    internal static unsafe std.pt* __clrcall_std___Getal(std.fj* c)
+	    internal static unsafe std.CharAllocator* __clrcall_std___Getal(std.NarrowString* c)
 	    {
-	        return (std.pt*)c;
+	        return (std.CharAllocator*)c;
 	    }
 
-	    internal static unsafe std.pt* __clrcall_std___Getal_const(std.fj* c)
+	    internal static unsafe std.CharAllocator* __clrcall_std___Getal_const(std.NarrowString* c)
 	    {
-	        return (std.pt*)c;
+	        return (std.CharAllocator*)c;
 	    }
 
-	    internal static unsafe void __clrcall_std__string___Tidy_init(std.fj* c)
+	    internal static unsafe void __clrcall_std__string___Tidy_init(std.NarrowString* c)
 	    {
 	        *(int*)((long)c + 16) = 0;
 	        *(int*)((long)c + 20) = 15;
 	        *(sbyte*)c = 0;
 	    }
 
-	    internal static unsafe void __clrcall_std___Bxty__dtor(std.nw._Bxty* c)
+	    internal static unsafe void __clrcall_std___Bxty__dtor(std.NarrowStringValue._Bxty* c)
 	    {
 	    }
 	}

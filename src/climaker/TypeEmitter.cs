@@ -1,5 +1,5 @@
 // The emitter of climaker: for every UNO type description asked for, the matching CLI type of the
-// output module (namespace unoidl.), and climaker.Constants, the names that Module1.cci maps
+// output module (namespace unoidl.), and climaker.Constants, the names that Module1.MapUnoTypeName maps
 // between. Descriptions are read through the program's queries, casts and sequence accessors
 // (src/Module1.3.cs) and the interface methods of the stand-ins (stubs/).
 using System;
@@ -70,8 +70,8 @@ namespace climaker
             internal TypeBuilder m_type_builder;
             internal Type m_created;
             internal bool m_completing;
-            // interface: references (co) to the base interfaces still incomplete when it was defined
-            internal std.abo* m_base_interfaces;
+            // interface: references to the base interfaces still incomplete when it was defined
+            internal std.InterfaceDescriptionVector* m_base_interfaces;
             // interface: its own methods by name, and its base interfaces
             internal Dictionary<string, MethodInfo> m_methods = new Dictionary<string, MethodInfo>();
             internal List<Type> m_bases = new List<Type>();
@@ -152,18 +152,18 @@ namespace climaker
         private static void release_handle(int reference) => release(&reference);
 
         /// <summary>The type that a typedef or sequence description refers to (a new reference).</summary>
-        private static Uno.cl referenced(void* xType)
+        private static Uno.XTypeDescriptionReference referenced(void* xType)
         {
             int h = (int)xType;
-            Uno.abi xIndirect;
-            Module1.cin(&xIndirect, (Uno.BaseReference*)&h, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
-            Uno.cl xRef = Module1.ccl(&xIndirect)->getReferencedType();
+            Uno.XIndirectTypeDescriptionReference xIndirect;
+            Module1.QueryXIndirectTypeDescriptionReference(&xIndirect, (Uno.BaseReference*)&h, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
+            Uno.XTypeDescriptionReference xRef = Module1.GetXIndirectTypeDescriptionFromReference(&xIndirect)->getReferencedType();
             release(&xIndirect);
             return xRef;
         }
 
         /// <summary>The CLI type of the description held by a new reference, which is released.</summary>
-        private Type take_type(Uno.cl xType)
+        private Type take_type(Uno.XTypeDescriptionReference xType)
         {
             try
             {
@@ -210,7 +210,7 @@ namespace climaker
             string uno_name = take(xType->getName());
             if (tc <= Uno.TypeClass.ANY)
             {
-                return get_type(Module1.cci(uno_name), true);
+                return get_type(Module1.MapUnoTypeName(uno_name), true);
             }
             switch (tc)
             {
@@ -221,7 +221,7 @@ namespace climaker
             case Uno.TypeClass.SEQUENCE:
                 return take_type(referenced(xType)).MakeArrayType();
             }
-            string cli_name = Module1.cci(uno_name);
+            string cli_name = Module1.MapUnoTypeName(uno_name);
             Type type = get_type(cli_name, false);
             if (type != null)
             {
@@ -235,8 +235,8 @@ namespace climaker
                 if (uno_name.EndsWith(">"))
                 {
                     // an instance: the class of its template
-#pragma warning disable CS8500 // cch takes the string's address
-                    Module1.cch(&uno_name);
+#pragma warning disable CS8500 // PolymorphicStructNameToStructName takes the string's address
+                    Module1.PolymorphicStructNameToStructName(&uno_name);
 #pragma warning restore CS8500
                     return get_type_by_uno_name(uno_name);
                 }
@@ -267,7 +267,7 @@ namespace climaker
                 return type?.MakeArrayType();
             }
 #pragma warning disable CS8500
-            Module1.cch(&cli_name);
+            Module1.PolymorphicStructNameToStructName(&cli_name);
 #pragma warning restore CS8500
             if (!m_types.TryGetValue(cli_name, out type))
             {
@@ -284,7 +284,7 @@ namespace climaker
         /// emitted (an unknown name throws the manager's NoSuchElementException).</summary>
         private Type get_type_by_uno_name(string uno_name)
         {
-            Type type = get_type(Module1.cci(uno_name), false);
+            Type type = get_type(Module1.MapUnoTypeName(uno_name), false);
             if (type != null)
             {
                 return type;
@@ -296,7 +296,7 @@ namespace climaker
             if ((uno_name == Constants.sUnoException || uno_name == Constants.sUnoRuntimeException) && !has_type(uno_name))
             {
                 bool root = uno_name == Constants.sUnoException;
-                return define_exception(Module1.cci(uno_name), root ? typeof(Exception) : get_type_by_uno_name(Constants.sUnoException)).m_type_builder;
+                return define_exception(Module1.MapUnoTypeName(uno_name), root ? typeof(Exception) : get_type_by_uno_name(Constants.sUnoException)).m_type_builder;
             }
             rtl.OUString name = Module1.ToOUString(uno_name);
             Uno.Any any;
@@ -309,8 +309,8 @@ namespace climaker
                 Module1.rtl_uString_release((_rtl_uString*)(*(int*)&name));
             }
             // take the Any's reference over, then free the Any
-            Uno.cl xType;
-            *(int*)&xType = *(int*)Module1.cbg(&any);
+            Uno.XTypeDescriptionReference xType;
+            *(int*)&xType = *(int*)Module1.GetAnyValue(&any);
             Module1.uno_any_destruct(&any, null);
             return take_type(xType);
         }
@@ -329,7 +329,7 @@ namespace climaker
                 {
                     brackets += Constants.sBrackets;
                 }
-                Uno.cl xRef = referenced(xType);
+                Uno.XTypeDescriptionReference xRef = referenced(xType);
                 held.Add(*(int*)&xRef);
                 xType = (Refl.XTypeDescription*)(*(int*)&xRef);
             }
@@ -337,17 +337,17 @@ namespace climaker
             if (tc == Uno.TypeClass.STRUCT && uno_name.EndsWith(">"))
             {
                 int h = (int)xType;
-                Uno.abq xStruct;
-                Module1.ciq(&xStruct, (Uno.BaseReference*)&h, Uno.UnoReference_Query.UNO_QUERY);
-                Uno.abp arguments = Module1.cdl(&xStruct)->getTypeArguments();
+                Uno.XStructTypeDescriptionReference xStruct;
+                Module1.QueryXStructTypeDescriptionReference(&xStruct, (Uno.BaseReference*)&h, Uno.UnoReference_Query.UNO_QUERY);
+                Uno.XTypeDescriptionSequence arguments = Module1.GetXStructTypeDescriptionFromReference(&xStruct)->getTypeArguments();
                 release(&xStruct);
                 string[] names = new string[length(&arguments)];
                 for (int i = 0; i < names.Length; i++)
                 {
-                    names[i] = Module1.cci(name_of((void*)(*(int*)Module1.chi(&arguments, i))));
+                    names[i] = Module1.MapUnoTypeName(name_of((void*)(*(int*)Module1.GetXTypeDescriptionSequenceElement(&arguments, i))));
                 }
                 set(new CustomAttributeBuilder(s_type_arguments, new object[] { names }));
-                set(new CustomAttributeBuilder(s_parameterized_type, new object[] { Module1.cci(uno_name) + brackets }));
+                set(new CustomAttributeBuilder(s_parameterized_type, new object[] { Module1.MapUnoTypeName(uno_name) + brackets }));
             }
             held.ForEach(release_handle);
         }
@@ -376,16 +376,16 @@ namespace climaker
         {
             trace(cli_name);
             int h = (int)xType;
-            Uno.cq xEnum;
-            Module1.chb(&xEnum, (Uno.BaseReference*)&h, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
-            Refl.XEnumTypeDescription* pEnum = Module1.cdx(&xEnum);
-            Uno.abs names = pEnum->getEnumNames();
-            Uno.abr values = pEnum->getEnumValues();
+            Uno.XEnumTypeDescriptionReference xEnum;
+            Module1.QueryXEnumTypeDescriptionReference(&xEnum, (Uno.BaseReference*)&h, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
+            Refl.XEnumTypeDescription* pEnum = Module1.GetXEnumTypeDescriptionFromReference(&xEnum);
+            Uno.StringSequence names = pEnum->getEnumNames();
+            Uno.Int32Sequence values = pEnum->getEnumValues();
             release(&xEnum);
             EnumBuilder enum_builder = m_module_builder.DefineEnum(cli_name, TypeAttributes.Public, typeof(int));
             for (int i = 0; i < length(&names); i++)
             {
-                enum_builder.DefineLiteral(Module1.ToManaged(Module1.cdv(&names) + i), Module1.cdu(&values)[i]);
+                enum_builder.DefineLiteral(Module1.ToManaged(Module1.GetStringSequenceConstArray(&names) + i), Module1.GetInt32SequenceConstArray(&values)[i]);
             }
             Type type = enum_builder.CreateType();
             m_types[cli_name] = type;
@@ -397,14 +397,14 @@ namespace climaker
         private Type emit_struct(Refl.XTypeDescription* xType, string cli_name)
         {
             int h = (int)xType;
-            Uno.abq xStruct;
-            Module1.ciq(&xStruct, (Uno.BaseReference*)&h, Uno.UnoReference_Query.UNO_QUERY);
-            Refl.XStructTypeDescription* pStruct = Module1.cdl(&xStruct);
-            Uno.cl xBase = pStruct->getBaseType();
+            Uno.XStructTypeDescriptionReference xStruct;
+            Module1.QueryXStructTypeDescriptionReference(&xStruct, (Uno.BaseReference*)&h, Uno.UnoReference_Query.UNO_QUERY);
+            Refl.XStructTypeDescription* pStruct = Module1.GetXStructTypeDescriptionFromReference(&xStruct);
+            Uno.XTypeDescriptionReference xBase = pStruct->getBaseType();
             Type base_type = *(int*)&xBase == 0 ? typeof(object) : take_type(xBase);
-            Uno.abs parameters = pStruct->getTypeParameters();
-            Uno.abp member_types = pStruct->getMemberTypes();
-            Uno.abs member_names = pStruct->getMemberNames();
+            Uno.StringSequence parameters = pStruct->getTypeParameters();
+            Uno.XTypeDescriptionSequence member_types = pStruct->getMemberTypes();
+            Uno.StringSequence member_names = pStruct->getMemberNames();
             release(&xStruct);
             Type type = get_type(cli_name, false);
             if (type != null)
@@ -419,7 +419,7 @@ namespace climaker
                 string[] names = new string[length(&parameters)];
                 for (int i = 0; i < names.Length; i++)
                 {
-                    names[i] = Module1.ToManaged(Module1.cdv(&parameters) + i);
+                    names[i] = Module1.ToManaged(Module1.GetStringSequenceConstArray(&parameters) + i);
                 }
                 entry.m_type_builder.SetCustomAttribute(new CustomAttributeBuilder(s_type_parameters, new object[] { names }));
             }
@@ -430,16 +430,16 @@ namespace climaker
         private Type emit_exception(Refl.XTypeDescription* xType, string uno_name, string cli_name)
         {
             int h = (int)xType;
-            Uno.cp xCompound;
-            Module1.cht(&xCompound, (Uno.BaseReference*)&h, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
-            Refl.XCompoundTypeDescription* pCompound = Module1.cds(&xCompound);
+            Uno.XCompoundTypeDescriptionReference xCompound;
+            Module1.QueryXCompoundTypeDescriptionReference(&xCompound, (Uno.BaseReference*)&h, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
+            Refl.XCompoundTypeDescription* pCompound = Module1.GetXCompoundTypeDescriptionFromReference(&xCompound);
             Type base_type = typeof(Exception);
             if (uno_name != Constants.sUnoException)
             {
                 string base_name = Constants.sUnoException;
                 try
                 {
-                    Uno.cl xBase = pCompound->getBaseType();
+                    Uno.XTypeDescriptionReference xBase = pCompound->getBaseType();
                     if (*(int*)&xBase != 0)
                     {
                         base_name = name_of((void*)(*(int*)&xBase));
@@ -453,8 +453,8 @@ namespace climaker
                 }
                 base_type = get_type_by_uno_name(base_name);
             }
-            Uno.abp member_types = pCompound->getMemberTypes();
-            Uno.abs member_names = pCompound->getMemberNames();
+            Uno.XTypeDescriptionSequence member_types = pCompound->getMemberTypes();
+            Uno.StringSequence member_names = pCompound->getMemberNames();
             release(&xCompound);
             Type type = get_type(cli_name, false);
             if (type != null)
@@ -481,16 +481,16 @@ namespace climaker
             return entry;
         }
 
-        private void define_fields(Entry entry, Uno.abp* member_types, Uno.abs* member_names)
+        private void define_fields(Entry entry, Uno.XTypeDescriptionSequence* member_types, Uno.StringSequence* member_names)
         {
             for (int i = 0; i < length(member_types); i++)
             {
-                string name = Module1.ToManaged(Module1.cdv(member_names) + i);
+                string name = Module1.ToManaged(Module1.GetStringSequenceConstArray(member_names) + i);
                 if (entry.m_root_exception && (name == "Message" || name == "Context"))
                 {
                     continue; // System.Exception's Message and the Context field
                 }
-                Refl.XTypeDescription* xMember = (Refl.XTypeDescription*)(*(int*)Module1.chi(member_types, i));
+                Refl.XTypeDescription* xMember = (Refl.XTypeDescription*)(*(int*)Module1.GetXTypeDescriptionSequenceElement(member_types, i));
                 FieldBuilder field = entry.m_type_builder.DefineField(name, get_type(xMember), FieldAttributes.Public);
                 mark_instance(xMember, field.SetCustomAttribute);
                 entry.m_fields.Add(field);
@@ -501,15 +501,15 @@ namespace climaker
         {
             trace(cli_name);
             int h = (int)xType;
-            Uno.co xInterface;
-            Module1.chk(&xInterface, (Uno.BaseReference*)&h, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
-            Refl.XInterfaceTypeDescription2* pInterface = Module1.cdm(&xInterface);
+            Uno.XInterfaceTypeDescription2Reference xInterface;
+            Module1.QueryXInterfaceTypeDescription2Reference(&xInterface, (Uno.BaseReference*)&h, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
+            Refl.XInterfaceTypeDescription2* pInterface = Module1.GetXInterfaceTypeDescription2FromReference(&xInterface);
             Entry entry = define(cli_name, m_module_builder.DefineType(cli_name, TypeAttributes.Public | TypeAttributes.Interface | TypeAttributes.Abstract | TypeAttributes.AnsiClass));
-            entry.m_base_interfaces = (std.abo*)Module1.@new(12u);
-            Module1.cdi(entry.m_base_interfaces);
-            Uno.abp bases = pInterface->getBaseTypes();
-            Uno.abp optional_bases = pInterface->getOptionalBaseTypes();
-            Uno.abn members = pInterface->getMembers();
+            entry.m_base_interfaces = (std.InterfaceDescriptionVector*)Module1.@new(12u);
+            Module1.InitXInterfaceTypeDescription2Vector(entry.m_base_interfaces);
+            Uno.XTypeDescriptionSequence bases = pInterface->getBaseTypes();
+            Uno.XTypeDescriptionSequence optional_bases = pInterface->getOptionalBaseTypes();
+            Uno.XInterfaceMemberTypeDescriptionSequence members = pInterface->getMembers();
             release(&xInterface);
             add_bases(entry, &bases);
             add_bases(entry, &optional_bases);
@@ -517,25 +517,25 @@ namespace climaker
             int[] positions = new int[n], order = new int[n];
             for (int i = 0; i < n; i++)
             {
-                positions[i] = Module1.ccy(Module1.ccz(&members) + i)->getPosition();
+                positions[i] = Module1.GetXInterfaceMemberTypeDescriptionFromReference(Module1.GetXInterfaceMemberTypeDescriptionSequenceConstArray(&members) + i)->getPosition();
                 order[i] = i;
             }
             Array.Sort(positions, order);
             foreach (int i in order)
             {
-                Uno.sb* pMember = Module1.ccz(&members) + i;
-                if (class_of(Module1.ccy(pMember)) == Uno.TypeClass.INTERFACE_METHOD)
+                Uno.XInterfaceMemberTypeDescriptionReference* pMember = Module1.GetXInterfaceMemberTypeDescriptionSequenceConstArray(&members) + i;
+                if (class_of(Module1.GetXInterfaceMemberTypeDescriptionFromReference(pMember)) == Uno.TypeClass.INTERFACE_METHOD)
                 {
-                    Uno.ck xMethod;
-                    Module1.cil(&xMethod, (Uno.BaseReference*)pMember, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
-                    emit_method(entry, Module1.ccy(pMember), Module1.ccx(&xMethod));
+                    Uno.XInterfaceMethodTypeDescriptionReference xMethod;
+                    Module1.QueryXInterfaceMethodTypeDescriptionReference(&xMethod, (Uno.BaseReference*)pMember, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
+                    emit_method(entry, Module1.GetXInterfaceMemberTypeDescriptionFromReference(pMember), Module1.GetXInterfaceMethodTypeDescriptionFromReference(&xMethod));
                     release(&xMethod);
                 }
                 else
                 {
-                    Uno.abl xAttribute;
-                    Module1.cis(&xAttribute, (Uno.BaseReference*)pMember, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
-                    emit_attribute(entry, Module1.ccy(pMember), Module1.cct(&xAttribute));
+                    Uno.XInterfaceAttributeTypeDescription2Reference xAttribute;
+                    Module1.QueryXInterfaceAttributeTypeDescription2Reference(&xAttribute, (Uno.BaseReference*)pMember, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
+                    emit_attribute(entry, Module1.GetXInterfaceMemberTypeDescriptionFromReference(pMember), Module1.GetXInterfaceAttributeTypeDescription2FromReference(&xAttribute));
                     release(&xAttribute);
                 }
             }
@@ -544,11 +544,11 @@ namespace climaker
 
         /// <summary>Adds the base interfaces (XInterface aside, it is System.Object); those still
         /// incomplete go into the entry's vector, to be completed first.</summary>
-        private void add_bases(Entry entry, Uno.abp* bases)
+        private void add_bases(Entry entry, Uno.XTypeDescriptionSequence* bases)
         {
             for (int i = 0; i < length(bases); i++)
             {
-                Uno.cl* pBase = Module1.chi(bases, i);
+                Uno.XTypeDescriptionReference* pBase = Module1.GetXTypeDescriptionSequenceElement(bases, i);
                 if (name_of((void*)(*(int*)pBase)) == Constants.sUnoXInterface)
                 {
                     continue;
@@ -559,9 +559,9 @@ namespace climaker
                 Entry base_entry;
                 if (m_entries.TryGetValue(base_type.FullName, out base_entry) && base_entry.m_created == null)
                 {
-                    Uno.co xBase;
-                    Module1.chk(&xBase, (Uno.BaseReference*)pBase, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
-                    Module1.cde(entry.m_base_interfaces, &xBase);
+                    Uno.XInterfaceTypeDescription2Reference xBase;
+                    Module1.QueryXInterfaceTypeDescription2Reference(&xBase, (Uno.BaseReference*)pBase, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
+                    Module1.PushBackXInterfaceTypeDescription2(entry.m_base_interfaces, &xBase);
                     release(&xBase);
                 }
             }
@@ -571,9 +571,9 @@ namespace climaker
         private void emit_method(Entry entry, Refl.XInterfaceMemberTypeDescription* pMember, Refl.XInterfaceMethodTypeDescription* pMethod)
         {
             string name = take(pMember->getMemberName());
-            Uno.cl xReturn = pMethod->getReturnType();
+            Uno.XTypeDescriptionReference xReturn = pMethod->getReturnType();
             Type return_type = get_type((Refl.XTypeDescription*)(*(int*)&xReturn));
-            Uno.abm parameters = pMethod->getParameters();
+            Uno.XMethodParameterSequence parameters = pMethod->getParameters();
             int n = length(&parameters);
             Type[] types = new Type[n];
             string[] names = new string[n];
@@ -581,9 +581,9 @@ namespace climaker
             int[] descriptions = new int[n];
             for (int i = 0; i < n; i++)
             {
-                Refl.XMethodParameter* pParameter = Module1.ccu(Module1.ccv(&parameters) + i);
+                Refl.XMethodParameter* pParameter = Module1.GetXMethodParameterFromReference(Module1.GetXMethodParameterSequenceConstArray(&parameters) + i);
                 int position = pParameter->getPosition();
-                Uno.cl xParameterType = pParameter->getType();
+                Uno.XTypeDescriptionReference xParameterType = pParameter->getType();
                 descriptions[position] = *(int*)&xParameterType;
                 names[position] = take(pParameter->getName());
                 types[position] = get_type((Refl.XTypeDescription*)descriptions[position]);
@@ -604,8 +604,8 @@ namespace climaker
                 mark_instance((Refl.XTypeDescription*)descriptions[i], parameter.SetCustomAttribute);
                 release_handle(descriptions[i]);
             }
-            Uno.abp exceptions = pMethod->getExceptions();
-            set_raises(method, get_types(Module1.cdj(&exceptions), length(&exceptions)));
+            Uno.XTypeDescriptionSequence exceptions = pMethod->getExceptions();
+            set_raises(method, get_types(Module1.GetXTypeDescriptionSequenceConstArray(&exceptions), length(&exceptions)));
             if (pMethod->isOneway())
             {
                 method.SetCustomAttribute(s_oneway);
@@ -617,20 +617,20 @@ namespace climaker
         private void emit_attribute(Entry entry, Refl.XInterfaceMemberTypeDescription* pMember, Refl.XInterfaceAttributeTypeDescription2* pAttribute)
         {
             string name = take(pMember->getMemberName());
-            Uno.cl xType = pAttribute->getType();
+            Uno.XTypeDescriptionReference xType = pAttribute->getType();
             Type type = get_type((Refl.XTypeDescription*)(*(int*)&xType));
             PropertyBuilder property = entry.m_type_builder.DefineProperty(name, PropertyAttributes.None, type, null);
             MethodBuilder getter = entry.m_type_builder.DefineMethod("get_" + name, c_abstract_attributes | MethodAttributes.SpecialName, type, Type.EmptyTypes);
-            Uno.abb get_exceptions = pAttribute->getGetExceptions();
-            set_raises(getter, get_types(Module1.ccr(&get_exceptions), length(&get_exceptions)));
+            Uno.XCompoundTypeDescriptionSequence get_exceptions = pAttribute->getGetExceptions();
+            set_raises(getter, get_types(Module1.GetXCompoundTypeDescriptionSequenceConstArray(&get_exceptions), length(&get_exceptions)));
             property.SetGetMethod(getter);
             entry.m_methods[getter.Name] = getter;
             if (!pAttribute->isReadOnly())
             {
                 MethodBuilder setter = entry.m_type_builder.DefineMethod("set_" + name, c_abstract_attributes | MethodAttributes.SpecialName, typeof(void), new Type[] { type });
                 setter.DefineParameter(1, ParameterAttributes.In, "value");
-                Uno.abb set_exceptions = pAttribute->getSetExceptions();
-                set_raises(setter, get_types(Module1.ccr(&set_exceptions), length(&set_exceptions)));
+                Uno.XCompoundTypeDescriptionSequence set_exceptions = pAttribute->getSetExceptions();
+                set_raises(setter, get_types(Module1.GetXCompoundTypeDescriptionSequenceConstArray(&set_exceptions), length(&set_exceptions)));
                 property.SetSetMethod(setter);
                 entry.m_methods[setter.Name] = setter;
             }
@@ -655,14 +655,14 @@ namespace climaker
         {
             trace(cli_name);
             int h = (int)xType;
-            Uno.cr xConstants;
-            Module1.cgu(&xConstants, (Uno.BaseReference*)&h, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
-            Uno.abt constants = Module1.cea(&xConstants)->getConstants();
+            Uno.XConstantsTypeDescriptionReference xConstants;
+            Module1.QueryXConstantsTypeDescriptionReference(&xConstants, (Uno.BaseReference*)&h, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
+            Uno.XConstantTypeDescriptionSequence constants = Module1.GetXConstantsTypeDescriptionFromReference(&xConstants)->getConstants();
             release(&xConstants);
             TypeBuilder type_builder = m_module_builder.DefineType(cli_name, c_class_attributes | TypeAttributes.Sealed | TypeAttributes.Abstract);
             for (int i = 0; i < length(&constants); i++)
             {
-                Refl.XConstantTypeDescription* pConstant = Module1.ceb(Module1.cdy(&constants) + i);
+                Refl.XConstantTypeDescription* pConstant = Module1.GetXConstantTypeDescriptionFromReference(Module1.GetXConstantTypeDescriptionSequenceConstArray(&constants) + i);
                 string name = name_of(pConstant);
                 Uno.Any any = pConstant->getConstantValue();
                 object value = read_value(&any);
@@ -678,8 +678,8 @@ namespace climaker
         /// <summary>The value of an Any of a simple type, read from pData by its type class.</summary>
         private static object read_value(Uno.Any* any)
         {
-            void* p = Module1.cbg(any);
-            Uno.TypeClass tc = (Uno.TypeClass)(*(int*)(*(int*)Module1.cbe(any) + 8));
+            void* p = Module1.GetAnyValue(any);
+            Uno.TypeClass tc = (Uno.TypeClass)(*(int*)(*(int*)Module1.GetAnyValueType(any) + 8));
             switch (tc)
             {
             case Uno.TypeClass.BOOLEAN: return *(byte*)p != 0;
@@ -703,16 +703,16 @@ namespace climaker
         private Type emit_service(Refl.XTypeDescription* xType, string uno_name, string cli_name)
         {
             int h = (int)xType;
-            Uno.cm xService;
-            Module1.chz(&xService, (Uno.BaseReference*)&h, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
-            Refl.XServiceTypeDescription2* pService = Module1.cdq(&xService);
+            Uno.XServiceTypeDescription2Reference xService;
+            Module1.QueryXServiceTypeDescription2Reference(&xService, (Uno.BaseReference*)&h, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
+            Refl.XServiceTypeDescription2* pService = Module1.GetXServiceTypeDescription2FromReference(&xService);
             if (!pService->isSingleInterfaceBased())
             {
                 release(&xService);
                 return null;
             }
-            Uno.cl xInterface = pService->getInterface();
-            Uno.abk constructors = pService->getConstructors();
+            Uno.XTypeDescriptionReference xInterface = pService->getInterface();
+            Uno.XServiceConstructorDescriptionSequence constructors = pService->getConstructors();
             release(&xService);
             string interface_name = name_of((void*)(*(int*)&xInterface));
             Type interface_type = take_type(xInterface);
@@ -723,8 +723,8 @@ namespace climaker
             TypeBuilder type_builder = m_module_builder.DefineType(cli_name, c_class_attributes | TypeAttributes.Sealed | TypeAttributes.Abstract);
             for (int i = 0; i < length(&constructors); i++)
             {
-                Refl.XServiceConstructorDescription* pConstructor = Module1.ccn(Module1.chx(&constructors, i));
-                Uno.abj parameters = pConstructor->getParameters();
+                Refl.XServiceConstructorDescription* pConstructor = Module1.GetXServiceConstructorDescriptionFromReference(Module1.GetXServiceConstructorDescriptionSequenceElement(&constructors, i));
+                Uno.XParameterSequence parameters = pConstructor->getParameters();
                 int n = length(&parameters);
                 Type[] types = new Type[n + 1];
                 string[] names = new string[n + 1];
@@ -734,9 +734,9 @@ namespace climaker
                 names[0] = "context";
                 for (int j = 0; j < n; j++)
                 {
-                    Refl.XParameter* pParameter = Module1.ccm(Module1.cco(&parameters) + j);
+                    Refl.XParameter* pParameter = Module1.GetXParameterFromReference(Module1.GetXParameterSequenceConstArray(&parameters) + j);
                     int position = pParameter->getPosition() + 1;
-                    Uno.cl xParameterType = pParameter->getType();
+                    Uno.XTypeDescriptionReference xParameterType = pParameter->getType();
                     descriptions[position] = *(int*)&xParameterType;
                     names[position] = take(pParameter->getName());
                     rest |= pParameter->isRestParameter();
@@ -753,16 +753,16 @@ namespace climaker
                         release_handle(descriptions[j]);
                     }
                 }
-                Uno.abb exceptions = pConstructor->getExceptions();
-                set_raises(method, get_types(Module1.ccr(&exceptions), length(&exceptions)));
+                Uno.XCompoundTypeDescriptionSequence exceptions = pConstructor->getExceptions();
+                set_raises(method, get_types(Module1.GetXCompoundTypeDescriptionSequenceConstArray(&exceptions), length(&exceptions)));
 
                 ILGenerator code = method.GetILGenerator();
-                Module1.ccg(code, 0);
+                Module1.EmitLdarg(code, 0);
                 code.Emit(OpCodes.Callvirt, method_of(context, "getServiceManager"));
                 code.Emit(OpCodes.Ldstr, uno_name);
                 if (n == 0)
                 {
-                    Module1.ccg(code, 0);
+                    Module1.EmitLdarg(code, 0);
                     code.Emit(OpCodes.Callvirt, method_of(factory, "createInstanceWithContext"));
                 }
                 else
@@ -773,7 +773,7 @@ namespace climaker
                     code.Emit(OpCodes.Ldc_I4, plain);
                     if (rest)
                     {
-                        Module1.ccg(code, n);
+                        Module1.EmitLdarg(code, n);
                         code.Emit(OpCodes.Ldlen);
                         code.Emit(OpCodes.Conv_I4);
                         code.Emit(OpCodes.Add);
@@ -787,13 +787,13 @@ namespace climaker
                         code.Emit(OpCodes.Ldelema, s_any);
                         if (types[j] == s_any)
                         {
-                            Module1.ccg(code, j);
+                            Module1.EmitLdarg(code, j);
                             code.Emit(OpCodes.Stobj, s_any);
                             continue;
                         }
                         code.Emit(OpCodes.Ldtoken, types[j]);
                         code.Emit(OpCodes.Call, s_type_from_handle);
-                        Module1.ccg(code, j);
+                        Module1.EmitLdarg(code, j);
                         if (types[j].IsValueType)
                         {
                             code.Emit(OpCodes.Box, types[j]);
@@ -802,17 +802,17 @@ namespace climaker
                     }
                     if (rest)
                     {
-                        Module1.ccg(code, n);
+                        Module1.EmitLdarg(code, n);
                         code.Emit(OpCodes.Ldc_I4_0);
                         code.Emit(OpCodes.Ldloc, arguments);
                         code.Emit(OpCodes.Ldc_I4, plain);
-                        Module1.ccg(code, n);
+                        Module1.EmitLdarg(code, n);
                         code.Emit(OpCodes.Ldlen);
                         code.Emit(OpCodes.Conv_I4);
                         code.Emit(OpCodes.Call, s_array_copy);
                     }
                     code.Emit(OpCodes.Ldloc, arguments);
-                    Module1.ccg(code, 0);
+                    Module1.EmitLdarg(code, 0);
                     code.Emit(OpCodes.Callvirt, method_of(factory, "createInstanceWithArgumentsAndContext"));
                 }
                 emit_check(code, interface_type, deployment, "component context fails to supply service " + uno_name + " of type " + interface_name);
@@ -827,15 +827,15 @@ namespace climaker
         private Type emit_singleton(Refl.XTypeDescription* xType, string uno_name, string cli_name)
         {
             int h = (int)xType;
-            Uno.cn xSingleton;
-            Module1.cih(&xSingleton, (Uno.BaseReference*)&h, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
-            Refl.XSingletonTypeDescription2* pSingleton = Module1.cdo(&xSingleton);
+            Uno.XSingletonTypeDescription2Reference xSingleton;
+            Module1.QueryXSingletonTypeDescription2Reference(&xSingleton, (Uno.BaseReference*)&h, Uno.UnoReference_QueryThrow.UNO_QUERY_THROW);
+            Refl.XSingletonTypeDescription2* pSingleton = Module1.GetXSingletonTypeDescription2FromReference(&xSingleton);
             if (!pSingleton->isInterfaceBased())
             {
                 release(&xSingleton);
                 return null;
             }
-            Uno.cl xInterface = pSingleton->getInterface();
+            Uno.XTypeDescriptionReference xInterface = pSingleton->getInterface();
             release(&xSingleton);
             string interface_name = name_of((void*)(*(int*)&xInterface));
             Type interface_type = take_type(xInterface);
@@ -847,7 +847,7 @@ namespace climaker
             method.DefineParameter(1, ParameterAttributes.In, "context");
             ILGenerator code = method.GetILGenerator();
             LocalBuilder any = code.DeclareLocal(s_any);
-            Module1.ccg(code, 0);
+            Module1.EmitLdarg(code, 0);
             code.Emit(OpCodes.Ldstr, "/singletons/" + uno_name);
             code.Emit(OpCodes.Callvirt, method_of(context, "getValueByName"));
             code.Emit(OpCodes.Stloc, any);
@@ -870,7 +870,7 @@ namespace climaker
             code.Emit(OpCodes.Ldloc, result);
             code.Emit(OpCodes.Brtrue, ok);
             code.Emit(OpCodes.Ldstr, message);
-            Module1.ccg(code, 0);
+            Module1.EmitLdarg(code, 0);
             for (int i = 2; i < deployment.m_full_types.Length; i++)
             {
                 emit_default(code, deployment.m_full_types[i]);
@@ -1005,7 +1005,7 @@ namespace climaker
 
             ConstructorBuilder ctor = entry.m_type_builder.DefineConstructor(c_ctor_attributes, CallingConventions.Standard, Type.EmptyTypes);
             ILGenerator code = ctor.GetILGenerator();
-            Module1.ccg(code, 0);
+            Module1.EmitLdarg(code, 0);
             code.Emit(OpCodes.Call, base_default);
             foreach (FieldBuilder field in entry.m_fields)
             {
@@ -1023,27 +1023,27 @@ namespace climaker
                     full.DefineParameter(i + 1, ParameterAttributes.In, entry.m_full_names[i]);
                 }
                 code = full.GetILGenerator();
-                Module1.ccg(code, 0);
+                Module1.EmitLdarg(code, 0);
                 if (entry.m_root_exception)
                 {
-                    Module1.ccg(code, 1);
+                    Module1.EmitLdarg(code, 1);
                     code.Emit(OpCodes.Call, base_full);
-                    Module1.ccg(code, 0);
-                    Module1.ccg(code, 2);
+                    Module1.EmitLdarg(code, 0);
+                    Module1.EmitLdarg(code, 2);
                     code.Emit(OpCodes.Stfld, entry.m_context);
                 }
                 else
                 {
                     for (int i = 1; i <= nBase; i++)
                     {
-                        Module1.ccg(code, i);
+                        Module1.EmitLdarg(code, i);
                     }
                     code.Emit(OpCodes.Call, nBase == 0 ? base_default : base_full);
                 }
                 for (int i = 0; i < entry.m_fields.Count; i++)
                 {
-                    Module1.ccg(code, 0);
-                    Module1.ccg(code, nBase + i + 1);
+                    Module1.EmitLdarg(code, 0);
+                    Module1.EmitLdarg(code, nBase + i + 1);
                     code.Emit(OpCodes.Stfld, entry.m_fields[i]);
                 }
                 code.Emit(OpCodes.Ret);
@@ -1058,7 +1058,7 @@ namespace climaker
         {
             Type type = field.FieldType;
             Entry entry;
-            Module1.ccg(code, 0);
+            Module1.EmitLdarg(code, 0);
             if (type == typeof(string))
             {
                 code.Emit(OpCodes.Ldstr, "");
@@ -1106,18 +1106,18 @@ namespace climaker
             }
             entry.m_completing = true;
             Entry base_entry;
-            std.abo* bases = entry.m_base_interfaces;
+            std.InterfaceDescriptionVector* bases = entry.m_base_interfaces;
             if (bases != null)
             {
-                for (uint i = 0; i < Module1.cdb(bases); i++)
+                for (uint i = 0; i < Module1.GetXInterfaceTypeDescription2VectorSize(bases); i++)
                 {
-                    Type base_type = get_type((Refl.XTypeDescription*)Module1.cdm(Module1.cdd(bases) + i));
+                    Type base_type = get_type((Refl.XTypeDescription*)Module1.GetXInterfaceTypeDescription2FromReference(Module1.GetXInterfaceTypeDescription2VectorBegin(bases) + i));
                     if (m_entries.TryGetValue(base_type.FullName, out base_entry))
                     {
                         complete(base_entry);
                     }
                 }
-                Module1.cdh(bases);
+                Module1.DestroyXInterfaceTypeDescription2Vector(bases);
                 Module1.@delete(bases, 12u);
                 entry.m_base_interfaces = null;
             }
