@@ -1,7 +1,7 @@
 // The emitter of climaker: for every UNO type description asked for, the matching CLI type of the
 // output module (namespace unoidl.), and climaker.Constants, the names that Module1.MapUnoTypeName maps
 // between. Descriptions are read through the program's queries, casts and sequence accessors
-// (src/Module1.3.cs) and the interface methods of the stand-ins (stubs/).
+// (src/Module1.Reflection.cs) and the interface methods of the stand-ins (stubs/).
 using System;
 using System.Collections.Generic;
 using System.Reflection;

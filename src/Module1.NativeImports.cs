@@ -1,5 +1,5 @@
 // The native imports that the program calls (all served by libure.so, see
-// stubs/ure.c), and the STL and UNO helpers it calls.
+// stubs/ure.c).
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
