@@ -964,7 +964,7 @@ internal partial class Module1
     internal static  unsafe com.sun.star.uno.Type* GetTypeClassType(com.sun.star.uno.TypeClass* A_0)
     {
         // A_0 is never read; the type comes from the pointer that GetTypeClassStaticType returns.
-        return (com.sun.star.uno.Type*)(*(int*)GetTypeClassStaticType());
+        return (com.sun.star.uno.Type*)(*GetTypeClassStaticType());
     }
 
     internal static  unsafe com.sun.star.uno.Type* GetOUStringType(rtl.OUString* A_0)

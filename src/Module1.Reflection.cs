@@ -93,10 +93,10 @@ internal partial class Module1 {
 	/// name that ends in '&gt;' but has no '&lt;' gives IndexOf -1 and Substring throws.
 	/// </summary>
 	internal unsafe static void PolymorphicStructNameToStructName(string* sPolyName) {
-		if ((*(string*)sPolyName).EndsWith(">")) {
-			int nIndex = (*(string*)sPolyName).IndexOf('<');
-			string sName = *(string*)sPolyName;
-			*(string*)sPolyName = sName.Substring(0, nIndex);
+		if ((*sPolyName).EndsWith(">")) {
+			int nIndex = (*sPolyName).IndexOf('<');
+			string sName = *sPolyName;
+			*sPolyName = sName.Substring(0, nIndex);
 		}
 	}
 	/// <summary>

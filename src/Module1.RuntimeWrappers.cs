@@ -10,13 +10,13 @@ using System.Runtime.InteropServices;
 
 	    internal static unsafe void __clrcall_std__exception_ptr_dtor(std.exception_ptr* c)
 	    {
-	        __ExceptionPtrDestroy((void*)c);
+	        __ExceptionPtrDestroy(c);
 	    }
 
 	    [SpecialName]
 	    internal static unsafe std.exception_ptr* __clrcall_std__operator__eq(std.exception_ptr* c, std.exception_ptr* _Rhs)
 	    {
-	        __ExceptionPtrCopy((void*)c, (void*)_Rhs);
+	        __ExceptionPtrCopy(c, _Rhs);
 	        return c;
 	    }
 
@@ -301,12 +301,12 @@ using System.Runtime.InteropServices;
 	    {
 	        // Reads the type stored in the slot that the helper returns, and hands back that value
 	        // itself, not the slot's address.
-	        return (com.sun.star.uno.Type*)(*(int*)GetRuntimeExceptionStaticType());
+	        return (com.sun.star.uno.Type*)(*GetRuntimeExceptionStaticType());
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__getStaticType(com.sun.star.uno.TypeClass* A_0)
 	    {
-	        return (com.sun.star.uno.Type*)(*(int*)GetTypeClassStaticType());
+	        return (com.sun.star.uno.Type*)(*GetTypeClassStaticType());
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType1(void* A_0)
@@ -651,7 +651,7 @@ using System.Runtime.InteropServices;
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get4()
 	    {
-	        return (com.sun.star.uno.Type*)(*(int*)GetRuntimeExceptionStaticType());
+	        return (com.sun.star.uno.Type*)(*GetRuntimeExceptionStaticType());
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get5()
@@ -703,12 +703,12 @@ using System.Runtime.InteropServices;
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get13()
 	    {
-	        return (com.sun.star.uno.Type*)(*(int*)GetTypeClassStaticType());
+	        return (com.sun.star.uno.Type*)(*GetTypeClassStaticType());
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get14()
 	    {
-	        return (com.sun.star.uno.Type*)(*(int*)GetRuntimeExceptionStaticType());
+	        return (com.sun.star.uno.Type*)(*GetRuntimeExceptionStaticType());
 	    }
 
 	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__UnoType_get15()

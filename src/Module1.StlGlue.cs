@@ -47,12 +47,12 @@ internal unsafe partial class Module1
 
     internal static rtl.ObjectReference* EmplaceProviderReferenceAtEnd(std.ReferenceVector* c, rtl.ObjectReference* p)
     {
-        return (rtl.ObjectReference*)EmplaceAtEnd((int*)c, slot => ConstructReferenceCopy((std.ReferenceAllocator*)c, (rtl.ObjectReference*)slot, (rtl.ObjectReference*)p));
+        return (rtl.ObjectReference*)EmplaceAtEnd((int*)c, slot => ConstructReferenceCopy((std.ReferenceAllocator*)c, (rtl.ObjectReference*)slot, p));
     }
 
     internal static rtl.ObjectReference* EmplaceReallocateProviderReference(std.ReferenceVector* c, int _Whereptr, rtl.ObjectReference* p)
     {
-        return (rtl.ObjectReference*)EmplaceReallocate((int*)c, _Whereptr, slot => ConstructReferenceCopy((std.ReferenceAllocator*)c, (rtl.ObjectReference*)slot, (rtl.ObjectReference*)p));
+        return (rtl.ObjectReference*)EmplaceReallocate((int*)c, _Whereptr, slot => ConstructReferenceCopy((std.ReferenceAllocator*)c, (rtl.ObjectReference*)slot, p));
     }
 
     internal static rtl.OUString* EmplaceOUStringAtEnd(std.StringVector* c, rtl.OUString* p)

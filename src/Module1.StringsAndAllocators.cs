@@ -118,7 +118,7 @@ internal partial class Module1
     sbyte* end = _First;
     // The first byte is tested separately because the do-while would otherwise step past a leading
     // terminator. For example, "ab" yields 2.
-    if (((int)*_First) != 0)
+    if (*_First != 0)
     {
       do
         end += 1;

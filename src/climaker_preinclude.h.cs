@@ -305,7 +305,7 @@ internal unsafe partial class Module1
     internal static uint* MinOf(uint* _Left, uint* _Right)
     {
         // If both values are equal, the left pointer is returned, so ties keep the first argument.
-        return *(uint*)_Right >= *(uint*)_Left ? _Left : _Right;
+        return *_Right >= *_Left ? _Left : _Right;
     }
     internal static std.FirstArgument* ForwardFirstArgument(std.FirstArgument* _Arg)
     {
@@ -632,7 +632,7 @@ internal unsafe partial class Module1
     {
         // The byte at offset 4 of the sentry holds its ok flag, and any non-zero value counts as
         // true.
-        return *(byte*)((byte*)c + 4) != 0;
+        return *((byte*)c + 4) != 0;
     }
     internal static sbyte* CharsOfLiteral20(Literals.Literal20* literal)
     {
