@@ -68,7 +68,7 @@ internal partial class Module1
         return (std.ReferenceAllocator*)c;
     }
 
-    internal static  unsafe void MoveProviderReferenceRange(std.ReferenceVector* c, rtl.ObjectReference* _First, rtl.ObjectReference* _Last, rtl.ObjectReference* _Dest, std.TrueType __unnamed003)
+    internal static  unsafe void MoveProviderReferenceRange(std.ReferenceVector* c, rtl.ObjectReference* _First, rtl.ObjectReference* _Last, rtl.ObjectReference* _Dest, std.TrueType tag)
     {
         UninitializedMoveReferences(_First, _Last, _Dest, (std.ReferenceAllocator*)c);
     }
@@ -86,12 +86,12 @@ internal partial class Module1
     /// Largest element count for 4-byte elements, 0x3FFFFFFF, so that count times 4 still fits in
     /// 32 bits.
     /// </summary>
-    internal static  unsafe uint MaxProviderReferenceAllocatorCount(std.ReferenceAllocator* A_0)
+    internal static  unsafe uint MaxProviderReferenceAllocatorCount(std.ReferenceAllocator* allocator)
     {
         return 1073741823u;
     }
 
-    internal static  unsafe void MoveOUStringVectorRange(std.StringVector* c, rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest, std.TrueType __unnamed003)
+    internal static  unsafe void MoveOUStringVectorRange(std.StringVector* c, rtl.OUString* _First, rtl.OUString* _Last, rtl.OUString* _Dest, std.TrueType tag)
     {
         UninitializedMoveOUStrings(_First, _Last, _Dest, (std.StringAllocator*)c);
     }
@@ -107,7 +107,7 @@ internal partial class Module1
     /// <summary>
     /// Same 0x3FFFFFFF limit as MaxProviderReferenceAllocatorCount, for 4-byte string references.
     /// </summary>
-    internal static  unsafe uint MaxOUStringAllocatorCount(std.StringAllocator* A_0)
+    internal static  unsafe uint MaxOUStringAllocatorCount(std.StringAllocator* allocator)
     {
         return 1073741823u;
     }
@@ -160,40 +160,34 @@ internal partial class Module1
     internal static  unsafe com.sun.star.uno.XInterface* QueryXInterfaceOrThrow(com.sun.star.uno.XInterface* pInterface)
     {
         // QueryXInterfaceOrThrow and QueryXInterfaceOrThrow2 ask for the same type and both call QueryInterfaceOrThrow; QueryXSetOrThrow and QueryXSetOrThrow2 do the same with GetXSetQueryType.
-        com.sun.star.uno.Type* type = GetXInterfaceQueryType(0);
-        return QueryInterfaceOrThrow(pInterface, type);
+        return QueryInterfaceOrThrow(pInterface, GetXInterfaceQueryType(0));
     }
 
     internal static  unsafe com.sun.star.uno.XInterface* QueryXSetOrThrow(com.sun.star.uno.XInterface* pInterface)
     {
-        com.sun.star.uno.Type* type = GetXSetQueryType(0);
-        return QueryInterfaceOrThrow(pInterface, type);
+        return QueryInterfaceOrThrow(pInterface, GetXSetQueryType(0));
     }
 
     internal static  unsafe com.sun.star.uno.XInterface* QueryXComponentOrNull(com.sun.star.uno.XInterface* pInterface)
     {
-        com.sun.star.uno.Type* type = GetXComponentQueryType(0);
         // Unlike its neighbours this one passes the interface to QueryInterfaceOrNull rather than QueryInterfaceOrThrow.
-        return QueryInterfaceOrNull(pInterface, type);
+        return QueryInterfaceOrNull(pInterface, GetXComponentQueryType(0));
     }
 
     internal static  unsafe com.sun.star.uno.XInterface* QueryXSetOrThrow2(com.sun.star.uno.XInterface* pInterface)
     {
-        com.sun.star.uno.Type* type = GetXSetQueryType(0);
-        return QueryInterfaceOrThrow(pInterface, type);
+        return QueryInterfaceOrThrow(pInterface, GetXSetQueryType(0));
     }
 
     internal static  unsafe com.sun.star.uno.XInterface* QueryXInterfaceOrThrow2(com.sun.star.uno.XInterface* pInterface)
     {
-        com.sun.star.uno.Type* type = GetXInterfaceQueryType(0);
-        return QueryInterfaceOrThrow(pInterface, type);
+        return QueryInterfaceOrThrow(pInterface, GetXInterfaceQueryType(0));
     }
 
     internal static  unsafe std.NarrowOutputStream* WriteOStringToStream(std.NarrowOutputStream* stream, rtl.OString* rString)
     {
         // The text of the string lies 8 bytes into its data block, after two 4-byte header fields.
-        sbyte* text = (sbyte*)(*(int*)rString + 8);
-        return WriteCStringToStream(stream, text);
+        return WriteCStringToStream(stream, (sbyte*)(*(int*)rString + 8));
     }
 
     internal static  unsafe _typelib_TypeDescriptionReference** ForwardTypeReferencePointer(_typelib_TypeDescriptionReference** _Arg)
@@ -391,7 +385,7 @@ internal partial class Module1
         return null;
     }
 
-    internal static  unsafe void DestroyProviderReferenceViaAllocator(std.ReferenceAllocator* __unnamed000, rtl.ObjectReference* _Ptr)
+    internal static  unsafe void DestroyProviderReferenceViaAllocator(std.ReferenceAllocator* allocator, rtl.ObjectReference* _Ptr)
     {
         // A zero handle means the slot holds nothing, so ReleaseSimpleReferenceObject is called only for a handle that is
         // set.
@@ -407,7 +401,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal static  unsafe void DestroyPropertyViaAllocator(std.PropertyAllocator* __unnamed000, unoidl.AccumulationBasedServiceEntity.Property* _Ptr)
+    internal static  unsafe void DestroyPropertyViaAllocator(std.PropertyAllocator* allocator, unoidl.AccumulationBasedServiceEntity.Property* _Ptr)
     {
         DestroyPropertyAndMaybeFree(_Ptr, 0U);
     }
@@ -417,7 +411,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal static  unsafe void DestroyConstructorViaAllocator(std.ConstructorAllocator* __unnamed000, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Ptr)
+    internal static  unsafe void DestroyConstructorViaAllocator(std.ConstructorAllocator* allocator, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Ptr)
     {
         DestroyServiceConstructor(_Ptr);
     }
@@ -437,7 +431,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal static  unsafe void DestroyMethodViaAllocator(std.MethodAllocator* __unnamed000, unoidl.InterfaceTypeEntity.Method* _Ptr)
+    internal static  unsafe void DestroyMethodViaAllocator(std.MethodAllocator* allocator, unoidl.InterfaceTypeEntity.Method* _Ptr)
     {
         DestroyInterfaceMethod(_Ptr);
     }
@@ -447,7 +441,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal static  unsafe void DestroyAttributeViaAllocator(std.AttributeAllocator* __unnamed000, unoidl.InterfaceTypeEntity.Attribute* _Ptr)
+    internal static  unsafe void DestroyAttributeViaAllocator(std.AttributeAllocator* allocator, unoidl.InterfaceTypeEntity.Attribute* _Ptr)
     {
         DestroyInterfaceAttribute(_Ptr);
     }
@@ -467,7 +461,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal static  unsafe void DestroyExceptionMemberViaAllocator(std.ExceptionMemberAllocator* __unnamed000, unoidl.ExceptionTypeEntity.Member* _Ptr)
+    internal static  unsafe void DestroyExceptionMemberViaAllocator(std.ExceptionMemberAllocator* allocator, unoidl.ExceptionTypeEntity.Member* _Ptr)
     {
         DestroyExceptionMemberAndMaybeFree(_Ptr, 0U);
     }
@@ -477,7 +471,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal static  unsafe void DestroyPolymorphicMemberViaAllocator(std.PolymorphicMemberAllocator* __unnamed000, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Ptr)
+    internal static  unsafe void DestroyPolymorphicMemberViaAllocator(std.PolymorphicMemberAllocator* allocator, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Ptr)
     {
         DestroyPolymorphicMemberAndMaybeFree(_Ptr, 0U);
     }
@@ -487,7 +481,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal static  unsafe void DestroyPlainStructMemberViaAllocator(std.PlainStructMemberAllocator* __unnamed000, unoidl.PlainStructTypeEntity.Member* _Ptr)
+    internal static  unsafe void DestroyPlainStructMemberViaAllocator(std.PlainStructMemberAllocator* allocator, unoidl.PlainStructTypeEntity.Member* _Ptr)
     {
         DestroyPlainStructMemberAndMaybeFree(_Ptr, 0U);
     }
@@ -497,7 +491,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal static  unsafe void DestroyOUStringViaAllocator(std.StringAllocator* __unnamed000, rtl.OUString* _Ptr)
+    internal static  unsafe void DestroyOUStringViaAllocator(std.StringAllocator* allocator, rtl.OUString* _Ptr)
     {
         // Releases the string reference held in the slot; the slot itself stays in place.
         rtl_uString_release((_rtl_uString*)(*(int*)_Ptr));
@@ -519,10 +513,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Releases the handle and frees the 4-byte object itself only when bit 0 of A_0 is set, so
+    /// Releases the handle and frees the 4-byte object itself only when bit 0 of flags is set, so
     /// with bit 0 clear it works on an object whose storage the caller owns.
     /// </summary>
-    internal static  unsafe void* DestroyProviderReferenceAndMaybeFree(rtl.ObjectReference* c, uint A_0)
+    internal static  unsafe void* DestroyProviderReferenceAndMaybeFree(rtl.ObjectReference* c, uint flags)
     {
         uint handle = (uint)(*(int*)c);
         if (handle != 0U)
@@ -530,7 +524,7 @@ internal partial class Module1
             ReleaseSimpleReferenceObject(handle);
         }
 
-        if ((A_0 & 1U) != 0U)
+        if ((flags & 1U) != 0U)
         {
             @delete(c, 4u);
         }
@@ -542,10 +536,10 @@ internal partial class Module1
     /// Same pattern as DestroyProviderReferenceAndMaybeFree: DestroyServiceConstructor always runs, and the 44-byte object is deleted only when bit 0 is
     /// set.
     /// </summary>
-    internal static  unsafe void* DestroyServiceConstructorAndMaybeFree(unoidl.SingleInterfaceBasedServiceEntity.Constructor* c, uint A_0)
+    internal static  unsafe void* DestroyServiceConstructorAndMaybeFree(unoidl.SingleInterfaceBasedServiceEntity.Constructor* c, uint flags)
     {
         DestroyServiceConstructor(c);
-        if ((A_0 & 1U) != 0U)
+        if ((flags & 1U) != 0U)
         {
             @delete(c, 44u);
         }
@@ -556,10 +550,10 @@ internal partial class Module1
     /// <summary>
     /// Deleted size of 44 must match the Method stride used by DestroyInterfaceMethodBackoutGuard and EmplaceInterfaceMethodInBackoutGuard.
     /// </summary>
-    internal static  unsafe void* DestroyInterfaceMethodAndMaybeFree(unoidl.InterfaceTypeEntity.Method* c, uint A_0)
+    internal static  unsafe void* DestroyInterfaceMethodAndMaybeFree(unoidl.InterfaceTypeEntity.Method* c, uint flags)
     {
         DestroyInterfaceMethod(c);
-        if ((A_0 & 1U) != 0U)
+        if ((flags & 1U) != 0U)
         {
             @delete(c, 44u);
         }
@@ -570,10 +564,10 @@ internal partial class Module1
     /// <summary>
     /// Deleted size of 48 must match the Attribute stride used by DestroyInterfaceAttributeBackoutGuard and EmplaceInterfaceAttributeInBackoutGuard.
     /// </summary>
-    internal static  unsafe void* DestroyInterfaceAttributeAndMaybeFree(unoidl.InterfaceTypeEntity.Attribute* c, uint A_0)
+    internal static  unsafe void* DestroyInterfaceAttributeAndMaybeFree(unoidl.InterfaceTypeEntity.Attribute* c, uint flags)
     {
         DestroyInterfaceAttribute(c);
-        if ((A_0 & 1U) != 0U)
+        if ((flags & 1U) != 0U)
         {
             @delete(c, 48u);
         }
@@ -584,10 +578,10 @@ internal partial class Module1
     /// <summary>
     /// The string reference is released before any delete, so it must not be read again afterwards.
     /// </summary>
-    internal static  unsafe void* DestroyOUStringAndMaybeFree(rtl.OUString* c, uint A_0)
+    internal static  unsafe void* DestroyOUStringAndMaybeFree(rtl.OUString* c, uint flags)
     {
         rtl_uString_release((_rtl_uString*)(*(int*)c));
-        if ((A_0 & 1U) != 0U)
+        if ((flags & 1U) != 0U)
         {
             @delete(c, 4u);
         }
@@ -961,15 +955,15 @@ internal partial class Module1
         return c;
     }
 
-    internal static  unsafe com.sun.star.uno.Type* GetTypeClassType(com.sun.star.uno.TypeClass* A_0)
+    internal static  unsafe com.sun.star.uno.Type* GetTypeClassType(com.sun.star.uno.TypeClass* dummy)
     {
-        // A_0 is never read; the type comes from the pointer that GetTypeClassStaticType returns.
+        // dummy is never read; the type comes from the pointer that GetTypeClassStaticType returns.
         return (com.sun.star.uno.Type*)(*GetTypeClassStaticType());
     }
 
-    internal static  unsafe com.sun.star.uno.Type* GetOUStringType(rtl.OUString* A_0)
+    internal static  unsafe com.sun.star.uno.Type* GetOUStringType(rtl.OUString* dummy)
     {
-        // A_0 is not read; this always returns the basic description for the STRING type class.
+        // dummy is not read; this always returns the basic description for the STRING type class.
         return (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_STRING);
     }
 
@@ -1038,7 +1032,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static  unsafe void ConstructPropertyCopy(std.PropertyAllocator* __unnamed000, unoidl.AccumulationBasedServiceEntity.Property* _Ptr, unoidl.AccumulationBasedServiceEntity.Property* c)
+    internal static  unsafe void ConstructPropertyCopy(std.PropertyAllocator* allocator, unoidl.AccumulationBasedServiceEntity.Property* _Ptr, unoidl.AccumulationBasedServiceEntity.Property* c)
     {
         CopyConstructProperty(_Ptr, c);
     }
@@ -1048,7 +1042,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static  unsafe void ConstructServiceConstructorCopy(std.ConstructorAllocator* __unnamed000, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Ptr, unoidl.SingleInterfaceBasedServiceEntity.Constructor* c)
+    internal static  unsafe void ConstructServiceConstructorCopy(std.ConstructorAllocator* allocator, unoidl.SingleInterfaceBasedServiceEntity.Constructor* _Ptr, unoidl.SingleInterfaceBasedServiceEntity.Constructor* c)
     {
         CopyConstructServiceConstructor(_Ptr, c);
     }
@@ -1068,7 +1062,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static  unsafe void ConstructInterfaceMethodCopy(std.MethodAllocator* __unnamed000, unoidl.InterfaceTypeEntity.Method* _Ptr, unoidl.InterfaceTypeEntity.Method* c)
+    internal static  unsafe void ConstructInterfaceMethodCopy(std.MethodAllocator* allocator, unoidl.InterfaceTypeEntity.Method* _Ptr, unoidl.InterfaceTypeEntity.Method* c)
     {
         CopyConstructInterfaceMethod(_Ptr, c);
     }
@@ -1078,7 +1072,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static  unsafe void ConstructInterfaceAttributeCopy(std.AttributeAllocator* __unnamed000, unoidl.InterfaceTypeEntity.Attribute* _Ptr, unoidl.InterfaceTypeEntity.Attribute* c)
+    internal static  unsafe void ConstructInterfaceAttributeCopy(std.AttributeAllocator* allocator, unoidl.InterfaceTypeEntity.Attribute* _Ptr, unoidl.InterfaceTypeEntity.Attribute* c)
     {
         CopyConstructInterfaceAttribute(_Ptr, c);
     }
@@ -1098,7 +1092,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static  unsafe void ConstructExceptionMemberCopy(std.ExceptionMemberAllocator* __unnamed000, unoidl.ExceptionTypeEntity.Member* _Ptr, unoidl.ExceptionTypeEntity.Member* c)
+    internal static  unsafe void ConstructExceptionMemberCopy(std.ExceptionMemberAllocator* allocator, unoidl.ExceptionTypeEntity.Member* _Ptr, unoidl.ExceptionTypeEntity.Member* c)
     {
         CopyConstructExceptionMember(_Ptr, c);
     }
@@ -1108,7 +1102,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static  unsafe void ConstructPolymorphicMemberCopy(std.PolymorphicMemberAllocator* __unnamed000, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Ptr, unoidl.PolymorphicStructTypeTemplateEntity.Member* c)
+    internal static  unsafe void ConstructPolymorphicMemberCopy(std.PolymorphicMemberAllocator* allocator, unoidl.PolymorphicStructTypeTemplateEntity.Member* _Ptr, unoidl.PolymorphicStructTypeTemplateEntity.Member* c)
     {
         CopyConstructPolymorphicMember(_Ptr, c);
     }
@@ -1118,7 +1112,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static  unsafe void ConstructPlainStructMemberCopy(std.PlainStructMemberAllocator* __unnamed000, unoidl.PlainStructTypeEntity.Member* _Ptr, unoidl.PlainStructTypeEntity.Member* c)
+    internal static  unsafe void ConstructPlainStructMemberCopy(std.PlainStructMemberAllocator* allocator, unoidl.PlainStructTypeEntity.Member* _Ptr, unoidl.PlainStructTypeEntity.Member* c)
     {
         CopyConstructPlainStructMember(_Ptr, c);
     }
@@ -1137,7 +1131,7 @@ internal partial class Module1
     /// Copies the reference into the new slot and raises its count, so the source keeps its own
     /// reference and both must be released.
     /// </summary>
-    internal static  unsafe void ConstructOUStringCopy(std.StringAllocator* __unnamed000, rtl.OUString* _Ptr, rtl.OUString* c)
+    internal static  unsafe void ConstructOUStringCopy(std.StringAllocator* allocator, rtl.OUString* _Ptr, rtl.OUString* c)
     {
         _rtl_uString* data = (_rtl_uString*)(*(int*)c);
         *(int*)_Ptr = (int)data;
@@ -1153,7 +1147,7 @@ internal partial class Module1
     /// Moves the handle and zeroes the source, so releasing the source afterwards does nothing and
     /// the handle is not released twice.
     /// </summary>
-    internal static  unsafe void ConstructProviderReferenceByMove(std.ReferenceAllocator* __unnamed000, rtl.ObjectReference* _Ptr, rtl.ObjectReference* c)
+    internal static  unsafe void ConstructProviderReferenceByMove(std.ReferenceAllocator* allocator, rtl.ObjectReference* _Ptr, rtl.ObjectReference* c)
     {
         *(int*)_Ptr = *(int*)c;
         *(int*)c = 0;
@@ -1172,7 +1166,7 @@ internal partial class Module1
     /// <summary>
     /// Placement form: no memory is allocated and _Where is returned as it is.
     /// </summary>
-    internal static  unsafe void* @new(uint __unnamed000, void* _Where, h.__clr_placement_new_t __unnamed002)
+    internal static  unsafe void* @new(uint size, void* _Where, h.__clr_placement_new_t tag)
     {
         return _Where;
     }

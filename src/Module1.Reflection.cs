@@ -11,7 +11,7 @@ internal partial class Module1 {
 	/// <summary>
 	/// The argument is ignored, and the type is always looked up by the LONG type class.
 	/// </summary>
-	internal unsafe static com.sun.star.uno.Type* GetInt32Type(int* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetInt32Type(int* dummy) {
 		return (com.sun.star.uno.Type*)Module1.typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_LONG);
 	}
 	/// <summary>
@@ -26,37 +26,37 @@ internal partial class Module1 {
 	internal unsafe static void* GetAnyValue(com.sun.star.uno.Any* c) {
 		return (void*)(*(int*)((nint)c + 4));
 	}
-	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType01(void* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType01(void* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType02(void* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType02(void* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType03(void* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType03(void* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType04(void* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType04(void* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType05(void* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType05(void* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType06(void* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType06(void* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType07(void* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType07(void* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType08(void* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType08(void* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType09(void* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType09(void* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType10(void* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType10(void* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType11(void* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetCppuInterfaceType11(void* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
 	/// <summary>
@@ -95,8 +95,7 @@ internal partial class Module1 {
 	internal unsafe static void PolymorphicStructNameToStructName(string* sPolyName) {
 		if ((*sPolyName).EndsWith(">")) {
 			int nIndex = (*sPolyName).IndexOf('<');
-			string sName = *sPolyName;
-			*sPolyName = sName.Substring(0, nIndex);
+			*sPolyName = (*sPolyName).Substring(0, nIndex);
 		}
 	}
 	/// <summary>
@@ -299,8 +298,7 @@ internal partial class Module1 {
 		if ((int)uSize != *(int*)((nint)c + 8)) {
 			return Module1.EmplaceInterfaceTypeDescriptionAtEnd(c, p);
 		}
-		int _Count = (int)uSize;
-		return Module1.EmplaceReallocateInterfaceTypeDescription(c, _Count, p);
+		return Module1.EmplaceReallocateInterfaceTypeDescription(c, (int)uSize, p);
 	}
 	internal unsafe static void DestroyXInterfaceTypeDescription2Vector(std.InterfaceDescriptionVector* c) {
 		Module1.TidyInterfaceTypeDescriptionVector(c);
@@ -532,8 +530,7 @@ internal partial class Module1 {
 	/// argument.
 	/// </summary>
 	internal unsafe static com.sun.star.uno.XConstantTypeDescriptionReference* QueryXConstantTypeDescriptionReference(com.sun.star.uno.XConstantTypeDescriptionReference* c, com.sun.star.uno.XConstantTypeDescriptionReference* rRef, com.sun.star.uno.UnoReference_SetThrow dummy) {
-		com.sun.star.reflection.XConstantTypeDescription* pConstant = (com.sun.star.reflection.XConstantTypeDescription*)(*(int*)rRef);
-		*(int*)c = (int)Module1.AcquireNonNullConstantTypeDescription(pConstant);
+		*(int*)c = (int)Module1.AcquireNonNullConstantTypeDescription((com.sun.star.reflection.XConstantTypeDescription*)(*(int*)rRef));
 		return c;
 	}
 	/// <summary>
@@ -542,20 +539,17 @@ internal partial class Module1 {
 	/// </summary>
 	internal unsafe static com.sun.star.uno.XConstantTypeDescriptionReference* QueryXConstantTypeDescriptionReference(com.sun.star.uno.XConstantTypeDescriptionReference* c, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_QueryThrow dummy) {
 		com.sun.star.uno.XInterface* pInterface = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-		com.sun.star.uno.Type* pType = Module1.GetXInterfaceQueryType(0);
-		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, pType);
+		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, Module1.GetXInterfaceQueryType(0));
 		return c;
 	}
 	internal unsafe static com.sun.star.uno.XConstantsTypeDescriptionReference* QueryXConstantsTypeDescriptionReference(com.sun.star.uno.XConstantsTypeDescriptionReference* c, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_QueryThrow dummy) {
 		com.sun.star.uno.XInterface* pInterface = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-		com.sun.star.uno.Type* pType = Module1.GetXInterfaceQueryType(0);
-		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, pType);
+		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, Module1.GetXInterfaceQueryType(0));
 		return c;
 	}
 	internal unsafe static com.sun.star.uno.XEnumTypeDescriptionReference* QueryXEnumTypeDescriptionReference(com.sun.star.uno.XEnumTypeDescriptionReference* c, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_QueryThrow dummy) {
 		com.sun.star.uno.XInterface* pInterface = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-		com.sun.star.uno.Type* pType = Module1.GetXInterfaceQueryType(0);
-		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, pType);
+		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, Module1.GetXInterfaceQueryType(0));
 		return c;
 	}
 	/// <summary>
@@ -563,7 +557,7 @@ internal partial class Module1 {
 	/// no earlier string to release. The third argument is the literal's length in characters and
 	/// must agree with the literal passed. The fourth requests no extra capacity.
 	/// </summary>
-	internal unsafe static rtl.OUString* InitStringFrom65CharLiteral(rtl.OUString* c, a.bp* literal, rtl.libreoffice_internal.Dummy __unnamed001) {
+	internal unsafe static rtl.OUString* InitStringFrom65CharLiteral(rtl.OUString* c, a.bp* literal, rtl.libreoffice_internal.Dummy dummy) {
 		*(int*)c = 0;
 		Module1.rtl_uString_newFromLiteral((_rtl_uString**)c, (sbyte*)literal, 65, 0);
 		return c;
@@ -572,7 +566,7 @@ internal partial class Module1 {
 	/// Same pattern as InitStringFrom65CharLiteral: the handle is zeroed first, and the third argument is the literal's
 	/// length.
 	/// </summary>
-	internal unsafe static rtl.OUString* InitStringFrom59CharLiteral(rtl.OUString* c, a.br* literal, rtl.libreoffice_internal.Dummy __unnamed001) {
+	internal unsafe static rtl.OUString* InitStringFrom59CharLiteral(rtl.OUString* c, a.br* literal, rtl.libreoffice_internal.Dummy dummy) {
 		*(int*)c = 0;
 		Module1.rtl_uString_newFromLiteral((_rtl_uString**)c, (sbyte*)literal, 59, 0);
 		return c;
@@ -589,8 +583,7 @@ internal partial class Module1 {
 	}
 	internal unsafe static com.sun.star.uno.XInterfaceTypeDescription2Reference* QueryXInterfaceTypeDescription2Reference(com.sun.star.uno.XInterfaceTypeDescription2Reference* c, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_QueryThrow dummy) {
 		com.sun.star.uno.XInterface* pInterface = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-		com.sun.star.uno.Type* pType = Module1.GetXInterfaceQueryType(0);
-		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, pType);
+		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, Module1.GetXInterfaceQueryType(0));
 		return c;
 	}
 	/// <summary>
@@ -599,8 +592,7 @@ internal partial class Module1 {
 	/// </summary>
 	internal unsafe static com.sun.star.uno.XInterfaceTypeDescription2Reference* QueryXInterfaceTypeDescription2Reference(com.sun.star.uno.XInterfaceTypeDescription2Reference* c, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_Query dummy) {
 		com.sun.star.uno.XInterface* pInterface = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-		com.sun.star.uno.Type* pType = Module1.GetXInterfaceQueryType(0);
-		*(int*)c = (int)Module1.QueryInterfaceOrNull(pInterface, pType);
+		*(int*)c = (int)Module1.QueryInterfaceOrNull(pInterface, Module1.GetXInterfaceQueryType(0));
 		return c;
 	}
 	/// <summary>
@@ -612,46 +604,44 @@ internal partial class Module1 {
 		*(int*)rRef = 0;
 		return c;
 	}
-	internal unsafe static rtl.OUString* InitStringFrom55CharLiteral(rtl.OUString* c, a.bs* literal, rtl.libreoffice_internal.Dummy __unnamed001) {
+	internal unsafe static rtl.OUString* InitStringFrom55CharLiteral(rtl.OUString* c, a.bs* literal, rtl.libreoffice_internal.Dummy dummy) {
 		*(int*)c = 0;
 		Module1.rtl_uString_newFromLiteral((_rtl_uString**)c, (sbyte*)literal, 55, 0);
 		return c;
 	}
-	internal unsafe static rtl.OUString* InitStringFrom70CharLiteral(rtl.OUString* c, a.bt* literal, rtl.libreoffice_internal.Dummy __unnamed001) {
+	internal unsafe static rtl.OUString* InitStringFrom70CharLiteral(rtl.OUString* c, a.bt* literal, rtl.libreoffice_internal.Dummy dummy) {
 		*(int*)c = 0;
 		Module1.rtl_uString_newFromLiteral((_rtl_uString**)c, (sbyte*)literal, 70, 0);
 		return c;
 	}
-	internal unsafe static rtl.OUString* InitStringFrom68CharLiteral(rtl.OUString* c, a.bu* literal, rtl.libreoffice_internal.Dummy __unnamed001) {
+	internal unsafe static rtl.OUString* InitStringFrom68CharLiteral(rtl.OUString* c, a.bu* literal, rtl.libreoffice_internal.Dummy dummy) {
 		*(int*)c = 0;
 		Module1.rtl_uString_newFromLiteral((_rtl_uString**)c, (sbyte*)literal, 68, 0);
 		return c;
 	}
-	internal unsafe static rtl.OUString* InitStringFrom62CharLiteral(rtl.OUString* c, a.bv* literal, rtl.libreoffice_internal.Dummy __unnamed001) {
+	internal unsafe static rtl.OUString* InitStringFrom62CharLiteral(rtl.OUString* c, a.bv* literal, rtl.libreoffice_internal.Dummy dummy) {
 		*(int*)c = 0;
 		Module1.rtl_uString_newFromLiteral((_rtl_uString**)c, (sbyte*)literal, 62, 0);
 		return c;
 	}
-	internal unsafe static rtl.OUString* InitStringFrom64CharLiteral(rtl.OUString* c, a.ca* literal, rtl.libreoffice_internal.Dummy __unnamed001) {
+	internal unsafe static rtl.OUString* InitStringFrom64CharLiteral(rtl.OUString* c, a.ca* literal, rtl.libreoffice_internal.Dummy dummy) {
 		*(int*)c = 0;
 		Module1.rtl_uString_newFromLiteral((_rtl_uString**)c, (sbyte*)literal, 64, 0);
 		return c;
 	}
-	internal unsafe static rtl.OUString* InitStringFrom72CharLiteral(rtl.OUString* c, a.cb* literal, rtl.libreoffice_internal.Dummy __unnamed001) {
+	internal unsafe static rtl.OUString* InitStringFrom72CharLiteral(rtl.OUString* c, a.cb* literal, rtl.libreoffice_internal.Dummy dummy) {
 		*(int*)c = 0;
 		Module1.rtl_uString_newFromLiteral((_rtl_uString**)c, (sbyte*)literal, 72, 0);
 		return c;
 	}
 	internal unsafe static com.sun.star.uno.XCompoundTypeDescriptionReference* QueryXCompoundTypeDescriptionReference(com.sun.star.uno.XCompoundTypeDescriptionReference* c, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_QueryThrow dummy) {
 		com.sun.star.uno.XInterface* pInterface = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-		com.sun.star.uno.Type* pType = Module1.GetXInterfaceQueryType(0);
-		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, pType);
+		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, Module1.GetXInterfaceQueryType(0));
 		return c;
 	}
 	internal unsafe static com.sun.star.uno.XCompoundTypeDescriptionReference* QueryXCompoundTypeDescriptionReference(com.sun.star.uno.XCompoundTypeDescriptionReference* c, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_Query dummy) {
 		com.sun.star.uno.XInterface* pInterface = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-		com.sun.star.uno.Type* pType = Module1.GetXInterfaceQueryType(0);
-		*(int*)c = (int)Module1.QueryInterfaceOrNull(pInterface, pType);
+		*(int*)c = (int)Module1.QueryInterfaceOrNull(pInterface, Module1.GetXInterfaceQueryType(0));
 		return c;
 	}
 	internal unsafe static com.sun.star.uno.XServiceConstructorDescriptionReference* GetXServiceConstructorDescriptionSequenceElement(com.sun.star.uno.XServiceConstructorDescriptionSequence* c, int nIndex) {
@@ -659,8 +649,7 @@ internal partial class Module1 {
 	}
 	internal unsafe static com.sun.star.uno.XServiceTypeDescription2Reference* QueryXServiceTypeDescription2Reference(com.sun.star.uno.XServiceTypeDescription2Reference* c, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_QueryThrow dummy) {
 		com.sun.star.uno.XInterface* pInterface = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-		com.sun.star.uno.Type* pType = Module1.GetXInterfaceQueryType(0);
-		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, pType);
+		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, Module1.GetXInterfaceQueryType(0));
 		return c;
 	}
 	/// <summary>
@@ -672,23 +661,20 @@ internal partial class Module1 {
 	}
 	internal unsafe static com.sun.star.uno.XSingletonTypeDescription2Reference* QueryXSingletonTypeDescription2Reference(com.sun.star.uno.XSingletonTypeDescription2Reference* c, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_QueryThrow dummy) {
 		com.sun.star.uno.XInterface* pInterface = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-		com.sun.star.uno.Type* pType = Module1.GetXInterfaceQueryType(0);
-		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, pType);
+		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, Module1.GetXInterfaceQueryType(0));
 		return c;
 	}
 	internal unsafe static com.sun.star.uno.XInterfaceMethodTypeDescriptionReference* QueryXInterfaceMethodTypeDescriptionReference(com.sun.star.uno.XInterfaceMethodTypeDescriptionReference* c, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_QueryThrow dummy) {
 		com.sun.star.uno.XInterface* pInterface = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-		com.sun.star.uno.Type* pType = Module1.GetXInterfaceQueryType(0);
-		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, pType);
+		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, Module1.GetXInterfaceQueryType(0));
 		return c;
 	}
 	internal unsafe static com.sun.star.uno.XIndirectTypeDescriptionReference* QueryXIndirectTypeDescriptionReference(com.sun.star.uno.XIndirectTypeDescriptionReference* c, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_QueryThrow dummy) {
 		com.sun.star.uno.XInterface* pInterface = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-		com.sun.star.uno.Type* pType = Module1.GetXInterfaceQueryType(0);
-		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, pType);
+		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, Module1.GetXInterfaceQueryType(0));
 		return c;
 	}
-	internal unsafe static rtl.OUString* InitStringFrom67CharLiteral(rtl.OUString* c, a.dh* literal, rtl.libreoffice_internal.Dummy __unnamed001) {
+	internal unsafe static rtl.OUString* InitStringFrom67CharLiteral(rtl.OUString* c, a.dh* literal, rtl.libreoffice_internal.Dummy dummy) {
 		*(int*)c = 0;
 		Module1.rtl_uString_newFromLiteral((_rtl_uString**)c, (sbyte*)literal, 67, 0);
 		return c;
@@ -698,23 +684,20 @@ internal partial class Module1 {
 	/// overload below.
 	/// </summary>
 	internal unsafe static com.sun.star.uno.XStructTypeDescriptionReference* QueryXStructTypeDescriptionReference(com.sun.star.uno.XStructTypeDescriptionReference* c, com.sun.star.uno.XInterface* pInterface, com.sun.star.uno.UnoReference_Query dummy) {
-		com.sun.star.uno.Type* pType = Module1.GetXInterfaceQueryType(0);
-		*(int*)c = (int)Module1.QueryInterfaceOrNull(pInterface, pType);
+		*(int*)c = (int)Module1.QueryInterfaceOrNull(pInterface, Module1.GetXInterfaceQueryType(0));
 		return c;
 	}
 	internal unsafe static com.sun.star.uno.XStructTypeDescriptionReference* QueryXStructTypeDescriptionReference(com.sun.star.uno.XStructTypeDescriptionReference* c, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_Query dummy) {
 		com.sun.star.uno.XInterface* pInterface = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-		com.sun.star.uno.Type* pType = Module1.GetXInterfaceQueryType(0);
-		*(int*)c = (int)Module1.QueryInterfaceOrNull(pInterface, pType);
+		*(int*)c = (int)Module1.QueryInterfaceOrNull(pInterface, Module1.GetXInterfaceQueryType(0));
 		return c;
 	}
 	internal unsafe static com.sun.star.uno.XInterfaceAttributeTypeDescription2Reference* QueryXInterfaceAttributeTypeDescription2Reference(com.sun.star.uno.XInterfaceAttributeTypeDescription2Reference* c, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_QueryThrow dummy) {
 		com.sun.star.uno.XInterface* pInterface = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-		com.sun.star.uno.Type* pType = Module1.GetXInterfaceQueryType(0);
-		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, pType);
+		*(int*)c = (int)Module1.QueryInterfaceOrThrow(pInterface, Module1.GetXInterfaceQueryType(0));
 		return c;
 	}
-	internal unsafe static rtl.OUString* InitStringFrom77CharLiteral(rtl.OUString* c, a.abc* literal, rtl.libreoffice_internal.Dummy __unnamed001) {
+	internal unsafe static rtl.OUString* InitStringFrom77CharLiteral(rtl.OUString* c, a.abc* literal, rtl.libreoffice_internal.Dummy dummy) {
 		*(int*)c = 0;
 		Module1.rtl_uString_newFromLiteral((_rtl_uString**)c, (sbyte*)literal, 77, 0);
 		return c;
@@ -776,34 +759,34 @@ internal partial class Module1 {
 	/// <summary>
 	/// Same three-word zero state as InitXInterfaceTypeDescription2Vector.
 	/// </summary>
-	internal unsafe static std.InterfaceDescriptionVectorPair* InitXInterfaceTypeDescription2VectorPair(std.InterfaceDescriptionVectorPair* c, std._Zero_then_variadic_args_t A_0) {
+	internal unsafe static std.InterfaceDescriptionVectorPair* InitXInterfaceTypeDescription2VectorPair(std.InterfaceDescriptionVectorPair* c, std._Zero_then_variadic_args_t tag) {
 		*(int*)c = 0;
 		*(int*)((nint)c + 4) = 0;
 		*(int*)((nint)c + 8) = 0;
 		return c;
 	}
-	internal unsafe static com.sun.star.uno.Type* GetTypeClassSequenceType(com.sun.star.uno.TypeClassSequence* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetTypeClassSequenceType(com.sun.star.uno.TypeClassSequence* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetUnidentifiedReferenceType1(com.sun.star.uno.UnidentifiedReference1* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetUnidentifiedReferenceType1(com.sun.star.uno.UnidentifiedReference1* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetUnidentifiedReferenceType2(com.sun.star.uno.UnidentifiedReference2* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetUnidentifiedReferenceType2(com.sun.star.uno.UnidentifiedReference2* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetXParameterType(com.sun.star.uno.XParameterReference* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetXParameterType(com.sun.star.uno.XParameterReference* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetXMethodParameterType(com.sun.star.uno.XMethodParameterReference* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetXMethodParameterType(com.sun.star.uno.XMethodParameterReference* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetXCompoundTypeDescriptionType(com.sun.star.uno.XCompoundTypeDescriptionReference* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetXCompoundTypeDescriptionType(com.sun.star.uno.XCompoundTypeDescriptionReference* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetUnidentifiedReferenceType3(com.sun.star.uno.UnidentifiedReference3* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetUnidentifiedReferenceType3(com.sun.star.uno.UnidentifiedReference3* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
-	internal unsafe static com.sun.star.uno.Type* GetXInterfaceMemberTypeDescriptionType(com.sun.star.uno.XInterfaceMemberTypeDescriptionReference* A_0) {
+	internal unsafe static com.sun.star.uno.Type* GetXInterfaceMemberTypeDescriptionType(com.sun.star.uno.XInterfaceMemberTypeDescriptionReference* dummy) {
 		return Module1.GetXInterfaceQueryType(0);
 	}
 }

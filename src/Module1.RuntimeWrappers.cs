@@ -4,9 +4,9 @@ using System.Runtime.InteropServices;
 
 	internal partial class Module1
 	{
-		static unsafe internal void* @new(uint __unnamed000, void* _Where, j.__clr_placement_new_t __unnamed002) => _Where;
+		static unsafe internal void* @new(uint size, void* _Where, j.__clr_placement_new_t tag) => _Where;
 
-	    static unsafe internal void* @new(uint _Size, void* _Where) => _Where;
+	    static unsafe internal void* @new(uint size, void* _Where) => _Where;
 
 	    internal static unsafe void __clrcall_std__exception_ptr_dtor(std.exception_ptr* c)
 	    {
@@ -35,11 +35,11 @@ using System.Runtime.InteropServices;
 	    {
 	    }
 
-	    internal static unsafe void __clrcall_std___Container_base0__Swap_all(std._Container_base0* c, std._Fake_allocator* A_0)
+	    internal static unsafe void __clrcall_std___Container_base0__Swap_all(std._Container_base0* c, std._Fake_allocator* other)
 	    {
 	    }
 
-	    internal static unsafe void __clrcall_std___Iterator_base0__Adopt(std._Iterator_base0* c, void* A_0)
+	    internal static unsafe void __clrcall_std___Iterator_base0__Adopt(std._Iterator_base0* c, void* _Parent)
 	    {
 	    }
 
@@ -57,7 +57,7 @@ using System.Runtime.InteropServices;
 	        }
 	    }
 
-	    internal static unsafe std._Fake_proxy_ptr_impl* __clrcall_std___Fake_proxy_ptr_impl_ctor(std._Fake_proxy_ptr_impl* c, std._Fake_allocator* A_0, std._Container_base0* A_1)
+	    internal static unsafe std._Fake_proxy_ptr_impl* __clrcall_std___Fake_proxy_ptr_impl_ctor(std._Fake_proxy_ptr_impl* c, std._Fake_allocator* allocator, std._Container_base0* container)
 	    {
 	        return c;
 	    }
@@ -67,7 +67,7 @@ using System.Runtime.InteropServices;
 	    }
 
 	    [SpecialName]
-	    internal static unsafe std.IteratorBase12AssignTarget* __clrcall_std___Iterator_base12__operator__eq(std.IteratorBase12AssignTarget* c, std.IteratorBase12AssignTarget* A_0)
+	    internal static unsafe std.IteratorBase12AssignTarget* __clrcall_std___Iterator_base12__operator__eq(std.IteratorBase12AssignTarget* c, std.IteratorBase12AssignTarget* other)
 	    {
 	        return c;
 	    }
@@ -153,7 +153,7 @@ using System.Runtime.InteropServices;
 	    /// The no-acquire marker means the caller's reference passes to this object, so no count is
 	    /// raised here; release must still run exactly once for it.
 	    /// </summary>
-	    internal static unsafe rtl.OUString* __clrcall_rtl__OUString__ctor(rtl.OUString* c, _rtl_uString* str, __sal_NoAcquire __unnamed001)
+	    internal static unsafe rtl.OUString* __clrcall_rtl__OUString__ctor(rtl.OUString* c, _rtl_uString* str, __sal_NoAcquire noAcquire)
 	    {
 	        *(int*)c = (int)str;
 	        return c;
@@ -208,22 +208,22 @@ using System.Runtime.InteropServices;
 	        return (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(tc);
 	    }
 
-	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__getSimpleType(short* A_0)
+	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__getSimpleType(short* dummy)
 	    {
 	        return (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_SHORT);
 	    }
 
-	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__getSimpleType(rtl.OUString* A_0)
+	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__getSimpleType(rtl.OUString* dummy)
 	    {
 	        return (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_STRING);
 	    }
 
-	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__getSimpleType(com.sun.star.uno.Exception* A_0)
+	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__getSimpleType(com.sun.star.uno.Exception* dummy)
 	    {
 	        return (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_EXCEPTION);
 	    }
 
-	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__getSimpleType(com.sun.star.uno.XInterface* A_0)
+	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__getSimpleType(com.sun.star.uno.XInterface* dummy)
 	    {
 	        return (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_INTERFACE);
 	    }
@@ -297,19 +297,19 @@ using System.Runtime.InteropServices;
 	        return (osl.Mutex*)osl_getGlobalMutex();
 	    }
 
-	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__getStaticType(com.sun.star.uno.RuntimeException* A_0)
+	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__getStaticType(com.sun.star.uno.RuntimeException* dummy)
 	    {
 	        // Reads the type stored in the slot that the helper returns, and hands back that value
 	        // itself, not the slot's address.
 	        return (com.sun.star.uno.Type*)(*GetRuntimeExceptionStaticType());
 	    }
 
-	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__getStaticType(com.sun.star.uno.TypeClass* A_0)
+	    internal static unsafe com.sun.star.uno.Type* __clrcall_cppu__getStaticType(com.sun.star.uno.TypeClass* dummy)
 	    {
 	        return (com.sun.star.uno.Type*)(*GetTypeClassStaticType());
 	    }
 
-	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType1(void* A_0)
+	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType1(void* dummy)
 	    {
 	        return GetXInterfaceQueryType(null);
 	    }
@@ -356,22 +356,22 @@ using System.Runtime.InteropServices;
 	        return c;
 	    }
 
-	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType2(void* A_0)
+	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType2(void* dummy)
 	    {
 	        return GetXComponentQueryType(null);
 	    }
 
-	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType3(void* A_0)
+	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType3(void* dummy)
 	    {
 	        return GetXSetQueryType(null);
 	    }
 
-	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType4(void* A_0)
+	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType4(void* dummy)
 	    {
 	        return GetXSetQueryType(null);
 	    }
 
-	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType5(void* A_0)
+	    internal static unsafe com.sun.star.uno.Type* __clrcall_getCppuType5(void* dummy)
 	    {
 	        return GetXInterfaceQueryType(null);
 	    }
@@ -731,9 +731,9 @@ using System.Runtime.InteropServices;
 	        return (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_STRING);
 	    }
 
-	    internal static unsafe std.ReferenceVectorIterator* __clrcall_std__vector_Provider__iterator__ctor(std.ReferenceVectorIterator* c, rtl.ObjectReference* A_0, std._Container_base0* A_1)
+	    internal static unsafe std.ReferenceVectorIterator* __clrcall_std__vector_Provider__iterator__ctor(std.ReferenceVectorIterator* c, rtl.ObjectReference* _Parg, std._Container_base0* _Pvector)
 	    {
-	        *(int*)c = (int)A_0;
+	        *(int*)c = (int)_Parg;
 	        // The iterator keeps only the element pointer, and the container argument is not
 	        // stored.
 	        return c;

@@ -403,12 +403,12 @@ internal unsafe partial class Module1
     }
 
     // The interface types that the queries ask with: XInterface.
-    internal static com.sun.star.uno.Type* GetXInterfaceQueryType(void* A_0) => (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_INTERFACE);
-    internal static com.sun.star.uno.Type* GetXInterfaceQueryType(int A_0) => GetXInterfaceQueryType(null);
-    internal static com.sun.star.uno.Type* GetXComponentQueryType(void* A_0) => GetXInterfaceQueryType(null);
-    internal static com.sun.star.uno.Type* GetXComponentQueryType(int A_0) => GetXInterfaceQueryType(null);
-    internal static com.sun.star.uno.Type* GetXSetQueryType(void* A_0) => GetXInterfaceQueryType(null);
-    internal static com.sun.star.uno.Type* GetXSetQueryType(int A_0) => GetXInterfaceQueryType(null);
+    internal static com.sun.star.uno.Type* GetXInterfaceQueryType(void* dummy) => (com.sun.star.uno.Type*)typelib_static_type_getByTypeClass(_typelib_TypeClass.typelib_TypeClass_INTERFACE);
+    internal static com.sun.star.uno.Type* GetXInterfaceQueryType(int dummy) => GetXInterfaceQueryType(null);
+    internal static com.sun.star.uno.Type* GetXComponentQueryType(void* dummy) => GetXInterfaceQueryType(null);
+    internal static com.sun.star.uno.Type* GetXComponentQueryType(int dummy) => GetXInterfaceQueryType(null);
+    internal static com.sun.star.uno.Type* GetXSetQueryType(void* dummy) => GetXInterfaceQueryType(null);
+    internal static com.sun.star.uno.Type* GetXSetQueryType(int dummy) => GetXInterfaceQueryType(null);
 
     private static int typeClassType, runtimeExceptionType;
 

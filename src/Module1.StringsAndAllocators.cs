@@ -45,14 +45,9 @@ internal partial class Module1
   internal static unsafe sbyte* GetNarrowStringData(std.NarrowStringValue* self)
   {
     sbyte* result = (sbyte*)self;
-    int isLarge;
     // The 16 here must stay in step with IsNarrowStringLargeEngaged, which applies the same test to the same type; if
     // they differ, the two will disagree about where the data is.
-    if (16u > *(uint*)((nint)self + 20))
-      isLarge = 0;
-    else
-      isLarge = 1;
-    if (isLarge != 0)
+    if (16u <= *(uint*)((nint)self + 20))
       result = (sbyte*)(*(int*)self);
     return result;
   }
@@ -690,12 +685,7 @@ internal partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool IsWideStringLarge(std.WideStringValue* self)
   {
-    int result;
-    if (8u > *(uint*)((nint)self + 20))
-      result = 0;
-    else
-      result = 1;
-    return result != 0;
+    return 8u <= *(uint*)((nint)self + 20);
   }
 
   /// <summary>
@@ -728,12 +718,7 @@ internal partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool IsNarrowStringLargeEngaged(std.NarrowStringValue* self)
   {
-    int result;
-    if (16u > *(uint*)((nint)self + 20))
-      result = 0;
-    else
-      result = 1;
-    return result != 0;
+    return 16u <= *(uint*)((nint)self + 20);
   }
 
   internal static unsafe void AssignNarrowChar(sbyte* _Left, sbyte* _Right)
@@ -1104,10 +1089,8 @@ internal partial class Module1
   /// </summary>
   internal static unsafe com.sun.star.uno.XComponentReference* QueryXComponentReference(com.sun.star.uno.XComponentReference* self, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_Query dummy)
   {
-    com.sun.star.uno.Type* type;
     var source = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-    type = GetXComponentQueryType(0);
-    *(int*)self = (int)QueryInterfaceOrNull(source, type);
+    *(int*)self = (int)QueryInterfaceOrNull(source, GetXComponentQueryType(0));
     return self;
   }
 
@@ -1159,10 +1142,8 @@ internal partial class Module1
   /// </summary>
   internal static unsafe com.sun.star.uno.XSetReference* QueryThrowXSetReference(com.sun.star.uno.XSetReference* self, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_QueryThrow dummy)
   {
-    com.sun.star.uno.Type* type;
     var source = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-    type = GetXSetQueryType(0);
-    *(int*)self = (int)QueryInterfaceOrThrow(source, type);
+    *(int*)self = (int)QueryInterfaceOrThrow(source, GetXSetQueryType(0));
     return self;
   }
 
@@ -1200,10 +1181,8 @@ internal partial class Module1
 
   internal static unsafe com.sun.star.uno.XTypeDescriptionEnumerationAccessReference* QueryThrowXTypeDescriptionEnumerationAccessReference(com.sun.star.uno.XTypeDescriptionEnumerationAccessReference* self, com.sun.star.uno.BaseReference* rRef, com.sun.star.uno.UnoReference_QueryThrow dummy)
   {
-    com.sun.star.uno.Type* type;
     var source = (com.sun.star.uno.XInterface*)(*(int*)rRef);
-    type = GetXInterfaceQueryType(0);
-    *(int*)self = (int)QueryInterfaceOrThrow(source, type);
+    *(int*)self = (int)QueryInterfaceOrThrow(source, GetXInterfaceQueryType(0));
     return self;
   }
 
